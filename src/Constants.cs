@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+
+namespace Valvovo.Printing
+{
+  /// <summary>
+  /// Constants for this assembly.
+  /// </summary>
+  static class Constants
+  {
+    #region Fields
+    /// <summary>
+    /// Registry key and value name under which the base path for rich documents is read.
+    /// </summary>
+    public static readonly string RichDocumentsRegistryKey = "Software\\Valvovo\\SmartReports\\RichDocuments";
+    public static readonly string RichDocumentsRegistryValue = "BasePath";
+    public static readonly string TemplatesPathRegistryKey = "Software\\Valvovo\\SmartReports\\RichDocumentsTemplates";
+    public static readonly string TemplatesPathRegistryValue = "Path";
+    public static readonly string TemplatesFolder = "Templates";
+    /// <summary>
+    /// TemplatesFileFilter must keep matching this extension, or saved templates will not show in
+    /// file dialogs.
+    /// </summary>
+    public static readonly string TemplatesExtension = ".tplt";
+    public static readonly string TemplatesFileFilter = ".tplt|*.tplt";
+    public static readonly string TemplateBlankName = "Blank";
+    public static readonly string CalculatedFieldsKey = "Source";
+    public static readonly string CalculatedFieldsButtonName = "Calculated Fields";
+    public static readonly string SubTypeComboBoxNamePrefix = "SubTypeComboBox";
+    public static readonly string SubTypesPanelNamePrefix = "SubTypesPanel";
+    /// <summary>
+    /// Index within a group collection, counted from zero, so 2 is the third position.
+    /// </summary>
+    public static readonly int SubTypesGroupPosition = 2;
+    #endregion
+  }
+}

@@ -1,0 +1,353 @@
+using Valvovo.Printing.Configuration;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using QuickGraph;
+using QuickGraph.Algorithms;
+using Valvovo.Printing.Helpers;
+
+namespace Valvovo.Printing.Services
+{
+	/// <summary>
+	/// Provides functionality for calculating field expressions.
+	/// </summary>
+	internal sealed class CalculatedFieldService
+	{
+		#region Private Members
+
+		private FieldDefinitionCollection m_fields;
+		private FieldSubTypeCollection m_subTypes;
+		private AdjacencyGraph<string, Edge<string>> m_graph;
+		#endregion
+
+		#region Construction
+
+		static CalculatedFieldService()
+		{
+			// The static Regex methods in this class reuse a handful of patterns, which the larger
+			// cache keeps compiled.
+			Regex.CacheSize = 100;
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="CalculatedFieldService"/> class.
+		/// </summary>
+		/// <param name="fields">The fields.</param>
+		/// <param name="subTypes">The sub types.</param>
+		public CalculatedFieldService(FieldDefinitionCollection fields, FieldSubTypeCollection subTypes)
+		{
+			m_fields = fields;
+			m_subTypes = subTypes;
+			m_graph = new AdjacencyGraph<string, Edge<string>>();
+		}
+
+		public string GenerateEvaluationExpression(string expression)
+		{
+			string evaluatedExpression = UncheckedExpandExpression(expression);
+			int i = 0;
+
+			// Replacements can expose further if or isnull calls, so matching repeats until none
+			// are left; i counts the passes.
+			while (Regex.IsMatch(evaluatedExpression, @"((^|=|>|<|<=|>=|<>|\(|\s+)(if|isnull)\s*\()", RegexOptions.IgnoreCase))
+			{
+				evaluatedExpression = Regex.Replace(evaluatedExpression, @"((^|=|>|<|<=|>=|<>|\(|\s+)(if|isnull)\s*\()", ExpandFunctionMatch, RegexOptions.IgnoreCase);
+				i++;
+			}
+
+			// A table field becomes GetTable()["Qty"], any other Model["Qty"]; the key keeps its
+			// suffixes, e.g. Model["Price.A"].
+			evaluatedExpression = Regex.Replace(evaluatedExpression, @"\[(.+?)\]", FieldAccessMatch, RegexOptions.IgnoreCase);
+			// Inner quotes are escaped only when more than one pass was needed.
+			return i > 1 ? FormulaHelper.EscapeInnerQuotes(evaluatedExpression) : evaluatedExpression;
+		}
+
+		public void DetectCircularDependencies()
+		{
+			foreach (FieldDefinition fieldDefinition in m_fields.GetCalculatedFields())
+			{
+				ExpandExpression(fieldDefinition.Name, fieldDefinition.Expression);
+			}
+		}
+
+		public void DetectCircularDependencies(string name, string expression)
+		{
+			ExpandExpression(name, expression);
+			DetectCircularDependencies();
+		}
+
+		public void ValidateExpressions()
+		{
+			Dictionary<string, string> expandedExpressions = new Dictionary<string, string>();
+
+			//	1. expand expressions and build graph for check circular reference
+			// 2. check curly braces are balanced.
+			// 3. fill in field variables, and validate expression
+			foreach (FieldDefinition fieldDefinition in m_fields.GetCalculatedFields())
+			{
+				// A duplicate field name is expanded and validated only once, for its first
+				// definition.
+				if (!expandedExpressions.ContainsKey(fieldDefinition.Name))
+				{
+					expandedExpressions.Add(fieldDefinition.Name,
+						ExpandExpression(fieldDefinition.Name, fieldDefinition.Expression));
+				}
+			}
+
+			foreach (KeyValuePair<string, string> kvp in expandedExpressions)
+			{
+				string expression = GenerateValidationExpression(kvp.Value);
+
+				// The text after an opening bracket that runs to another opening bracket without
+				// closing is a name applied as a function, e.g. "(1+max(2)" yields "1+max". If and
+				// isnull have already been reduced to a bare bracket by this point.
+				Match invalidFunctionMatch = Regex.Match(expression, @"(?<=\()[^\)]+(?=\()");
+
+				// Braces are checked on the expanded text because the validation text has already
+				// turned them into brackets.
+				if (!IsCurlyBracesMatch(kvp.Value))
+				{
+					throw new InvalidExpressionException(Strings.InvalidExpressionMessage, kvp.Key, kvp.Value,
+						Strings.CurlyBracesMismatch);
+				}
+
+				if (!IsParanthesisMatch(expression))
+				{
+					throw new InvalidExpressionException(Strings.InvalidExpressionMessage, kvp.Key, kvp.Value,
+						Strings.UnbalancedParanthesis);
+				}
+
+				if (invalidFunctionMatch.Success)
+				{
+					throw new InvalidExpressionException(Strings.InvalidExpressionMessage, kvp.Key, kvp.Value,
+						string.Format(Strings.InvalidExpressionFunctionMessageFormat, invalidFunctionMatch.Value));
+				}
+
+				// Field names are left as bare identifiers; any failure to compile or evaluate is
+				// reported as one generic error.
+				try
+				{
+					ExpressionEvaluator.CompiledExpression<double> compiledExpression =
+						new ExpressionEvaluator.CompiledExpression<double>(expression);
+					compiledExpression.Eval();
+				}
+				catch
+				{
+					throw new InvalidExpressionException(Strings.InvalidExpressionMessage, kvp.Key, kvp.Value,
+						Strings.UnknownExpressionError);
+				}
+			}
+		}
+
+		public IEnumerable<string> GetExpressionDependencies(string name, string expression)
+		{
+			List<string> dependencies = new List<string>();
+			// The list starts with the field itself, followed by the full dotted references of the
+			// calculated fields it reaches.
+			dependencies.Add(name);
+
+			GetExpressionDependencies(expression, dependencies);
+			return dependencies;
+		}
+
+		public IEnumerable<string> GetExpressionFields(string expression)
+		{
+			List<string> dependencies = new List<string>();
+
+			foreach (Match match in Regex.Matches(UncheckedExpandField(expression), @"\[(.+?)\]"))
+			{
+				// Suffixes are dropped, so each entry is the bare field name; a field referenced
+				// twice is listed twice.
+				dependencies.Add(match.Groups[1].Value.Split('.')[0]);
+			}
+
+			return dependencies;
+		}
+
+		private string GetExpressionDependencies(string expression, List<string> dependencies)
+		{
+			return Regex.Replace(expression, @"\[(.+?)\]",
+				m =>
+				{
+					string name = m.Groups[1].Value.Split('.')[0];
+					FieldDefinition sub = m_fields.Find(name);
+
+					if (sub.Type == FieldType.Expression)
+					{
+						dependencies.Add(m.Groups[1].Value);
+						return GetExpressionDependencies(sub.Expression, dependencies);
+					}
+
+					// Plain data fields are left unchanged and are not recorded as dependencies.
+					return m.Value;
+				},
+				RegexOptions.IgnoreCase);
+		}
+
+		private string GenerateValidationExpression(string expression)
+		{
+			expression = Regex.Replace(expression, @"\[(.+?)\]", "$1", RegexOptions.IgnoreCase);
+			expression = expression.Replace('{', '(').Replace('}', ')');
+
+			return Regex.Replace(expression, @"(if|isnull)\s*\(", "(", RegexOptions.IgnoreCase);
+		}
+
+		private string GetFieldAccessClause(FieldDefinition field, string name)
+		{
+			return string.Format(@"{0}[""{1}""]",
+				(field.InsertionSite == FieldInsertionSite.Table) ? "GetTable()" : "Model",
+				name);
+		}
+
+		/// <summary>
+		/// The field is added as a vertex even when it references nothing, so the graph holds every
+		/// checked field, not only those with edges.
+		/// </summary>
+		private string ExpandExpression(string name, string expression)
+		{
+			m_graph.AddVertex(name);
+			return ExpandField(name, expression);
+		}
+
+		private string UncheckedExpandExpression(string expression)
+		{
+			return UncheckedExpandField(expression);
+		}
+
+		private string ExpandField(string parent, string expression)
+		{
+			string expandedString = "";
+
+			// Each pass replaces calculated field references with their bracketed expansion; the
+			// loop stops when a pass changes nothing, compared case-insensitively.
+			while (!expandedString.Equals(expression, StringComparison.OrdinalIgnoreCase))
+			{
+				expandedString = Regex.Replace(expression, @"\[(.+?)\]",
+					m =>
+					{
+						string[] dottedNames = m.Groups[1].Value.Split('.');
+						string name = dottedNames[0];
+						FieldDefinition field = m_fields.Find(name);
+
+						// A reference needs exactly one dotted suffix per sub-type of the field,
+						// e.g. a field with two sub-types is written [Price.A.B].
+						if (field == null || dottedNames.Length != (field.SubTypes.Count + 1))
+						{
+							throw new FieldNotFoundException(Strings.FieldNotFoundMessage,
+								name, expression);
+						}
+
+						for (int i = 1; i < dottedNames.Length; i++)
+						{
+							if (!IsValidSubTypeValue(field.SubTypes[i - 1], dottedNames[i]))
+							{
+								throw new FieldNotFoundException(
+									string.Format(Strings.SubTypeNotFooundMessage,
+										m_subTypes[i - 1].Name, dottedNames[i]), name, expression);
+							}
+						}
+
+						if (field.Type == FieldType.Expression)
+						{
+							// The edge is recorded and checked before recursing, so a cycle throws
+							// here instead of expanding forever.
+							AddNameDependency(parent, name);
+							return string.Format("({0})", ExpandField(name, field.Expression));
+						}
+
+						return m.Value;
+					},
+					RegexOptions.IgnoreCase);
+
+				expression = expandedString;
+			}
+
+			return expression;
+		}
+
+		private string UncheckedExpandField(string expression)
+		{
+			string expandedString;
+			for (string preExpression = ""; !preExpression.Equals(expression, StringComparison.OrdinalIgnoreCase); preExpression = expandedString, expression = preExpression)
+			{
+				expandedString = Regex.Replace(expression, @"\[(.+?)\]", ExpandCalculatedFieldMatch, RegexOptions.IgnoreCase);
+			}
+
+			return expression;
+		}
+
+		private void AddNameDependency(string from, string to)
+		{
+			try
+			{
+				// The edge is added first so the topological sort sees it; a cycle makes the sort
+				// throw, which is reported as a circular dependency.
+				m_graph.AddVerticesAndEdge(new Edge<string>(from, to));
+				m_graph.TopologicalSort();
+			}
+			catch (NonAcyclicGraphException)
+			{
+				throw new CircularDependencyException(Strings.CircularDependencyMessage);
+			}
+		}
+
+		private bool IsValidSubTypeValue(string subType, string value)
+		{
+			return (m_subTypes.Find(subType).Items.Where(item => item.Suffix == value).FirstOrDefault() != null);
+		}
+
+		private bool IsParanthesisMatch(string expression)
+		{
+			// Balancing groups pair each closing bracket with an open one; (?(open)(?!)) fails the
+			// match when any stay unclosed.
+			string paranthesisPattern = @"(?=\()[^()]*(?:(?:(?<open>\()[^()]*)+(?:(?<close-open>\))[^()]*)+)*(?(open)(?!))(?<=\))";
+			return Regex.IsMatch(expression, paranthesisPattern);
+		}
+
+		private bool IsCurlyBracesMatch(string expression)
+		{
+			string bracesPattern = @"(?=\{)[^{}]*(?:(?:(?<open>\{)[^{}]*)+(?:(?<close-open>\})[^{}]*)+)*(?(open)(?!))(?<=\})";
+			return Regex.IsMatch(expression, bracesPattern);
+		}
+		#endregion
+
+		#region MatchEvaluator Implementation
+
+		private string ExpandFunctionMatch(Match m)
+		{
+			string function = m.Groups[1].Value;
+			string expression = m.Groups[2].Value;
+			string name = expression.Substring(1, expression.Length - 2).Split('.')[0];
+			function = function.Substring(0, 1).ToUpperInvariant() + function.Substring(1).ToLowerInvariant();
+
+			if (function == "Isnull")
+			{
+				return string.Format("if([{0}]=null,0,1)", m_fields.Find(name).DataSetName);
+			}
+			else
+			{
+				return string.Format("{0}{1}", function, expression);
+			}
+		}
+
+		private string FieldAccessMatch(Match m)
+		{
+			string name = m.Groups[1].Value;
+			string key = name.Split('.')[0];
+			return GetFieldAccessClause(m_fields.Find(key), name);
+		}
+
+		private string ExpandCalculatedFieldMatch(Match m)
+		{
+			string name = m.Groups[1].Value.Split('.')[0];
+			FieldDefinition sub = m_fields.Find(name);
+			if (sub.Type == FieldType.Expression)
+			{
+				return "(" + UncheckedExpandField(sub.Expression) + ")";
+			}
+
+			return m.Value;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,64 @@
+using Valvovo.Net.Data;
+using Valvovo.Net.Interop;
+using Valvovo.Net.Model;
+using Valvovo.Printing.Data;
+using Valvovo.Printing.Localization;
+using Valvovo.Printing.Model;
+using Valvovo.Printing.UI.Helpers;
+using System.Text;
+
+namespace Valvovo.Printing.UI.Commands
+{
+    /// <summary>
+    /// Saves the active document.
+    /// </summary>
+    public sealed class SaveCommand : DocumentCommandBase
+    {
+        public SaveCommand(DesignerWindowBase window) : base(window)
+        {
+        }
+        protected override void ExecuteOverride(object parameter)
+        {
+            // The edit right is checked first, so a user who may add but not edit can never save,
+            // even a new document.
+            if (!Designer.Configuration.CanEditDocument)
+            {
+                ValvovoMessageBox.WarnOk(Localizer.GetString("DocNoEditAccess"), null, Window.ApplicationName);
+                return;
+            }
+            if(!Designer.IsSaved && !Designer.Configuration.CanAddDocument)
+            {
+                ValvovoMessageBox.WarnOk(Localizer.GetString("DocNoAddAccess"), null, Window.ApplicationName);
+                return;
+            }
+            // An unsaved document has no stored name to look up, so it goes through Save As
+            // instead.
+            if (Designer.IsSaved)
+            {
+                var repo = new DocumentRepository();
+                // This lookup is by configuration and name only, not by user. Saving takes
+                // ownership of whatever match it finds.
+                var document = repo.Find(Window.Configuration.Id, Window.DocumentName);
+                var user = ValvovoDb.GetCurrentUser();
+                // If the stored document has been deleted, nothing is written and the command
+                // reports itself as canceled.
+                if (document != null)
+                {
+                    document.UserId = user.Id;
+                    document.Content = GetDocumentContent();
+                    document.Thumbnail = EditorHelper.CreateDocumentThumbnail(Designer.DesignEditor);
+                    repo.Update(document);
+                    Designer.IsSaved = true;
+                    Designer.IsDirty = false;
+                    Designer.CloseBackstage();
+                }
+            }
+            else
+                Designer.OpenBackstageItem("file_save_as");
+            // Callers such as close prompts can read this flag to tell that nothing was stored,
+            // including while Save As is still open.
+            IsCanceled = !Designer.IsSaved;
+        }
+
+    }
+}
