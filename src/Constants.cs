@@ -31,6 +31,22 @@ namespace Valvovo.Printing
     /// Index within a group collection, counted from zero, so 2 is the third position.
     /// </summary>
     public static readonly int SubTypesGroupPosition = 2;
+    /// <summary>
+    /// A field reference in a format string, such as {Name.Suffix}; group 1 holds the dotted key.
+    /// </summary>
+    public static readonly string FieldRegexPattern = "{([^}]*)}";
+    /// <summary>
+    /// The three entries of a template file: the document as XML, its content and its thumbnail.
+    /// </summary>
+    public static readonly string DocumentFileName = "document.xml";
+    public static readonly string ContentFileName = "content.xaml";
+    public static readonly string ThumbnailFileName = "thumbnail.png";
+    /// <summary>
+    /// Keys of the options kept for the user in the host's database.
+    /// </summary>
+    public static readonly string OptionFieldMarker = "PrintingFieldMarker";
+    public static readonly string OptionMeasurementUnit = "PrintingMeasurementUnit";
+    public static readonly string OptionThemeColor = "PrintingThemeColor";
     #endregion
   }
 }

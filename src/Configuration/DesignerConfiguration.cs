@@ -495,7 +495,7 @@ namespace Valvovo.Printing.Configuration
          {
             // A leaf field with no insertion site stops initialization with an exception that
             // names the field and its title.
-            if (field.InsertionSite == InsertionSite.None)
+            if (field.InsertionSite == FieldInsertionSite.None)
             {
                throw new Exception(string.Format("Insertion site for field {0} ({1}) was not set.", field.Name, field.Title));
             }

@@ -34,7 +34,11 @@ namespace Valvovo.Printing.Configuration
 	{
 		None,
 		Table,
-		All
+		All,
+		/// <summary>
+		/// Takes the parent's site when the field is added to it.
+		/// </summary>
+		Inherited
 	}
 
 	public enum FieldExpressionFormat

@@ -17,13 +17,13 @@ namespace Valvovo.Printing.Helpers
     {
         /// <summary>
         /// True only when the table holds a data field whose insertion site is Table. A null table
-        /// gives false.
+        /// gives false, and fields of other kinds are passed over.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool IsDetailsTable(Table table) =>
+        public static bool IsDetailsTable(this Table table) =>
             table?.EnumerateChildrenOfType<FieldRangeStart>()
                 .Select(range => new { range, DataField = range.Field as DataField })
-                .Where(b => b.DataField.Info.InsertionSite == Configuration.FieldInsertionSite.Table)
+                .Where(b => b.DataField?.Info.InsertionSite == Configuration.FieldInsertionSite.Table)
                 .Select(b => b.DataField)
                 .FirstOrDefault() != null;
 
@@ -144,7 +144,7 @@ namespace Valvovo.Printing.Helpers
         /// i.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static TableRow CloneTableRow(TableRow row, DocumentFragment[] content)
+        public static TableRow CloneTableRow(this TableRow row, DocumentFragment[] content)
         {
             TableRow newRow = new TableRow();
 
@@ -203,32 +203,31 @@ namespace Valvovo.Printing.Helpers
         }
 
         /// <summary>
-        /// Aggregate has no seed, so a paragraph with no spans throws InvalidOperationException
-        /// instead of returning "".
+        /// A paragraph with no spans gives "".
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetText(Paragraph paragraph)
+        public static string GetText(this Paragraph paragraph)
         {
-            return paragraph.Inlines.OfType<Span>().Select(s => s.Text).Aggregate((s1, s2) => s1 + s2);
+            return paragraph.Inlines.OfType<Span>().Select(s => s.Text).Aggregate("", (s1, s2) => s1 + s2);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetText(TableCell cell)
+        public static string GetText(this TableCell cell)
         {
-            // Throws the same way when the cell has no paragraphs.
-            return cell.Blocks.OfType<Paragraph>().Select(p => GetText(p)).Aggregate((s1, s2) => s1 + s2);
+            // A cell with no paragraphs gives "" as well.
+            return cell.Blocks.OfType<Paragraph>().Select(p => GetText(p)).Aggregate("", (s1, s2) => s1 + s2);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool IsEmptyOrWhiteSpace(Paragraph paragraph)
+        public static bool IsEmptyOrWhiteSpace(this Paragraph paragraph)
         {
             return string.IsNullOrWhiteSpace(GetText(paragraph));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool IsEmptyOrWhiteSpace(TableCell cell)
+        public static bool IsEmptyOrWhiteSpace(this TableCell cell)
         {
-            return cell.EnumerateChildrenOfType<Paragraph>().Count(p => !IsEmptyOrWhiteSpace(p)) > 0;
+            return cell.EnumerateChildrenOfType<Paragraph>().Count(p => !IsEmptyOrWhiteSpace(p)) == 0;
         }
 
         /// <summary>
@@ -244,7 +243,7 @@ namespace Valvovo.Printing.Helpers
         /// A null element is ignored; a non-null element must have a parent.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void Remove(DocumentElement element)
+        public static void Remove(this DocumentElement element)
         {
             if (element != null)
             {
@@ -277,7 +276,7 @@ namespace Valvovo.Printing.Helpers
         /// null on the first row or when the row above is shorter.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static TableCell GetAboveTableCell(TableCell cell)
+        public static TableCell GetAboveTableCell(this TableCell cell)
         {
             var prevRow = (((cell.Parent as TableRow).PreviousSibling) as TableRow);
 
@@ -322,7 +321,7 @@ namespace Valvovo.Printing.Helpers
         /// current one is its next sibling.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static TableCell GetPreviousTableCell(TableCell cell)
+        public static TableCell GetPreviousTableCell(this TableCell cell)
         {
             return (App.Direction == System.Windows.FlowDirection.LeftToRight ? cell.PreviousSibling : cell.NextSibling) as TableCell;
         }

@@ -68,6 +68,16 @@ namespace Valvovo.Printing.Localization
         }
 
         /// <summary>
+        /// Returns the string kept under a numeric id. The number is looked up as it stands; these
+        /// strings are hidden, and en-Strings holds no text for them, so the result is "(N)".
+        /// </summary>
+        /// <param name="id">The resource number</param>
+        public static string GetString(int id)
+        {
+            return GetString(id.ToString(CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
         /// Returns the string from the resource manager, after putting parameters into it with string.Format
         /// </summary>
         /// <param name="name">The resource name</param>

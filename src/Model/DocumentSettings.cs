@@ -13,6 +13,16 @@ namespace Valvovo.Printing.Model
     public sealed class DocumentSettings : Bindable
     {
         /// <summary>
+        /// Construct document settings from the document's tag; changes are written back to it.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        public DocumentSettings(RadDocument document)
+            : this(document.Tag)
+        {
+            m_document = document;
+        }
+
+        /// <summary>
         /// Construct document settings from the stored tag either for report or type.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -28,8 +38,8 @@ namespace Valvovo.Printing.Model
         }
 
         /// <summary>
-        /// Never assigned in the code shown; any setter that writes the tag needs it set first or
-        /// it throws.
+        /// Set by the document constructor; settings read from a plain tag have no document, and
+        /// their setters throw.
         /// </summary>
         private RadDocument m_document;
         private bool m_generateDataOnly;
@@ -132,10 +142,10 @@ namespace Valvovo.Printing.Model
         /// <param name="field">Specifies the field to set.</param>
         /// <param name="value">Specifies the value to set it.</param>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        private void SetValue(ref bool field, bool value)
+        private void SetValue(ref bool field, bool value, [CallerMemberName] string propertyName = null)
         {
             // The tag is rewritten even when the value is unchanged.
-            Set(ref field, value);
+            Set(ref field, value, propertyName);
             WriteSettings();
         }
     }

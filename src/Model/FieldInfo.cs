@@ -571,7 +571,7 @@ namespace Valvovo.Printing.Model
                 FieldType = field.Type,
                 InsertionSite = field.InsertionSite,
                 Alignment = FieldAlignment.Default,
-                Direction = (field.IsNumeric) ? FieldDirection.Right : FieldDirection.Left,
+                Direction = (field.IsNumeric) ? FieldDirection.RightToLeft : FieldDirection.LeftToRight,
                 AggregateType = AggregateType.None,
                 NumberFormat = NumberFormat.Default,
                 NumberPrecision = configuration.GetPrecision(field),

@@ -12,5 +12,13 @@ namespace Valvovo.Printing.Model
 		public MasterDetailsDataSource ds { get; set; }
 
 		public DataRow dr { get; set; }
+
+		/// <summary>
+		/// The names the generated formulas read: Model["key"] and Model.Sum("...") for the data
+		/// source, GetTable()["key"] for the current detail row.
+		/// </summary>
+		public MasterDetailsDataSource Model => ds;
+
+		public DataRow GetTable() => dr;
 	}
 }

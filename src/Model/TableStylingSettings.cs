@@ -45,7 +45,7 @@ namespace Valvovo.Printing.Model
         public TableStylingSettings()
         {
             //Default value
-            m_borderType = BorderTypes.All;
+            m_borderType = BorderTypes.AllBorders;
             // Defaults are written to the fields directly, so building an instance raises no
             // change notifications.
             m_borderStyle = BorderStyle.Single;

@@ -3,9 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using QuickGraph;
-using QuickGraph.Algorithms;
+using QuikGraph;
+using QuikGraph.Algorithms;
 using Valvovo.Printing.Helpers;
+using Valvovo.Printing.Localization;
 
 namespace Valvovo.Printing.Services
 {
@@ -19,6 +20,13 @@ namespace Valvovo.Printing.Services
 		private FieldDefinitionCollection m_fields;
 		private FieldSubTypeCollection m_subTypes;
 		private AdjacencyGraph<string, Edge<string>> m_graph;
+
+		/// <summary>
+		/// An if or isnull call after an operator, a bracket or a space: group 2 is that prefix,
+		/// group 3 the name, group 4 a lone field argument with its closing bracket and group 5
+		/// that field.
+		/// </summary>
+		private const string FunctionPattern = @"((^|=|>|<|<=|>=|<>|\(|\s+)(?-i:(?!If))(if|isnull)\s*\()((\[[^\]]+\])\))?";
 		#endregion
 
 		#region Construction
@@ -48,10 +56,10 @@ namespace Valvovo.Printing.Services
 			int i = 0;
 
 			// Replacements can expose further if or isnull calls, so matching repeats until none
-			// are left; i counts the passes.
-			while (Regex.IsMatch(evaluatedExpression, @"((^|=|>|<|<=|>=|<>|\(|\s+)(if|isnull)\s*\()", RegexOptions.IgnoreCase))
+			// are left; i counts the passes. The If( written by a pass is not matched again.
+			while (Regex.IsMatch(evaluatedExpression, FunctionPattern, RegexOptions.IgnoreCase))
 			{
-				evaluatedExpression = Regex.Replace(evaluatedExpression, @"((^|=|>|<|<=|>=|<>|\(|\s+)(if|isnull)\s*\()", ExpandFunctionMatch, RegexOptions.IgnoreCase);
+				evaluatedExpression = Regex.Replace(evaluatedExpression, FunctionPattern, ExpandFunctionMatch, RegexOptions.IgnoreCase);
 				i++;
 			}
 
@@ -99,9 +107,10 @@ namespace Valvovo.Printing.Services
 				string expression = GenerateValidationExpression(kvp.Value);
 
 				// The text after an opening bracket that runs to another opening bracket without
-				// closing is a name applied as a function, e.g. "(1+max(2)" yields "1+max". If and
-				// isnull have already been reduced to a bare bracket by this point.
-				Match invalidFunctionMatch = Regex.Match(expression, @"(?<=\()[^\)]+(?=\()");
+				// closing is a name applied as a function, e.g. "(1+max(2)" yields "1+max". By this
+				// point isnull is reduced to a bare bracket and if is the evaluator's If, which is
+				// not taken for such a name.
+				Match invalidFunctionMatch = Regex.Match(expression, @"(?<=\()(?!If\()[^\)]+(?=\()");
 
 				// Braces are checked on the expanded text because the validation text has already
 				// turned them into brackets.
@@ -123,7 +132,7 @@ namespace Valvovo.Printing.Services
 						string.Format(Strings.InvalidExpressionFunctionMessageFormat, invalidFunctionMatch.Value));
 				}
 
-				// Field names are left as bare identifiers; any failure to compile or evaluate is
+				// Fields stand as 0 in the validation text; any failure to compile or evaluate is
 				// reported as one generic error.
 				try
 				{
@@ -186,10 +195,11 @@ namespace Valvovo.Printing.Services
 
 		private string GenerateValidationExpression(string expression)
 		{
-			expression = Regex.Replace(expression, @"\[(.+?)\]", "$1", RegexOptions.IgnoreCase);
+			expression = Regex.Replace(expression, @"\[(.+?)\]", "0", RegexOptions.IgnoreCase);
 			expression = expression.Replace('{', '(').Replace('}', ')');
+			expression = Regex.Replace(expression, @"isnull\s*\(", "(", RegexOptions.IgnoreCase);
 
-			return Regex.Replace(expression, @"(if|isnull)\s*\(", "(", RegexOptions.IgnoreCase);
+			return Regex.Replace(expression, @"if\s*\(", "If(", RegexOptions.IgnoreCase);
 		}
 
 		private string GetFieldAccessClause(FieldDefinition field, string name)
@@ -243,7 +253,7 @@ namespace Valvovo.Printing.Services
 							{
 								throw new FieldNotFoundException(
 									string.Format(Strings.SubTypeNotFooundMessage,
-										m_subTypes[i - 1].Name, dottedNames[i]), name, expression);
+										field.SubTypes[i - 1], dottedNames[i]), name, expression);
 							}
 						}
 
@@ -298,15 +308,15 @@ namespace Valvovo.Printing.Services
 
 		private bool IsParanthesisMatch(string expression)
 		{
-			// Balancing groups pair each closing bracket with an open one; (?(open)(?!)) fails the
-			// match when any stay unclosed.
-			string paranthesisPattern = @"(?=\()[^()]*(?:(?:(?<open>\()[^()]*)+(?:(?<close-open>\))[^()]*)+)*(?(open)(?!))(?<=\))";
+			// Balancing groups pair each closing bracket with an open one over the whole text;
+			// (?(open)(?!)) fails the match when any stay unclosed. Text without brackets matches.
+			string paranthesisPattern = @"^[^()]*(?:(?:(?<open>\()[^()]*)+(?:(?<close-open>\))[^()]*)+)*(?(open)(?!))$";
 			return Regex.IsMatch(expression, paranthesisPattern);
 		}
 
 		private bool IsCurlyBracesMatch(string expression)
 		{
-			string bracesPattern = @"(?=\{)[^{}]*(?:(?:(?<open>\{)[^{}]*)+(?:(?<close-open>\})[^{}]*)+)*(?(open)(?!))(?<=\})";
+			string bracesPattern = @"^[^{}]*(?:(?:(?<open>\{)[^{}]*)+(?:(?<close-open>\})[^{}]*)+)*(?(open)(?!))$";
 			return Regex.IsMatch(expression, bracesPattern);
 		}
 		#endregion
@@ -315,18 +325,19 @@ namespace Valvovo.Printing.Services
 
 		private string ExpandFunctionMatch(Match m)
 		{
-			string function = m.Groups[1].Value;
-			string expression = m.Groups[2].Value;
-			string name = expression.Substring(1, expression.Length - 2).Split('.')[0];
+			string prefix = m.Groups[2].Value;
+			string function = m.Groups[3].Value;
+			string expression = m.Groups[5].Value;
 			function = function.Substring(0, 1).ToUpperInvariant() + function.Substring(1).ToLowerInvariant();
 
 			if (function == "Isnull")
 			{
-				return string.Format("if([{0}]=null,0,1)", m_fields.Find(name).DataSetName);
+				// isnull([Field]) becomes a test of that field, expanded to If( by the next pass.
+				return string.Format("{0}if({1}=null,0,1)", prefix, expression);
 			}
 			else
 			{
-				return string.Format("{0}{1}", function, expression);
+				return string.Format("{0}{1}({2}", prefix, function, m.Groups[4].Value);
 			}
 		}
 

@@ -1,0 +1,12 @@
+// The Telerik stand-in: what it does not rebuild (layout, rendering, printing, document formats)
+// throws this exception.
+using System;
+
+namespace Telerik.Windows
+{
+    internal static class Stand
+    {
+        public static NotSupportedException In(string what) =>
+            new NotSupportedException("The Telerik stand-in does not do " + what + ".");
+    }
+}
