@@ -46,10 +46,7 @@ namespace Valvovo.Printing.Data
 
         public void Delete(Guid id)
         {
-            var doc = new Document { Id = id };
             m_db.Database.ExecuteSqlCommand("delete from documents where Id={0}", id);
-            m_db.Entry(doc).State = EntityState.Deleted;
-            m_db.SaveChanges();
         }
 
         public Document Find(Guid docId)

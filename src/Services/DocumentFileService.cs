@@ -40,14 +40,11 @@ namespace Valvovo.Printing.Services
 						doc.Content = reader.ReadToEnd();
 					}
 					using (var thumbnailStream = archive.GetEntry(thumbnailEntryName).Open())
+					using (var thumbnail = new MemoryStream())
 					{
-						// The buffer is sized by the whole archive length, not by the thumbnail
-						// entry, so the array may be longer than the image, with zero bytes after
-						// it.
-						doc.Thumbnail = new byte[zipFileStream.Length];
-						// A single Read call is made and its count is not checked, so fewer bytes
-						// than the buffer holds may be filled.
-						thumbnailStream.Read(doc.Thumbnail, 0, (int)zipFileStream.Length);
+						// Read to the end of the entry, so the bytes come back exactly as saved.
+						thumbnailStream.CopyTo(thumbnail);
+						doc.Thumbnail = thumbnail.ToArray();
 					}
 
 					return doc;
@@ -79,11 +76,10 @@ namespace Valvovo.Printing.Services
 				{
 					var doc = (Document)new XmlSerializer(new XmlReflectionImporter().ImportTypeMapping(typeof(Document))).Deserialize(archive.GetEntry(documentEntryName).Open());
 					using (var thumbnailStream = archive.GetEntry(thumbnailEntryName).Open())
+					using (var thumbnail = new MemoryStream())
 					{
-						// The buffer is sized by the archive length, as in Open, so it may be
-						// larger than the thumbnail.
-						doc.Thumbnail = new byte[zipFileStream.Length];
-						thumbnailStream.Read(doc.Thumbnail, 0, (int)zipFileStream.Length);
+						thumbnailStream.CopyTo(thumbnail);
+						doc.Thumbnail = thumbnail.ToArray();
 					}
 
 					// create info

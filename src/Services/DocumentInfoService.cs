@@ -48,9 +48,9 @@ namespace Valvovo.Printing.Services
 				var res = new List<DocumentInfo>();
 
 				// Registry paths win over templatesPath only when both values exist; if either is
-				// missing, the given folder is used.
-				string rootPath = (string)Registry.GetValue(Constants.TemplatesPathRegistryKey, Constants.TemplatesPathRegistryValue, null);
-				string registrySubPath = (string)Registry.GetValue(Constants.RichDocumentsRegistryKey + @"\" + configId.ToString(), Constants.RichDocumentsRegistryValue, null);
+				// missing, or there is no registry (not Windows), the given folder is used.
+				string rootPath = OperatingSystem.IsWindows() ? (string)Registry.GetValue(@"HKEY_CURRENT_USER\" + Constants.TemplatesPathRegistryKey, Constants.TemplatesPathRegistryValue, null) : null;
+				string registrySubPath = OperatingSystem.IsWindows() ? (string)Registry.GetValue(@"HKEY_CURRENT_USER\" + Constants.RichDocumentsRegistryKey + @"\" + configId.ToString(), Constants.RichDocumentsRegistryValue, null) : null;
 				string path = string.Empty;
 
 				if (rootPath != null && registrySubPath != null)
