@@ -11,7 +11,7 @@ using Telerik.Windows.Documents.FormatProviders.OpenXml.Docx;
 using Telerik.Windows.Documents.FormatProviders.Pdf;
 using Telerik.Windows.Documents.FormatProviders.Rtf;
 using Telerik.Windows.Documents.FormatProviders.Xaml;
-using Telerik.Windows.Documents.Flow.FormatProviders.Txt;
+using Telerik.Windows.Documents.FormatProviders.Txt;
 using Telerik.Windows.Documents.UI.Extensibility;
 
 namespace Valvovo.Printing

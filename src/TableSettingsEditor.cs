@@ -70,7 +70,7 @@ namespace Valvovo.Printing
         {
             get
             {
-                var col = m_table?.Grid?.Columns[m_cell.ChildIndex];
+                var col = m_table?.Grid?.Columns[m_cell.GridColumnIndex];
                 if (col?.PreferredWidth != null && col?.PreferredWidth?.Type != TableWidthUnitType.Auto)
                 {
                     return col.PreferredWidth.Value;
@@ -221,7 +221,7 @@ namespace Valvovo.Printing
             // returned, not the one for the current page.
             if (m_editor.IsInHeaderFooterEditMode)
             {
-                if (m_editor.HeaderFooterUIContext.IsHeaderFocused)
+                if (((IDocumentEditorPresenterContainer)m_editor).HeaderFooterUIContext.IsHeaderFocused)
                 {
                     return doc.Sections.First.Headers.Default.Body;
                 }
@@ -242,8 +242,8 @@ namespace Valvovo.Printing
             var style = doc.StyleRepository.GetValueOrNull(m_table.StyleName, true);
             var existingName = m_table.StyleName;
             // The band sizes have to be saved to apply them to the new custom style
-            var saveValueRow = Math.Max(style.TableProperties.RowBandSize, 1);
-            var saveValueColumn = Math.Max(style.TableProperties.ColumnBandSize, 1);
+            var saveValueRow = Math.Max(style?.TableProperties.RowBandSize ?? 1, 1);
+            var saveValueColumn = Math.Max(style?.TableProperties.ColumnBandSize ?? 1, 1);
 
             // Custom style may not exist and a new style may need to be created
             if (style == null || !style.IsCustom)
@@ -264,7 +264,7 @@ namespace Valvovo.Printing
                 };
                 style = clone;
 
-                var galleryStyles = m_designer.FindName("galleryTableStyle") as TableStylesGallery;
+                var galleryStyles = m_designer.FindName("galTableStyles") as TableStylesGallery;
 
                 // Save old property values 
                 style.TableProperties.RowBandSize = saveValueRow;

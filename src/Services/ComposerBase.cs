@@ -262,12 +262,12 @@ namespace Valvovo.Printing.Services
             double doubleValue = Convert.ToDouble(value);
 
             // Thousands comma...
-            bool useThousandsComma = info.NumberFormat == FieldNumberFormat.Application
+            bool useThousandsComma = info.NumberFormat == NumberFormat.Default
                 ? m_settings.UseThousandsComma
                 : info.UseThousandsComma;
 
             // Number Precision...
-            int precision = info.NumberFormat == FieldNumberFormat.Application
+            int precision = info.NumberFormat == NumberFormat.Default
                 ? GetDefaultPrecision(info)
                 : info.NumberPrecision;
 
@@ -566,7 +566,7 @@ namespace Valvovo.Printing.Services
             }
 
             // Get...
-            string key = info.GetDataSourceKey(Localizer.GetString(LocalizerId.General_Master));
+            string key = info.GetDataSourceKey();
             // A value is looked up in the row first and then in the data source, so master values
             // stay reachable while rows are being processed.
             if (dr != null && dr.ContainsKey(key))
@@ -632,7 +632,7 @@ namespace Valvovo.Printing.Services
             {
                 return m_dispatcher.Invoke<ImageInline>
                 (
-                    () => new ImageInline(new Uri("Resources/broken.jpg", UriKind.Relative))
+                    () => new ImageInline(new Uri("pack://application:,,,/PrintingCore;component/Resources/broken.png"))
                 );
             }
         }
@@ -1088,7 +1088,7 @@ namespace Valvovo.Printing.Services
             sp.Text = text;
 
             // Set text directionality if specified...
-            if (info.Direction != FieldDirection.Inherit)
+            if (info.Direction != FieldDirection.Default)
             {
                 sp.FlowDirection = info.Direction == FieldDirection.LeftToRight ? FlowDirection.LeftToRight : FlowDirection.RightToLeft;
             }

@@ -40,12 +40,12 @@ namespace Valvovo.Printing.Services
 
 			try
 			{
-				// Substring(1) strips the dot, e.g. "report.docx" gives "docx"; a name without an
-				// extension throws and returns false.
-				string ext = Path.GetExtension(fileName).Substring(1);
+				// The extension keeps its dot, e.g. "report.docx" gives ".docx"; a name without an
+				// extension finds no provider and returns false.
+				string ext = Path.GetExtension(fileName);
 				var formatProvider = DocumentFormatProvidersManager.GetProviderByExtension(ext);
 				// PDF takes a separate path, so the provider looked up above is not used for it.
-				if (string.Equals(ext, "pdf", StringComparison.OrdinalIgnoreCase))
+				if (string.Equals(ext, ".pdf", StringComparison.OrdinalIgnoreCase))
 				{
 					ExportToPdf(document, fileName);
 				}
@@ -149,7 +149,7 @@ namespace Valvovo.Printing.Services
 		{
 			// PDF is produced by writing DOCX to a temporary file and converting that file with
 			// the DevExpress rich edit server.
-			var formatProvider = DocumentFormatProvidersManager.GetProviderByExtension("docx");
+			var formatProvider = DocumentFormatProvidersManager.GetProviderByExtension(".docx");
 			// GetTempFileName creates an empty file, and nothing here deletes it afterwards.
 			string tmpFile = Path.GetTempFileName();
 			using (var fs = File.OpenWrite(tmpFile))

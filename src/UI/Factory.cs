@@ -51,10 +51,10 @@ namespace Valvovo.Printing.UI
 			// without being shown on screen.
 			Canvas container = new Canvas();
 			Control control = CreateBarcodeControl(info);
-			// An unsupported barcode type gets a relative broken-image resource, so callers always
+			// An unsupported barcode type gets the broken-image placeholder, so callers always
 			// receive an inline and never null.
 			if(control == null)
-				return new ImageInline(new Uri("images/DesignerImages;component/brokenImage.png", UriKind.Relative));
+				return new ImageInline(new Uri("pack://application:,,,/PrintingCore;component/Resources/broken.png"));
 
 			using(MemoryStream stream = new MemoryStream())
 			{

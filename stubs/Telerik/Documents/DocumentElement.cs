@@ -80,6 +80,14 @@ namespace Telerik.Windows.Documents.Model
             return m_properties.TryGetValue(name, out object value) ? (T)value : defaultValue;
         }
 
+        /// <summary>A property that is changed in place (a table's look) is kept from its first read.</summary>
+        protected T GetOrAddProperty<T>(string name, Func<T> create)
+        {
+            if (!m_properties.TryGetValue(name, out object value))
+                m_properties[name] = value = create();
+            return (T)value;
+        }
+
         protected void SetProperty<T>(string name, T value)
         {
             m_properties[name] = value;

@@ -1,11 +1,13 @@
 // Stand-in for Telerik's document model elements: each keeps the properties it is given.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media;
 using Telerik.Windows.Documents.Layout;
 using Telerik.Windows.Documents.Model.Fields;
+using Telerik.Windows.Documents.Model.Styles;
 
 namespace Telerik.Windows.Documents.Model
 {
@@ -15,6 +17,9 @@ namespace Telerik.Windows.Documents.Model
         {
             Sections = new DocumentElementCollection<Section>(this);
             CaretPosition = new DocumentPosition(this);
+            Selection = new DocumentSelection(this);
+            History = new DocumentHistory();
+            StyleRepository = new StyleRepository();
         }
 
         public DocumentElementCollection<Section> Sections { get; }
@@ -24,6 +29,24 @@ namespace Telerik.Windows.Documents.Model
         public string Tag { get => GetProperty<string>(nameof(Tag)); set => SetProperty(nameof(Tag), value); }
 
         public DocumentPosition CaretPosition { get; }
+
+        public DocumentSelection Selection { get; }
+
+        public DocumentHistory History { get; }
+
+        public StyleRepository StyleRepository { get; }
+
+        /// <summary>Nesting depth of Begin/EndUpdate; layout is not rebuilt, so nothing waits on it.</summary>
+        public int UpdateNesting { get; private set; }
+
+        public void BeginUpdate() => UpdateNesting++;
+
+        public void EndUpdate() => UpdateNesting = Math.Max(UpdateNesting - 1, 0);
+
+        /// <summary>Layout is not rebuilt: this does nothing.</summary>
+        public void UpdateLayout()
+        {
+        }
     }
 
     public class Section : DocumentElement
@@ -31,9 +54,21 @@ namespace Telerik.Windows.Documents.Model
         public Section()
         {
             Blocks = new DocumentElementCollection<Block>(this);
+            Headers = new Headers();
+            Footers = new Footers();
         }
 
         public DocumentElementCollection<Block> Blocks { get; }
+
+        public Headers Headers { get; private set; }
+
+        public Footers Footers { get; private set; }
+
+        protected override void CopyContentFrom(DocumentElement fromElement)
+        {
+            Headers = ((Section)fromElement).Headers.CreateDeepCopy();
+            Footers = ((Section)fromElement).Footers.CreateDeepCopy();
+        }
 
         public Padding PageMargin { get => GetProperty(nameof(PageMargin), new Padding(96, 96, 96, 96)); set => SetProperty(nameof(PageMargin), value); }
 
@@ -60,6 +95,23 @@ namespace Telerik.Windows.Documents.Model
         public DocumentElementCollection<Inline> Inlines { get; }
 
         public FlowDirection FlowDirection { get => GetProperty<FlowDirection>(nameof(FlowDirection)); set => SetProperty(nameof(FlowDirection), value); }
+
+        public double FontSize { get => GetProperty(nameof(FontSize), 12.0); set => SetProperty(nameof(FontSize), value); }
+
+        public double SpacingBefore { get => GetProperty<double>(nameof(SpacingBefore)); set => SetProperty(nameof(SpacingBefore), value); }
+
+        public double SpacingAfter { get => GetProperty<double>(nameof(SpacingAfter)); set => SetProperty(nameof(SpacingAfter), value); }
+
+        public LineSpacingType LineSpacingType { get => GetProperty(nameof(LineSpacingType), LineSpacingType.Auto); set => SetProperty(nameof(LineSpacingType), value); }
+
+        public double LineSpacing { get => GetProperty(nameof(LineSpacing), 1.0); set => SetProperty(nameof(LineSpacing), value); }
+    }
+
+    public enum LineSpacingType
+    {
+        Auto,
+        AtLeast,
+        Exact
     }
 
     public class Span : Inline
@@ -75,11 +127,13 @@ namespace Telerik.Windows.Documents.Model
 
         public string Text { get; set; }
 
-        public object Tag { get => GetProperty<object>(nameof(Tag)); set => SetProperty(nameof(Tag), value); }
+        public string Tag { get => GetProperty<string>(nameof(Tag)); set => SetProperty(nameof(Tag), value); }
 
         public FlowDirection FlowDirection { get => GetProperty<FlowDirection>(nameof(FlowDirection)); set => SetProperty(nameof(FlowDirection), value); }
 
         public Color ForeColor { get => GetProperty<Color>(nameof(ForeColor)); set => SetProperty(nameof(ForeColor), value); }
+
+        public Color HighlightColor { get => GetProperty<Color>(nameof(HighlightColor)); set => SetProperty(nameof(HighlightColor), value); }
 
         protected override void CopyContentFrom(DocumentElement fromElement)
         {
@@ -98,12 +152,65 @@ namespace Telerik.Windows.Documents.Model
             UriSource = uriSource;
         }
 
+        /// <summary>Keeps a copy of the image bytes, its size and its extension.</summary>
+        public ImageInline(Stream stream, Size size, string extension)
+        {
+            var bytes = new MemoryStream();
+            stream.Position = 0;
+            stream.CopyTo(bytes);
+            RawData = bytes.ToArray();
+            Size = size;
+            Extension = extension;
+        }
+
         public Uri UriSource { get; set; }
+
+        public byte[] RawData { get; private set; }
+
+        public Size Size { get; set; }
+
+        public string Extension { get; set; }
 
         protected override void CopyContentFrom(DocumentElement fromElement)
         {
-            UriSource = ((ImageInline)fromElement).UriSource;
+            var from = (ImageInline)fromElement;
+            UriSource = from.UriSource;
+            RawData = from.RawData;
+            Size = from.Size;
+            Extension = from.Extension;
         }
+    }
+
+    public enum BreakType
+    {
+        LineBreak,
+        PageBreak,
+        ColumnBreak
+    }
+
+    public class Break : Inline
+    {
+        public Break()
+        {
+        }
+
+        public Break(BreakType breakType)
+        {
+            BreakType = breakType;
+        }
+
+        public BreakType BreakType { get => GetProperty<BreakType>(nameof(BreakType)); set => SetProperty(nameof(BreakType), value); }
+    }
+
+    /// <summary>A picture anchored in a paragraph that text flows around.</summary>
+    public class FloatingImageBlock : Inline
+    {
+        public ImageInline ImageInline { get => GetProperty<ImageInline>(nameof(ImageInline)); set => SetProperty(nameof(ImageInline), value); }
+    }
+
+    public static class RadDocumentDefaultStyles
+    {
+        public const string DefaultTableGridStyleName = "TableGrid";
     }
 
     public class FieldRangeStart : Inline
@@ -145,9 +252,15 @@ namespace Telerik.Windows.Documents.Model
 
         public string StyleName { get => GetProperty<string>(nameof(StyleName)); set => SetProperty(nameof(StyleName), value); }
 
-        public TableLook TableLook { get => GetProperty(nameof(TableLook), new TableLook()); set => SetProperty(nameof(TableLook), value); }
+        public TableLook TableLook { get => GetOrAddProperty(nameof(TableLook), () => new TableLook()); set => SetProperty(nameof(TableLook), value); }
 
         public FlowDirection FlowDirection { get => GetProperty<FlowDirection>(nameof(FlowDirection)); set => SetProperty(nameof(FlowDirection), value); }
+
+        public Color Background { get => GetProperty<Color>(nameof(Background)); set => SetProperty(nameof(Background), value); }
+
+        public TableBorders Borders { get => GetProperty(nameof(Borders), new TableBorders()); set => SetProperty(nameof(Borders), value); }
+
+        public TableGrid Grid { get => GetOrAddProperty(nameof(Grid), () => new TableGrid()); set => SetProperty(nameof(Grid), value); }
     }
 
     public class TableRow : DocumentElement
@@ -174,6 +287,15 @@ namespace Telerik.Windows.Documents.Model
         public DocumentElementCollection<Block> Blocks { get; }
 
         public TableRow Row => Parent as TableRow;
+
+        public Color Background { get => GetProperty<Color>(nameof(Background)); set => SetProperty(nameof(Background), value); }
+
+        public TableCellBorders Borders { get => GetProperty(nameof(Borders), new TableCellBorders()); set => SetProperty(nameof(Borders), value); }
+
+        public int ColumnSpan { get => GetProperty(nameof(ColumnSpan), 1); set => SetProperty(nameof(ColumnSpan), value); }
+
+        /// <summary>The grid column the cell starts at: the spans of the cells before it in its row.</summary>
+        public int GridColumnIndex => Row == null ? 0 : Row.Cells.TakeWhile(c => c != this).Sum(c => c.ColumnSpan);
     }
 
     public class TableLook
@@ -224,11 +346,13 @@ namespace Telerik.Windows.Documents.Model
         public IEnumerable<T> EnumerateChildrenOfType<T>() where T : DocumentElement => m_document.EnumerateChildrenOfType<T>();
     }
 
-    /// <summary>A place in a document, held as the inline it stands at.</summary>
+    /// <summary>A place in a document, held as the paragraph and the inline it stands at. The boxes
+    /// it hands out name the elements there; their measures need layout, which is not rebuilt.</summary>
     public class DocumentPosition
     {
         private readonly RadDocument m_document;
         private Inline m_inline;
+        private Paragraph m_paragraph;
 
         public DocumentPosition(RadDocument document)
         {
@@ -237,7 +361,44 @@ namespace Telerik.Windows.Documents.Model
 
         public Inline GetCurrentInline() => m_inline ?? m_document.EnumerateChildrenOfType<Inline>().FirstOrDefault();
 
-        public void MoveToInline(Inline inline) => m_inline = inline;
+        public void MoveToInline(Inline inline)
+        {
+            m_inline = inline;
+            m_paragraph = inline?.GetParentOfType<Paragraph>();
+        }
+
+        public void MoveToFirstPositionInDocument() => MoveToParagraph(m_document.EnumerateChildrenOfType<Paragraph>().FirstOrDefault(), false);
+
+        public void MoveToLastPositionInDocument() => MoveToParagraph(m_document.EnumerateChildrenOfType<Paragraph>().LastOrDefault(), true);
+
+        private void MoveToParagraph(Paragraph paragraph, bool end)
+        {
+            m_paragraph = paragraph;
+            m_inline = paragraph == null ? null : end ? paragraph.Inlines.Last : paragraph.Inlines.First;
+        }
+
+        private Paragraph CurrentParagraph => m_paragraph ?? GetCurrentInline()?.GetParentOfType<Paragraph>();
+
+        public ParagraphLayoutBox GetCurrentParagraphBox() =>
+            CurrentParagraph == null ? null : new ParagraphLayoutBox(CurrentParagraph);
+
+        public TableLayoutBox GetCurrentTableBox()
+        {
+            Table table = CurrentParagraph?.GetParentOfType<Table>();
+            return table == null ? null : new TableLayoutBox(table);
+        }
+
+        public TableRowLayoutBox GetCurrentTableRowBox()
+        {
+            TableRow row = CurrentParagraph?.GetParentOfType<TableRow>();
+            return row == null ? null : new TableRowLayoutBox(row);
+        }
+
+        public TableCellLayoutBox GetCurrentTableCellBox()
+        {
+            TableCell cell = CurrentParagraph?.GetParentOfType<TableCell>();
+            return cell == null ? null : new TableCellLayoutBox(cell);
+        }
     }
 
     [AttributeUsage(AttributeTargets.Property)]

@@ -22,6 +22,8 @@ namespace Telerik.Windows.Documents.Model.Fields
 
         public abstract string FieldTypeName { get; }
 
+        public FieldDisplayMode DisplayMode { get; set; }
+
         protected CodeBuilder CodeBuilder { get; }
 
         public abstract Field CreateInstance();

@@ -1,0 +1,85 @@
+// Stand-in for Telerik's RadRichTextBox as the table settings editor reaches it: it keeps its
+// document and hands out an editor for it (or for the header or footer being edited); it lays out
+// and draws nothing. Also the table styles gallery and the ParentOfType tree walk.
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using Telerik.Windows.Documents.Model;
+using Telerik.Windows.Documents.Model.Styles;
+using Telerik.Windows.Documents.UI;
+
+namespace Telerik.Windows.Documents.UI
+{
+    public class HeaderFooterUIContext
+    {
+        public bool IsHeaderFocused { get; set; } = true;
+    }
+
+    public interface IDocumentEditorPresenterContainer
+    {
+        HeaderFooterUIContext HeaderFooterUIContext { get; }
+    }
+}
+
+namespace Telerik.Windows.Controls
+{
+    public class RadRichTextBox : Control, IDocumentEditorPresenterContainer
+    {
+        private readonly HeaderFooterUIContext m_headerFooterContext = new HeaderFooterUIContext();
+
+        public RadDocument Document { get; set; } = new RadDocument();
+
+        public bool IsInHeaderFooterEditMode { get; set; }
+
+        HeaderFooterUIContext IDocumentEditorPresenterContainer.HeaderFooterUIContext => m_headerFooterContext;
+
+        /// <summary>The editor of the document being edited: the first section's default header or
+        /// footer in header/footer edit mode, else the document.</summary>
+        public IDocumentEditor ActiveDocumentEditor
+        {
+            get
+            {
+                RadDocument active = Document;
+                if (IsInHeaderFooterEditMode && Document.Sections.First != null)
+                {
+                    Section section = Document.Sections.First;
+                    active = (m_headerFooterContext.IsHeaderFocused ? section.Headers.Default.Body : section.Footers.Default.Body) ?? Document;
+                }
+                return new RadDocumentEditor(active);
+            }
+        }
+
+        /// <summary>Layout is not rebuilt: this does nothing.</summary>
+        public void UpdateEditorLayout(bool focusCaret)
+        {
+        }
+    }
+
+    public static class ParentOfTypeExtensions
+    {
+        /// <summary>The nearest ancestor of that type, up the visual tree, else the logical tree.</summary>
+        public static T ParentOfType<T>(this DependencyObject element) where T : DependencyObject
+        {
+            for (DependencyObject e = Parent(element); e != null; e = Parent(e))
+                if (e is T typed)
+                    return typed;
+            return null;
+        }
+
+        private static DependencyObject Parent(DependencyObject element) =>
+            (element is Visual ? VisualTreeHelper.GetParent(element) : null) ?? LogicalTreeHelper.GetParent(element);
+    }
+}
+
+namespace Telerik.Windows.Controls.RichTextBoxUI
+{
+    public class TableStylesGalleryViewModel
+    {
+        public StyleDefinition CurrentSelectedStyle { get; set; }
+    }
+
+    public class TableStylesGallery : Control
+    {
+        public TableStylesGalleryViewModel TableStylesGalleryViewModel { get; } = new TableStylesGalleryViewModel();
+    }
+}

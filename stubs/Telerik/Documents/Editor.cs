@@ -1,0 +1,189 @@
+// Stand-in for Telerik's document editor, selection and history: the editor makes its changes on
+// the document model directly (inserts, removes and sets what it is told); nothing is laid out.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Media;
+using Telerik.Windows.Documents.Model.Fields;
+
+namespace Telerik.Windows.Documents.Model
+{
+    public enum FieldDisplayMode
+    {
+        Code,
+        Result,
+        DisplayName
+    }
+
+    public interface IDocumentEditor
+    {
+        RadDocument Document { get; }
+
+        void InsertField(Field field, FieldDisplayMode displayMode);
+
+        void DeleteAnnotationRange(FieldRangeStart rangeStart);
+
+        void DeleteTableRow(TableRow row);
+
+        void SetWatermark(DocumentWatermarkSettings settings);
+
+        void ChangeTableGridColumnWidth(Table table, int columnIndex, TableWidthUnit width);
+
+        void ChangeTableRowHeight(TableRow row, double height);
+
+        void ChangeTableCellBackground(Color color);
+    }
+
+    public class RadDocumentEditor : IDocumentEditor
+    {
+        public RadDocumentEditor(RadDocument document)
+        {
+            Document = document;
+        }
+
+        public RadDocument Document { get; }
+
+        /// <summary>Puts the field where the selected field range is (which it replaces), or else
+        /// before the caret's inline; the replaced range's result stays as the new field's result.</summary>
+        public void InsertField(Field field, FieldDisplayMode displayMode)
+        {
+            FieldRangeStart selected = Document.Selection.AnnotationRangeStart;
+            Inline at = (Inline)selected ?? Document.CaretPosition.GetCurrentInline();
+            if (at?.Parent == null)
+                throw new InvalidOperationException("There is no position to insert the field at.");
+            field.DisplayMode = displayMode;
+            at.Parent.Children.AddBefore(at, new FieldRangeStart { Field = field });
+            if (selected != null)
+            {
+                DeleteAnnotationRange(selected);
+                Document.Selection.Clear();
+            }
+        }
+
+        /// <summary>Removes the range marker and keeps what it marked.</summary>
+        public void DeleteAnnotationRange(FieldRangeStart rangeStart)
+        {
+            rangeStart.Parent?.Children.Remove(rangeStart);
+        }
+
+        public void DeleteTableRow(TableRow row)
+        {
+            row.Table?.Rows.Remove(row);
+        }
+
+        /// <summary>Sets the watermark on every header of every section.</summary>
+        public void SetWatermark(DocumentWatermarkSettings settings)
+        {
+            foreach (Section section in Document.Sections)
+            {
+                section.Headers.Default.WatermarkSettings = settings;
+                section.Headers.First.WatermarkSettings = settings;
+                section.Headers.Even.WatermarkSettings = settings;
+            }
+        }
+
+        public void ChangeTableGridColumnWidth(Table table, int columnIndex, TableWidthUnit width)
+        {
+            table.Grid.Columns[columnIndex].PreferredWidth = width;
+        }
+
+        public void ChangeTableRowHeight(TableRow row, double height)
+        {
+            row.Height = height;
+        }
+
+        /// <summary>Colours the selected cells, or else the cell at the caret.</summary>
+        public void ChangeTableCellBackground(Color color)
+        {
+            IEnumerable<TableCell> cells = Document.Selection.TableCells;
+            if (!cells.Any())
+            {
+                TableCell current = Document.CaretPosition.GetCurrentTableCellBox()?.AssociatedTableCell;
+                cells = current == null ? Enumerable.Empty<TableCell>() : new[] { current };
+            }
+            foreach (TableCell cell in cells)
+                cell.Background = color;
+        }
+    }
+
+    public class DocumentHistory
+    {
+        public bool IsEnabled { get; set; } = true;
+    }
+
+    /// <summary>What is selected: a field range, table cells, or the whole document.</summary>
+    public class DocumentSelection
+    {
+        private readonly RadDocument m_document;
+        private readonly List<TableCell> m_cells = new List<TableCell>();
+        private bool m_all;
+
+        public DocumentSelection(RadDocument document)
+        {
+            m_document = document;
+        }
+
+        public FieldRangeStart AnnotationRangeStart { get; private set; }
+
+        public IEnumerable<TableCell> TableCells => m_cells;
+
+        public void Clear()
+        {
+            AnnotationRangeStart = null;
+            m_cells.Clear();
+            m_all = false;
+        }
+
+        public void SelectAnnotationRange(FieldRangeStart rangeStart)
+        {
+            Clear();
+            AnnotationRangeStart = rangeStart;
+        }
+
+        public void AddTableCellToSelection(TableCell cell)
+        {
+            AnnotationRangeStart = null;
+            m_all = false;
+            m_cells.Add(cell);
+        }
+
+        public void SelectAll()
+        {
+            Clear();
+            m_all = true;
+        }
+
+        private IEnumerable<Block> SelectedBlocks =>
+            m_all ? m_document.Sections.SelectMany(s => s.Blocks) : m_cells.SelectMany(c => c.Blocks);
+
+        /// <summary>Copies of the selected blocks, in a document of their own.</summary>
+        public DocumentFragment CopySelectedDocumentElements(bool includeAnnotationMarkers)
+        {
+            var section = new Section();
+            foreach (Block block in SelectedBlocks.ToList())
+                section.Blocks.Add((Block)block.CreateDeepCopy());
+            var document = new RadDocument();
+            document.Sections.Add(section);
+            return new DocumentFragment(document);
+        }
+
+        /// <summary>The text of the selected spans, a line for each paragraph.</summary>
+        public string GetSelectedText()
+        {
+            IEnumerable<Paragraph> paragraphs = SelectedBlocks
+                .SelectMany(b => b is Paragraph p ? new[] { p } : b.EnumerateChildrenOfType<Paragraph>());
+            return string.Join(Environment.NewLine,
+                paragraphs.Select(p => string.Concat(p.Inlines.OfType<Span>().Select(s => s.Text))));
+        }
+    }
+
+    /// <summary>Inserts a page number where it stands; the number itself needs layout.</summary>
+    public class PageField : CodeBasedField
+    {
+        public override string FieldTypeName => "PAGE";
+
+        public override Field CreateInstance() => new PageField();
+
+        protected internal override DocumentFragment GetResultFragment() => throw Stand.In("layout");
+    }
+}
