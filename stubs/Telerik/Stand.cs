@@ -4,7 +4,7 @@ using System;
 
 namespace Telerik.Windows
 {
-    internal static class Stand
+    internal static partial class Stand
     {
         public static NotSupportedException In(string what) =>
             new NotSupportedException("The Telerik stand-in does not do " + what + ".");

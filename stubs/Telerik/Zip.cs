@@ -14,7 +14,7 @@ namespace Telerik.Windows.Zip
         Update
     }
 
-    public class ZipArchive : IDisposable
+    public partial class ZipArchive : IDisposable
     {
         private readonly Compression.ZipArchive m_archive;
 
@@ -47,7 +47,7 @@ namespace Telerik.Windows.Zip
         }
     }
 
-    public class ZipArchiveEntry : IDisposable
+    public partial class ZipArchiveEntry : IDisposable
     {
         private readonly Compression.ZipArchiveEntry m_entry;
 

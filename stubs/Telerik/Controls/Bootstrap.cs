@@ -5,7 +5,7 @@ using System.Resources;
 
 namespace Telerik.Windows.Controls
 {
-    public class LocalizationManager
+    public partial class LocalizationManager
     {
         public static LocalizationManager Manager { get; set; } = new LocalizationManager();
 
@@ -17,82 +17,82 @@ namespace Telerik.Windows.Controls
 
 namespace Telerik.Windows.Controls.RichTextBoxUI
 {
-    public class SelectionMiniToolBar
+    public partial class SelectionMiniToolBar
     {
     }
 
-    public class ImageMiniToolBar
+    public partial class ImageMiniToolBar
     {
     }
 
-    public class ContextMenu
+    public partial class ContextMenu
     {
     }
 }
 
 namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
 {
-    public class FloatingBlockPropertiesDialog
+    public partial class FloatingBlockPropertiesDialog
     {
     }
 
-    public class FontPropertiesDialog
+    public partial class FontPropertiesDialog
     {
     }
 
-    public class ImageEditorDialog
+    public partial class ImageEditorDialog
     {
     }
 
-    public class InsertDateTimeDialog
+    public partial class InsertDateTimeDialog
     {
     }
 
-    public class InsertTableDialog
+    public partial class InsertTableDialog
     {
     }
 
-    public class InsertTableOfContentsDialog
+    public partial class InsertTableOfContentsDialog
     {
     }
 
-    public class ManageStylesDialog
+    public partial class ManageStylesDialog
     {
     }
 
-    public class RadInsertHyperlinkDialog
+    public partial class RadInsertHyperlinkDialog
     {
     }
 
-    public class RadInsertSymbolDialog
+    public partial class RadInsertSymbolDialog
     {
     }
 
-    public class RadParagraphPropertiesDialog
+    public partial class RadParagraphPropertiesDialog
     {
     }
 
-    public class SetNumberingValueDialog
+    public partial class SetNumberingValueDialog
     {
     }
 
-    public class StyleFormattingPropertiesDialog
+    public partial class StyleFormattingPropertiesDialog
     {
     }
 
-    public class TableBordersDialog
+    public partial class TableBordersDialog
     {
     }
 
-    public class TablePropertiesDialog
+    public partial class TablePropertiesDialog
     {
     }
 
-    public class TabStopsPropertiesDialog
+    public partial class TabStopsPropertiesDialog
     {
     }
 
-    public class WatermarkSettingsDialog
+    public partial class WatermarkSettingsDialog
     {
     }
 }

@@ -10,7 +10,7 @@ using Telerik.Windows.Documents.UI;
 
 namespace Telerik.Windows.Documents.UI
 {
-    public class HeaderFooterUIContext
+    public partial class HeaderFooterUIContext
     {
         public bool IsHeaderFocused { get; set; } = true;
     }
@@ -23,13 +23,19 @@ namespace Telerik.Windows.Documents.UI
 
 namespace Telerik.Windows.Controls
 {
-    public class RadRichTextBox : Control, IDocumentEditorPresenterContainer
+    public partial class RadRichTextBox : Control, IDocumentEditorPresenterContainer
     {
         private readonly HeaderFooterUIContext m_headerFooterContext = new HeaderFooterUIContext();
 
         public RadDocument Document { get; set; } = new RadDocument();
 
         public bool IsInHeaderFooterEditMode { get; set; }
+
+        public bool IsReadOnly { get; set; }
+
+        public bool IsSpellCheckingEnabled { get; set; } = true;
+
+        public DocumentLayoutMode LayoutMode { get; set; }
 
         HeaderFooterUIContext IDocumentEditorPresenterContainer.HeaderFooterUIContext => m_headerFooterContext;
 
@@ -55,7 +61,7 @@ namespace Telerik.Windows.Controls
         }
     }
 
-    public static class ParentOfTypeExtensions
+    public static partial class ParentOfTypeExtensions
     {
         /// <summary>The nearest ancestor of that type, up the visual tree, else the logical tree.</summary>
         public static T ParentOfType<T>(this DependencyObject element) where T : DependencyObject
@@ -73,12 +79,12 @@ namespace Telerik.Windows.Controls
 
 namespace Telerik.Windows.Controls.RichTextBoxUI
 {
-    public class TableStylesGalleryViewModel
+    public partial class TableStylesGalleryViewModel
     {
         public StyleDefinition CurrentSelectedStyle { get; set; }
     }
 
-    public class TableStylesGallery : Control
+    public partial class TableStylesGallery : Control
     {
         public TableStylesGalleryViewModel TableStylesGalleryViewModel { get; } = new TableStylesGalleryViewModel();
     }

@@ -9,7 +9,7 @@ using Telerik.Windows.Documents.Layout;
 
 namespace Telerik.Windows.Documents.Model
 {
-    public abstract class DocumentElement
+    public abstract partial class DocumentElement
     {
         private readonly Dictionary<string, object> m_properties = new Dictionary<string, object>();
 
@@ -94,7 +94,7 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class DocumentElementCollection : Collection<DocumentElement>
+    public partial class DocumentElementCollection : Collection<DocumentElement>
     {
         private readonly DocumentElement m_owner;
 
@@ -145,7 +145,7 @@ namespace Telerik.Windows.Documents.Model
     }
 
     /// <summary>A typed view of an element's children (a table's rows, a paragraph's inlines...).</summary>
-    public class DocumentElementCollection<T> : IEnumerable<T> where T : DocumentElement
+    public partial class DocumentElementCollection<T> : IEnumerable<T> where T : DocumentElement
     {
         private readonly DocumentElementCollection m_children;
 

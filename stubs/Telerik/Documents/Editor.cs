@@ -34,7 +34,7 @@ namespace Telerik.Windows.Documents.Model
         void ChangeTableCellBackground(Color color);
     }
 
-    public class RadDocumentEditor : IDocumentEditor
+    public partial class RadDocumentEditor : IDocumentEditor
     {
         public RadDocumentEditor(RadDocument document)
         {
@@ -106,13 +106,13 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class DocumentHistory
+    public partial class DocumentHistory
     {
         public bool IsEnabled { get; set; } = true;
     }
 
     /// <summary>What is selected: a field range, table cells, or the whole document.</summary>
-    public class DocumentSelection
+    public partial class DocumentSelection
     {
         private readonly RadDocument m_document;
         private readonly List<TableCell> m_cells = new List<TableCell>();
@@ -178,7 +178,7 @@ namespace Telerik.Windows.Documents.Model
     }
 
     /// <summary>Inserts a page number where it stands; the number itself needs layout.</summary>
-    public class PageField : CodeBasedField
+    public partial class PageField : CodeBasedField
     {
         public override string FieldTypeName => "PAGE";
 

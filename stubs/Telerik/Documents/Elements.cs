@@ -11,7 +11,7 @@ using Telerik.Windows.Documents.Model.Styles;
 
 namespace Telerik.Windows.Documents.Model
 {
-    public class RadDocument : DocumentElement
+    public partial class RadDocument : DocumentElement
     {
         public RadDocument()
         {
@@ -49,7 +49,7 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class Section : DocumentElement
+    public partial class Section : DocumentElement
     {
         public Section()
         {
@@ -77,15 +77,15 @@ namespace Telerik.Windows.Documents.Model
         public double GetFooterHeight(int pageNumber) => throw Stand.In("layout");
     }
 
-    public abstract class Block : DocumentElement
+    public abstract partial class Block : DocumentElement
     {
     }
 
-    public abstract class Inline : DocumentElement
+    public abstract partial class Inline : DocumentElement
     {
     }
 
-    public class Paragraph : Block
+    public partial class Paragraph : Block
     {
         public Paragraph()
         {
@@ -114,7 +114,7 @@ namespace Telerik.Windows.Documents.Model
         Exact
     }
 
-    public class Span : Inline
+    public partial class Span : Inline
     {
         public Span()
         {
@@ -141,7 +141,7 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class ImageInline : Inline
+    public partial class ImageInline : Inline
     {
         public ImageInline()
         {
@@ -188,7 +188,7 @@ namespace Telerik.Windows.Documents.Model
         ColumnBreak
     }
 
-    public class Break : Inline
+    public partial class Break : Inline
     {
         public Break()
         {
@@ -203,17 +203,17 @@ namespace Telerik.Windows.Documents.Model
     }
 
     /// <summary>A picture anchored in a paragraph that text flows around.</summary>
-    public class FloatingImageBlock : Inline
+    public partial class FloatingImageBlock : Inline
     {
         public ImageInline ImageInline { get => GetProperty<ImageInline>(nameof(ImageInline)); set => SetProperty(nameof(ImageInline), value); }
     }
 
-    public static class RadDocumentDefaultStyles
+    public static partial class RadDocumentDefaultStyles
     {
         public const string DefaultTableGridStyleName = "TableGrid";
     }
 
-    public class FieldRangeStart : Inline
+    public partial class FieldRangeStart : Inline
     {
         private Field m_field;
 
@@ -239,7 +239,7 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class Table : Block
+    public partial class Table : Block
     {
         public Table()
         {
@@ -263,7 +263,7 @@ namespace Telerik.Windows.Documents.Model
         public TableGrid Grid { get => GetOrAddProperty(nameof(Grid), () => new TableGrid()); set => SetProperty(nameof(Grid), value); }
     }
 
-    public class TableRow : DocumentElement
+    public partial class TableRow : DocumentElement
     {
         public TableRow()
         {
@@ -277,7 +277,7 @@ namespace Telerik.Windows.Documents.Model
         public double Height { get => GetProperty<double>(nameof(Height)); set => SetProperty(nameof(Height), value); }
     }
 
-    public class TableCell : DocumentElement
+    public partial class TableCell : DocumentElement
     {
         public TableCell()
         {
@@ -298,7 +298,7 @@ namespace Telerik.Windows.Documents.Model
         public int GridColumnIndex => Row == null ? 0 : Row.Cells.TakeWhile(c => c != this).Sum(c => c.ColumnSpan);
     }
 
-    public class TableLook
+    public partial class TableLook
     {
         public TableLook()
         {
@@ -323,7 +323,7 @@ namespace Telerik.Windows.Documents.Model
     }
 
     /// <summary>A piece of a document: its blocks, held in a document of their own.</summary>
-    public class DocumentFragment
+    public partial class DocumentFragment
     {
         private readonly RadDocument m_document;
 
@@ -348,7 +348,7 @@ namespace Telerik.Windows.Documents.Model
 
     /// <summary>A place in a document, held as the paragraph and the inline it stands at. The boxes
     /// it hands out name the elements there; their measures need layout, which is not rebuilt.</summary>
-    public class DocumentPosition
+    public partial class DocumentPosition
     {
         private readonly RadDocument m_document;
         private Inline m_inline;
@@ -402,7 +402,7 @@ namespace Telerik.Windows.Documents.Model
     }
 
     [AttributeUsage(AttributeTargets.Property)]
-    public sealed class XamlSerializableAttribute : Attribute
+    public sealed partial class XamlSerializableAttribute : Attribute
     {
     }
 }

@@ -7,7 +7,7 @@ using Telerik.Windows.Documents.Model.Fields.CodeExpressions;
 
 namespace Telerik.Windows.Documents.Model.Fields
 {
-    public abstract class Field
+    public abstract partial class Field
     {
         private string m_code;
 
@@ -60,11 +60,11 @@ namespace Telerik.Windows.Documents.Model.Fields
         }
     }
 
-    public abstract class CodeBasedField : Field
+    public abstract partial class CodeBasedField : Field
     {
     }
 
-    public sealed class FieldPropertyDefinition
+    public sealed partial class FieldPropertyDefinition
     {
         public FieldPropertyDefinition(string name)
         {
@@ -74,7 +74,7 @@ namespace Telerik.Windows.Documents.Model.Fields
         public string Name { get; }
     }
 
-    public sealed class FieldProperty
+    public sealed partial class FieldProperty
     {
         private string m_value;
 
@@ -112,7 +112,7 @@ namespace Telerik.Windows.Documents.Model.Fields
         }
     }
 
-    public sealed class CodeBuilder
+    public sealed partial class CodeBuilder
     {
         private readonly StringBuilder m_code = new StringBuilder();
 
@@ -128,7 +128,7 @@ namespace Telerik.Windows.Documents.Model.Fields
         public override string ToString() => m_code.ToString();
     }
 
-    public static class CodeBasedFieldFactory
+    public static partial class CodeBasedFieldFactory
     {
         private static readonly Dictionary<string, Func<CodeBasedField>> s_factories = new Dictionary<string, Func<CodeBasedField>>();
 
@@ -144,16 +144,16 @@ namespace Telerik.Windows.Documents.Model.Fields
 
 namespace Telerik.Windows.Documents.Model.Fields.CodeExpressions
 {
-    public class FieldCodeExpression
+    public partial class FieldCodeExpression
     {
     }
 
-    public class FieldNodeWithArgumentBase : FieldCodeExpression
+    public partial class FieldNodeWithArgumentBase : FieldCodeExpression
     {
         public FieldArgumentNode FieldArgumentNode { get; set; }
     }
 
-    public class FieldArgumentNode
+    public partial class FieldArgumentNode
     {
         public string Text { get; set; }
     }

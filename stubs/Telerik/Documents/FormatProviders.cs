@@ -28,7 +28,7 @@ namespace Telerik.Windows.Documents.FormatProviders
         void Export(RadDocument document, Stream output);
     }
 
-    public abstract class DocumentFormatProviderBase : IDocumentFormatProvider
+    public abstract partial class DocumentFormatProviderBase : IDocumentFormatProvider
     {
         public abstract string Name { get; }
 
@@ -43,7 +43,7 @@ namespace Telerik.Windows.Documents.FormatProviders
         public virtual void Export(RadDocument document, Stream output) => throw Stand.In("document formats (" + Name + ")");
     }
 
-    public static class DocumentFormatProvidersManager
+    public static partial class DocumentFormatProvidersManager
     {
         private static readonly List<IDocumentFormatProvider> s_registered = new List<IDocumentFormatProvider>();
         private static ComposablePartCatalog s_catalog;
@@ -79,7 +79,7 @@ namespace Telerik.Windows.Documents.FormatProviders
 namespace Telerik.Windows.Documents.FormatProviders.Xaml
 {
     [Export(typeof(IDocumentFormatProvider))]
-    public class XamlFormatProvider : DocumentFormatProviderBase
+    public partial class XamlFormatProvider : DocumentFormatProviderBase
     {
         public override string Name => "XamlFormatProvider";
 
@@ -94,7 +94,7 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
 namespace Telerik.Windows.Documents.FormatProviders.Rtf
 {
     [Export(typeof(IDocumentFormatProvider))]
-    public class RtfFormatProvider : DocumentFormatProviderBase
+    public partial class RtfFormatProvider : DocumentFormatProviderBase
     {
         public override string Name => "RtfFormatProvider";
 
@@ -105,7 +105,7 @@ namespace Telerik.Windows.Documents.FormatProviders.Rtf
 namespace Telerik.Windows.Documents.FormatProviders.OpenXml.Docx
 {
     [Export(typeof(IDocumentFormatProvider))]
-    public class DocxFormatProvider : DocumentFormatProviderBase
+    public partial class DocxFormatProvider : DocumentFormatProviderBase
     {
         public override string Name => "DocxFormatProvider";
 
@@ -116,7 +116,7 @@ namespace Telerik.Windows.Documents.FormatProviders.OpenXml.Docx
 namespace Telerik.Windows.Documents.FormatProviders.Pdf
 {
     [Export(typeof(IDocumentFormatProvider))]
-    public class PdfFormatProvider : DocumentFormatProviderBase
+    public partial class PdfFormatProvider : DocumentFormatProviderBase
     {
         public override string Name => "PdfFormatProvider";
 
@@ -129,7 +129,7 @@ namespace Telerik.Windows.Documents.FormatProviders.Pdf
 namespace Telerik.Windows.Documents.FormatProviders.Html
 {
     [Export(typeof(IDocumentFormatProvider))]
-    public class HtmlFormatProvider : DocumentFormatProviderBase
+    public partial class HtmlFormatProvider : DocumentFormatProviderBase
     {
         public override string Name => "HtmlFormatProvider";
 
@@ -140,7 +140,7 @@ namespace Telerik.Windows.Documents.FormatProviders.Html
 namespace Telerik.Windows.Documents.FormatProviders.Txt
 {
     [Export(typeof(IDocumentFormatProvider))]
-    public class TxtFormatProvider : DocumentFormatProviderBase
+    public partial class TxtFormatProvider : DocumentFormatProviderBase
     {
         public override string Name => "TxtFormatProvider";
 
@@ -151,7 +151,7 @@ namespace Telerik.Windows.Documents.FormatProviders.Txt
 namespace Telerik.Windows.Documents.UI.Extensibility
 {
     /// <summary>The parts (format providers, dialogs) the editor composes, as the host lists them.</summary>
-    public static class RadCompositionInitializer
+    public static partial class RadCompositionInitializer
     {
         public static ComposablePartCatalog Catalog { get; set; }
     }

@@ -4,12 +4,12 @@ using System.Windows.Media;
 
 namespace Telerik.Windows.Documents.Model
 {
-    public abstract class HeaderFooterBase
+    public abstract partial class HeaderFooterBase
     {
         public RadDocument Body { get; set; }
     }
 
-    public class Header : HeaderFooterBase
+    public partial class Header : HeaderFooterBase
     {
         public DocumentWatermarkSettings WatermarkSettings { get; set; } = new DocumentWatermarkSettings();
 
@@ -17,12 +17,12 @@ namespace Telerik.Windows.Documents.Model
             new Header { Body = (RadDocument)Body?.CreateDeepCopy(), WatermarkSettings = WatermarkSettings };
     }
 
-    public class Footer : HeaderFooterBase
+    public partial class Footer : HeaderFooterBase
     {
         internal Footer CreateDeepCopy() => new Footer { Body = (RadDocument)Body?.CreateDeepCopy() };
     }
 
-    public class Headers
+    public partial class Headers
     {
         public Header Default { get; set; } = new Header();
         public Header First { get; set; } = new Header();
@@ -32,7 +32,7 @@ namespace Telerik.Windows.Documents.Model
             new Headers { Default = Default.CreateDeepCopy(), First = First.CreateDeepCopy(), Even = Even.CreateDeepCopy() };
     }
 
-    public class Footers
+    public partial class Footers
     {
         public Footer Default { get; set; } = new Footer();
         public Footer First { get; set; } = new Footer();
@@ -49,14 +49,14 @@ namespace Telerik.Windows.Documents.Model
         Image
     }
 
-    public class DocumentWatermarkSettings
+    public partial class DocumentWatermarkSettings
     {
         public WatermarkType Type { get; set; }
         public WatermarkTextSettings TextSettings { get; set; }
         public WatermarkImageSettings ImageSettings { get; set; }
     }
 
-    public class WatermarkTextSettings
+    public partial class WatermarkTextSettings
     {
         public string Text { get; set; }
         public double RotateAngle { get; set; }
@@ -64,7 +64,7 @@ namespace Telerik.Windows.Documents.Model
         public Color ForegroundColor { get; set; }
     }
 
-    public class WatermarkImageSettings
+    public partial class WatermarkImageSettings
     {
         public ImageSource ImageSource { get; set; }
     }

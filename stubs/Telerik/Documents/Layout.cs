@@ -22,7 +22,7 @@ namespace Telerik.Windows.Documents.Layout
         public int Vertical => Top + Bottom;
     }
 
-    public class LayoutBox
+    public partial class LayoutBox
     {
         public RectangleF BoundingRectangle => throw Stand.In("layout");
 
@@ -31,12 +31,12 @@ namespace Telerik.Windows.Documents.Layout
         public SectionLayoutBox GetCurrentSectionBox() => throw Stand.In("layout");
     }
 
-    public class SectionLayoutBox : LayoutBox
+    public partial class SectionLayoutBox : LayoutBox
     {
         public int PageNumber => throw Stand.In("layout");
     }
 
-    public class ParagraphLayoutBox : LayoutBox
+    public partial class ParagraphLayoutBox : LayoutBox
     {
         public ParagraphLayoutBox(Paragraph paragraph)
         {
@@ -46,7 +46,7 @@ namespace Telerik.Windows.Documents.Layout
         public Paragraph AssociatedParagraph { get; }
     }
 
-    public class TableLayoutBox : LayoutBox
+    public partial class TableLayoutBox : LayoutBox
     {
         public TableLayoutBox(Table table)
         {
@@ -56,7 +56,7 @@ namespace Telerik.Windows.Documents.Layout
         public Table AssociatedTable { get; }
     }
 
-    public class TableRowLayoutBox : LayoutBox
+    public partial class TableRowLayoutBox : LayoutBox
     {
         public TableRowLayoutBox(TableRow row)
         {
@@ -66,7 +66,7 @@ namespace Telerik.Windows.Documents.Layout
         public TableRow AssociatedTableRow { get; }
     }
 
-    public class TableCellLayoutBox : LayoutBox
+    public partial class TableCellLayoutBox : LayoutBox
     {
         public TableCellLayoutBox(TableCell cell)
         {
@@ -108,13 +108,13 @@ namespace Telerik.Windows.Documents.Layout
         public float Height { get; }
     }
 
-    public class TextMeasurementInfo
+    public partial class TextMeasurementInfo
     {
         public SizeF Size { get; set; }
     }
 
     /// <summary>Measuring text needs font layout, which is not rebuilt.</summary>
-    public static class RadTextMeasurer
+    public static partial class RadTextMeasurer
     {
         public static TextMeasurementInfo Measure(string text, Span span) => throw Stand.In("layout");
     }

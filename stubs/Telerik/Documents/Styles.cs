@@ -25,18 +25,18 @@ namespace Telerik.Windows.Documents.Model.Styles
         EvenColumnBanding
     }
 
-    public class TableStyleProperties
+    public partial class TableStyleProperties
     {
         public int RowBandSize { get; set; } = 1;
         public int ColumnBandSize { get; set; } = 1;
     }
 
-    public class TableCellStyleProperties
+    public partial class TableCellStyleProperties
     {
         public Color Background { get; set; }
     }
 
-    public class StyleDefinition
+    public partial class StyleDefinition
     {
         public StyleDefinition()
         {
@@ -59,7 +59,7 @@ namespace Telerik.Windows.Documents.Model.Styles
         public ConditionalTableStylesCollection ConditionalTableStylesCollection { get; } = new ConditionalTableStylesCollection();
     }
 
-    public class ConditionalTableStylesCollection
+    public partial class ConditionalTableStylesCollection
     {
         private readonly Dictionary<ConditionalTableStyleTypes, StyleDefinition> m_styles = new Dictionary<ConditionalTableStyleTypes, StyleDefinition>();
 
@@ -71,7 +71,7 @@ namespace Telerik.Windows.Documents.Model.Styles
             m_styles.TryGetValue(type, out StyleDefinition style) ? style : null;
     }
 
-    public class StyleRepository
+    public partial class StyleRepository
     {
         private readonly Dictionary<string, StyleDefinition> m_styles = new Dictionary<string, StyleDefinition>();
 

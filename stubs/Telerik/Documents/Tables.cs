@@ -4,7 +4,7 @@ using System.Windows.Media;
 
 namespace Telerik.Windows.Documents.Model
 {
-    public class Border
+    public partial class Border
     {
         public Border()
         {
@@ -30,7 +30,7 @@ namespace Telerik.Windows.Documents.Model
     }
 
     /// <summary>Borders are values: each Set method returns a changed copy.</summary>
-    public class TableBorders
+    public partial class TableBorders
     {
         public TableBorders()
             : this(new Border())
@@ -65,7 +65,7 @@ namespace Telerik.Windows.Documents.Model
     }
 
     /// <summary>Borders are values: each Set method returns a changed copy.</summary>
-    public class TableCellBorders
+    public partial class TableCellBorders
     {
         public TableCellBorders()
             : this(new Border())
@@ -106,7 +106,7 @@ namespace Telerik.Windows.Documents.Model
         Percent
     }
 
-    public class TableWidthUnit
+    public partial class TableWidthUnit
     {
         public TableWidthUnit(double value)
         {
@@ -129,18 +129,18 @@ namespace Telerik.Windows.Documents.Model
         public double Value { get; }
     }
 
-    public class TableGridColumn
+    public partial class TableGridColumn
     {
         public TableWidthUnit PreferredWidth { get; set; }
     }
 
     /// <summary>A table's columns; a column is made when first asked for.</summary>
-    public class TableGrid
+    public partial class TableGrid
     {
         public TableGridColumnCollection Columns { get; } = new TableGridColumnCollection();
     }
 
-    public class TableGridColumnCollection
+    public partial class TableGridColumnCollection
     {
         private readonly List<TableGridColumn> m_columns = new List<TableGridColumn>();
 

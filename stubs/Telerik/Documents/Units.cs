@@ -13,7 +13,7 @@ namespace Telerik.Windows.Documents.Model
         Twip
     }
 
-    public static class Unit
+    public static partial class Unit
     {
         private static double DipsPer(UnitTypes unit)
         {
@@ -38,6 +38,13 @@ namespace Telerik.Windows.Documents.Model
         public static double DipToInch(double value) => DipToUnit(value, UnitTypes.Inch);
 
         public static double PointToDip(double value) => UnitToDip(value, UnitTypes.Point);
+    }
+
+    public enum DocumentLayoutMode
+    {
+        Paged,
+        Flow,
+        FlowNoWrap
     }
 
     public enum BorderStyle

@@ -1,0 +1,275 @@
+// Stand-in for Telerik UI for WPF's controls: each derives from the matching WPF control and
+// carries the properties this project's XAML and code set, as dependency properties where the
+// XAML binds them. Their Telerik look and behaviour are not rebuilt.
+using System;
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Data;
+using System.Windows.Input;
+using System.Windows.Markup;
+using System.Windows.Media;
+
+[assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls")]
+[assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls.RichTextBoxUI")]
+
+namespace Telerik.Windows.Controls
+{
+    public partial class RadButton : Button
+    {
+    }
+
+    public partial class RadToggleButton : ToggleButton
+    {
+    }
+
+    public partial class RadComboBox : ComboBox
+    {
+    }
+
+    public partial class RadComboBoxItem : ComboBoxItem
+    {
+    }
+
+    public partial class RadListBox : ListBox
+    {
+    }
+
+    public partial class RadBusyIndicator : ContentControl
+    {
+        public static readonly DependencyProperty IsBusyProperty = DependencyProperty.Register(nameof(IsBusy), typeof(bool), typeof(RadBusyIndicator));
+
+        public bool IsBusy { get => (bool)GetValue(IsBusyProperty); set => SetValue(IsBusyProperty, value); }
+    }
+
+    public partial class RadGallery : ListBox
+    {
+    }
+
+    public partial class RadGalleryItem : ListBoxItem
+    {
+    }
+
+    public partial class RadNumericUpDown : Control
+    {
+        public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(nameof(Value), typeof(double?), typeof(RadNumericUpDown),
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+        public double? Value { get => (double?)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
+
+        public double Minimum { get; set; } = double.MinValue;
+
+        public double Maximum { get; set; } = double.MaxValue;
+
+        public int NumberDecimalDigits { get; set; }
+
+        public string CustomUnit { get; set; }
+    }
+
+    public partial class RadColorSelector : Control
+    {
+        public static readonly DependencyProperty SelectedColorProperty = DependencyProperty.Register(nameof(SelectedColor), typeof(Color), typeof(RadColorSelector),
+            new FrameworkPropertyMetadata(Colors.Black, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+        public Color SelectedColor { get => (Color)GetValue(SelectedColorProperty); set => SetValue(SelectedColorProperty, value); }
+
+        public object AdditionalContent { get; set; }
+
+        public ICommand Command { get; set; }
+
+        public object CommandParameter { get; set; }
+    }
+
+    public partial class RadColorEditor : Control
+    {
+        public static readonly DependencyProperty InitialColorProperty = DependencyProperty.Register(nameof(InitialColor), typeof(Color), typeof(RadColorEditor));
+        public static readonly DependencyProperty SelectedColorProperty = DependencyProperty.Register(nameof(SelectedColor), typeof(Color), typeof(RadColorEditor),
+            new FrameworkPropertyMetadata(Colors.Black, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+        public Color InitialColor { get => (Color)GetValue(InitialColorProperty); set => SetValue(InitialColorProperty, value); }
+
+        public Color SelectedColor { get => (Color)GetValue(SelectedColorProperty); set => SetValue(SelectedColorProperty, value); }
+    }
+
+    public partial class RadAutoCompleteBox : ItemsControl
+    {
+        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(RadAutoCompleteBox),
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+        public static readonly DependencyProperty SearchTextProperty = DependencyProperty.Register(nameof(SearchText), typeof(string), typeof(RadAutoCompleteBox),
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+        public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
+
+        public string SearchText { get => (string)GetValue(SearchTextProperty); set => SetValue(SearchTextProperty, value); }
+
+        public AutoCompleteSelectionMode SelectionMode { get; set; }
+
+        public string TextSearchPath { get; set; }
+
+        public event SelectionChangedEventHandler SelectionChanged;
+    }
+
+    public enum AutoCompleteSelectionMode
+    {
+        Multiple,
+        Single
+    }
+
+    public partial class RadPanelBar : ItemsControl
+    {
+    }
+
+    public partial class RadPanelBarItem : HeaderedItemsControl
+    {
+        public object Item { get; set; }
+    }
+
+    [ContentProperty(nameof(Items))]
+    public partial class RadRibbonView : ItemsControl
+    {
+        public static readonly DependencyProperty BackstageProperty = DependencyProperty.Register(nameof(Backstage), typeof(RadRibbonBackstage), typeof(RadRibbonView));
+
+        public RadRibbonBackstage Backstage { get => (RadRibbonBackstage)GetValue(BackstageProperty); set => SetValue(BackstageProperty, value); }
+
+        public Collection<RadRibbonContextualGroup> ContextualGroups { get; } = new Collection<RadRibbonContextualGroup>();
+    }
+
+    public partial class RadRibbonBackstage : ItemsControl
+    {
+    }
+
+    public partial class RadRibbonBackstageItem : HeaderedContentControl
+    {
+    }
+
+    public partial class RadRibbonContextualGroup : Control
+    {
+        public static readonly DependencyProperty IsActiveProperty = DependencyProperty.Register(nameof(IsActive), typeof(bool), typeof(RadRibbonContextualGroup));
+
+        public object Header { get; set; }
+
+        public bool IsActive { get => (bool)GetValue(IsActiveProperty); set => SetValue(IsActiveProperty, value); }
+    }
+
+    public partial class RadRibbonTab : HeaderedItemsControl
+    {
+        public string ContextualGroupName { get; set; }
+    }
+
+    public partial class RadRibbonGroup : HeaderedItemsControl
+    {
+    }
+
+    public enum ButtonSize
+    {
+        Small,
+        Medium,
+        Large
+    }
+
+    public partial class RadRibbonButton : RadButton
+    {
+        public string Text { get; set; }
+
+        public ButtonSize Size { get; set; }
+    }
+
+    public partial class RadRibbonToggleButton : RadToggleButton
+    {
+        public string Text { get; set; }
+
+        public ButtonSize Size { get; set; }
+    }
+
+    public partial class RadRibbonDropDownButton : RadButton
+    {
+        public string Text { get; set; }
+
+        public object DropDownContent { get; set; }
+    }
+
+    public partial class RadRibbonComboBox : RadComboBox
+    {
+    }
+
+    public partial class RadRibbonComboBoxItem : RadComboBoxItem
+    {
+    }
+
+    public partial class RadRibbonGallery : RadGallery
+    {
+    }
+
+    public partial class RadWizard : Control
+    {
+        public Collection<WizardPage> WizardPages { get; } = new Collection<WizardPage>();
+    }
+
+    public partial class WizardPage : ContentControl
+    {
+        public bool AllowNext { get; set; } = true;
+
+        public bool AllowFinish { get; set; }
+    }
+
+    public partial class RadGridView : ItemsControl
+    {
+        public ObservableCollection<GridViewColumn> Columns { get; } = new ObservableCollection<GridViewColumn>();
+
+        public bool AutoGenerateColumns { get; set; } = true;
+
+        public bool ShowGroupPanel { get; set; } = true;
+
+        public bool CanUserDeleteRows { get; set; } = true;
+
+        public bool CanUserInsertRows { get; set; } = true;
+
+        public SelectionMode SelectionMode { get; set; }
+    }
+
+    public abstract partial class GridViewColumn : DependencyObject
+    {
+        public string UniqueName { get; set; }
+
+        public object Header { get; set; }
+
+        public bool IsReadOnly { get; set; }
+    }
+
+    public partial class GridViewBoundColumnBase : GridViewColumn
+    {
+        public BindingBase DataMemberBinding { get; set; }
+    }
+
+    public partial class GridViewDataColumn : GridViewBoundColumnBase
+    {
+    }
+
+    public partial class GridViewCheckBoxColumn : GridViewBoundColumnBase
+    {
+    }
+
+    public partial class GridViewComboBoxColumn : GridViewBoundColumnBase
+    {
+        public string DisplayMemberPath { get; set; }
+
+        public string SelectedValueMemberPath { get; set; }
+
+        public System.Collections.IEnumerable ItemsSource { get; set; }
+    }
+}
+
+namespace Telerik.Windows.Controls.RichTextBoxUI
+{
+    public partial class RadRichTextBoxRibbonUI : RadRibbonView
+    {
+    }
+
+    public partial class RadRichTextBoxStatusBar : Control
+    {
+        public static readonly DependencyProperty AssociatedRichTextBoxProperty = DependencyProperty.Register(nameof(AssociatedRichTextBox), typeof(RadRichTextBox), typeof(RadRichTextBoxStatusBar));
+
+        public RadRichTextBox AssociatedRichTextBox { get => (RadRichTextBox)GetValue(AssociatedRichTextBoxProperty); set => SetValue(AssociatedRichTextBoxProperty, value); }
+    }
+}
