@@ -241,6 +241,14 @@ namespace Valvovo.Printing.Configuration
          set { Set(ref m_fieldMarker, value); }
       }
 
+      /// <summary>The separator of a field's data source key in a related set's format string
+      /// ({Name.suffix}); the format string is read back by splitting on '.'.</summary>
+      public string BindingType
+      {
+         [MethodImpl(MethodImplOptions.NoInlining)]
+         get { return "."; }
+      }
+
       public Guid Currency
       {
          [MethodImpl(MethodImplOptions.NoInlining)]

@@ -143,7 +143,8 @@ namespace Valvovo.Printing.Model
 	{
 		Import,
 		Rename,
-		Replace
+		Replace,
+		None
 	}
 
 	public enum CalendarType

@@ -6,5 +6,8 @@ namespace Valvovo.Printing.Localization
     internal static class StringId
     {
         public const string ComputedFieldsRootTitle = "ComputedFieldsRootTitle";
+        public const string ColorsDialogLabel = "ColorsDialogLabel";
+        public const string expression_editor_err_missing_format = "expression_editor_err_missing_format";
+        public const string value_text = "value_text";
     }
 }

@@ -2,7 +2,6 @@ namespace Valvovo.Printing.UI
 {
     using System.Windows;
     using System.Windows.Controls;
-    using Telerik.Windows.Data;
     using Telerik.Windows.Controls;
     using Media = System.Windows.Media;
 

@@ -4,11 +4,9 @@ using Valvovo.Printing.Configuration;
 using Valvovo.Printing.Data;
 using Valvovo.Printing.Localization;
 using Valvovo.Printing.Model;
-using Valvovo.Printing.Properties;
 using Valvovo.Printing.Services;
 using Valvovo.Printing.UI.Behaviors;
 using Valvovo.Printing.UI.Commands;
-using Valvovo.Printing.UI.Considerations;
 using Valvovo.Printing.UI.Converters;
 using Valvovo.Printing.UI.Extensions;
 using Valvovo.Printing.UI.Helpers;
@@ -38,7 +36,6 @@ using Telerik.Windows.Documents.RichTextBoxCommands;
 using Telerik.Windows.Controls.RichTextBoxUI.Menus;
 using Telerik.Windows.Controls.RichTextBoxUI.Dialogs;
 using Telerik.Windows.Documents.Layout;
-using Telerik.Windows.Controls.TabControl;
 using Telerik.Windows.Controls.ImageEditor;
 
 namespace Valvovo.Printing.UI

@@ -8,7 +8,7 @@ using System.Windows;
 using Valvovo.Net.Data;
 using Valvovo.Net.Interop;
 using Valvovo.Net.Model;
-using Valvovo.Printing.Contracts;
+using Valvovo.Printing.Configuration;
 using Valvovo.Printing.Data;
 using Valvovo.Printing.Localization;
 using Valvovo.Printing.Model;
@@ -33,7 +33,8 @@ namespace Valvovo.Printing.UI
             }
         }
 
-        public DocumentManager()
+        public DocumentManager(DesignerConfiguration config, MasterDetailsDataSource ds)
+            : base(config, ds)
         {
             InitializeComponent();
 

@@ -23,7 +23,7 @@ namespace Valvovo.Printing.UI
 		private RadRichTextBox m_editor;
 		private EditingContextType m_type;
 		private TableSettingsEditor m_tableEditor;
-		private Telerik.Windows.Documents.Model.Field m_field;
+		private Telerik.Windows.Documents.Model.Fields.Field m_field;
 		private Tuple<DataField, FieldDefinition> m_fieldInfo;
 		private string m_fieldRelatedSetTitle;
 		private DispatcherTimer m_timer;
@@ -62,7 +62,7 @@ namespace Valvovo.Printing.UI
 			}
 		}
 
-		public Telerik.Windows.Documents.Model.Field Field
+		public Telerik.Windows.Documents.Model.Fields.Field Field
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -164,7 +164,7 @@ namespace Valvovo.Printing.UI
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Telerik.Windows.Documents.Model.Field GetFieldFromPosition(DocumentPosition pos)
+		public static Telerik.Windows.Documents.Model.Fields.Field GetFieldFromPosition(DocumentPosition pos)
 		{
 			Inline inline = pos.GetCurrentInline();
 			if(inline != null)

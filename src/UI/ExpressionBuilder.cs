@@ -16,7 +16,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Documents.Commands;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.Model.Styles;
 using Telerik.Windows.Documents.RichTextBoxCommands;
@@ -40,6 +39,21 @@ namespace Valvovo.Printing.UI
         public string DataSetName { get; set; }
         public string Expression { get; set; }
         public string ExpressionTemplate { get; set; }
+
+        public ExpressionBuilder(DesignerWindow designer)
+            : base(designer.Configuration, designer.DataSource)
+        {
+            InitializeComponent();
+
+            SetStartupLocation();
+            m_designer = designer;
+            m_fields = Configuration.Fields.GetFlatView();
+            m_editingContext = new EditingContext(editor, m_fields);
+            m_errorBrush = Brushes.Red;
+            m_validBrush = editor.BorderBrush;
+            CreateSubTypeControls();
+            AttachEvents();
+        }
 
         protected override void SetStartupLocation()
         {

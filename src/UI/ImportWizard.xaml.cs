@@ -36,6 +36,19 @@ namespace Valvovo.Printing.UI
 
         public RadDocument RadDocument { get; private set; }
 
+        /// <param name="doc">The template whose calculated fields are imported; null to pick a file.</param>
+        public ImportWizard(DesignerWindow designer, Document doc)
+            : base(designer.Configuration, designer.DataSource)
+        {
+            InitializeComponent();
+
+            SetStartupLocation();
+            m_designer = designer;
+            m_doc = doc;
+            m_calculatedFields = new CalculatedFieldRepository().GetAll(Configuration.Id);
+            AttachEvents();
+        }
+
         protected override void SetStartupLocation()
         {
             base.SetStartupLocation();

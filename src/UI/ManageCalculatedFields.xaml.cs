@@ -20,6 +20,16 @@ namespace Valvovo.Printing.UI
     {
         DesignerWindow m_designer;
 
+        public ManageCalculatedFields(DesignerWindow designer)
+            : base(designer.Configuration, designer.DataSource)
+        {
+            InitializeComponent();
+
+            SetStartupLocation();
+            m_designer = designer;
+            AttachEvents();
+        }
+
         protected override void SetStartupLocation()
         {
             base.SetStartupLocation();

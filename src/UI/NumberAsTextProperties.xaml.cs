@@ -18,6 +18,15 @@ namespace Valvovo.Printing.UI {
 
 		public string Suffix { get; set; }
 
+        public NumberAsTextProperties(DesignerWindow designer)
+            : base(designer.Configuration, designer.DataSource)
+        {
+            InitializeComponent();
+
+            SetStartupLocation();
+            AttachEvents();
+        }
+
         protected override void SetStartupLocation()
         {
             base.SetStartupLocation();

@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Printing;
+using Valvovo.Printing.Configuration;
 using Valvovo.Printing.Model;
 using Valvovo.Printing.Services;
 using Telerik.Windows.Documents.Model;
@@ -22,6 +23,16 @@ namespace Valvovo.Printing.UI
     {
         private DesignerWindow m_designer;
         public bool UseCustom { get; set; }
+
+        public PageSetupWindow(DesignerWindow designer)
+            : base(designer.Configuration, designer.DataSource)
+        {
+            InitializeComponent();
+
+            SetStartupLocation();
+            m_designer = designer;
+            AttachEvents();
+        }
 
         protected override void SetStartupLocation()
         {

@@ -5,13 +5,14 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using Telerik.Windows.Controls.RichTextBoxUI;
 using Telerik.Windows.Documents.Model;
+using Valvovo.Printing.Configuration;
+using Valvovo.Printing.Data;
 using Valvovo.Printing.Model;
 using Valvovo.Printing.Services;
 using Valvovo.Printing.UI.Layers;
 using Valvovo.Printing.Localization;
 using Valvovo.Net.Interop;
 using Valvovo.Net;
-using Valvovo.Printing.Extensibility;
 
 namespace Valvovo.Printing.UI
 {
@@ -50,7 +51,8 @@ namespace Valvovo.Printing.UI
         #endregion
 
         #region CTOR
-        public PreviewWindow()
+        public PreviewWindow(DesignerConfiguration config, MasterDetailsDataSource ds)
+            : base(config, ds)
         {
             InitializeComponent();
             editor.UILayersBuilder = new PreviewUILayersBuilder();
@@ -75,7 +77,7 @@ namespace Valvovo.Printing.UI
             if (m_doc is null)
             {
                 var docOpen = await OpenDocument(DocumentId);
-                if(docOpen.Status == OpenDocumentStatus.OK)
+                if(docOpen.Status == OpenDocumentStatus.Success)
                 {
                     m_doc = docOpen.Document;
                     DocumentName = docOpen.DocumentName;

@@ -5,9 +5,10 @@ using System.Windows.Controls;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Documents.UI;
 using Valvovo.Net.Interop;
+using Valvovo.Printing.Configuration;
+using Valvovo.Printing.Data;
 using Valvovo.Printing.Model;
 using Valvovo.Printing.Localization;
-using Valvovo.Printing.Enums;
 using Telerik.Windows.Documents.Model;
 
 namespace Valvovo.Printing.UI
@@ -18,7 +19,8 @@ namespace Valvovo.Printing.UI
         public override RadRichTextBox Editor { get { return editor; } }
         public override RadDocument Document { get { return m_doc; } }
 
-        public PrintingWindow()
+        public PrintingWindow(DesignerConfiguration config, MasterDetailsDataSource ds)
+            : base(config, ds)
         {
             InitializeComponent();
             this.DataContext = this;
@@ -75,7 +77,7 @@ namespace Valvovo.Printing.UI
             // Runs only after Initialize succeeds; a failure there shows the message and closes,
             // so no document is opened over an unprepared data source.
             OpenDocumentResult result = await this.OpenDocument(DocumentId);
-            if (result.Status == Valvovo.Printing.Enums.DocumentStatus.Success)
+            if (result.Status == OpenDocumentStatus.Success)
             {
                 m_doc = result.Document;
                 DocumentName = result.DocumentName;

@@ -1,5 +1,4 @@
 using Valvovo.Printing.Configuration;
-using Valvovo.Printing.Enums;
 using Valvovo.Printing.Localization;
 using Valvovo.Printing.Model;
 using Valvovo.Printing.UI.Extensions;
@@ -36,6 +35,19 @@ namespace Valvovo.Printing.UI
         public string SeparatorString { get; set; }
         public int BreakAfter { get; set; }
         public RelatedSetSeparatorType SeparatorType { get; set; }
+
+        public RelatedSetTemplateBuilder(DesignerWindow designer, string relatedSetName)
+            : base(designer.Configuration, designer.DataSource)
+        {
+            InitializeComponent();
+
+            SetStartupLocation();
+            m_designer = designer;
+            m_relatedSet = Configuration.RelatedSets.Find(relatedSetName);
+            m_editingContext = new EditingContext(editor, m_relatedSet.Fields);
+            CreateSubTypeControls();
+            AttachEvents();
+        }
 
         protected override void SetStartupLocation()
         {
@@ -291,7 +303,7 @@ namespace Valvovo.Printing.UI
             // An empty editor is rejected before any properties are written.
             if (editor.GetStatisticsInfo().CharactersCount == 0)
             {
-                ValvovoMessageBox.ErrOk(Localizer.GetString(LocaleKeys.expression_editor_err_missing_format, Localizer.GetString(LocaleKeys.value_text)), null, Configuration.Title);
+                ValvovoMessageBox.ErrOk(Localizer.GetString(StringId.expression_editor_err_missing_format, Localizer.GetString(StringId.value_text)), null, Configuration.Title);
                 editor.Focus();
                 return false;
             }

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Threading;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.Docking;
-using Telerik.Windows.Controls.RibbonView;
 
 namespace Valvovo.Printing.UI
 {
-	using Extensions;
+	using Valvovo.Printing.Extensions;
 
 	/// <summary>
 	/// Runs set-up code for ribbon tabs, backstage pages and drop-downs only when the user first

@@ -8,9 +8,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Interop;
 
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.RibbonView;
 
-using Valvovo.Traits;
 using Valvovo.Net.Interop;
 using Valvovo.Printing.UI.Commands;
 

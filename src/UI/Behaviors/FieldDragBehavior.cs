@@ -4,12 +4,9 @@ using System.Windows.Input;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Documents.UI;
-using Telerik.Windows.Documents.Commands;
-using Telerik.Windows.DragDrop.Behaviors;
 using Telerik.Windows.DragDrop;
 using Valvovo.Printing.Services;
 using Valvovo.Printing.Configuration;
-using Valvovo.Printing.Collections;
 using Valvovo.Printing.Localization;
 using Valvovo.Net;
 

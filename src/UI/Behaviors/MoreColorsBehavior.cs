@@ -6,12 +6,9 @@ using System.Windows.Controls;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Documents.UI;
-using Telerik.Windows.Documents.Commands;
-using Telerik.Windows.DragDrop.Behaviors;
 using Telerik.Windows.DragDrop;
 using Valvovo.Printing.Services;
 using Valvovo.Printing.Configuration;
-using Valvovo.Printing.Collections;
 using Valvovo.Printing.Localization;
 using Valvovo.Net;
 
@@ -114,7 +111,7 @@ namespace Valvovo.Printing.UI.Behaviors
 				{
 					FontWeight = FontWeights.Normal,
 					Margin = new Thickness(26, 0, 0, 0),
-					Text = Localizer.GetString(StringIds.ColorsDialogLabel)
+					Text = Localizer.GetString(StringId.ColorsDialogLabel)
 				};
 
 			var button =

@@ -32,7 +32,7 @@ namespace Valvovo.Printing.UI.Commands
                 // Office2013 palette, so the new colour takes effect without a restart.
                 ValvovoDb.AddOption(Constants.OptionThemeColor, ((int)value).ToString());
                 App.ThemeColor = value;
-                Office2013Palette.LoadPreset(value);
+                Office2013Palette.LoadPreset((Office2013Palette.ColorVariation)value);
             }
         }
     }

@@ -1,4 +1,5 @@
 using Valvovo.Printing.Model;
+using Valvovo.Printing.Configuration;
 using Valvovo.Printing.UI.Helpers;
 using Telerik.Windows.Controls;
 

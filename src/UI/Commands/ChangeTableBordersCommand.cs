@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Telerik.Windows.Controls.RichTextBoxUI.Dialogs;
+using StyleFormattingProperties = Telerik.Windows.Controls.RichTextBoxUI.Dialogs.StyleFormattingProperties;
 using Telerik.Windows.Documents.Layout;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.Selection;
@@ -100,34 +100,34 @@ namespace Valvovo.Printing.UI.Commands
             var border = new Border((float)styles.BorderThickness, styles.BorderStyle, styles.BorderColor);
             switch (type)
             {
-                case StyleFormattingProperties.BorderTypes.All:
+                case StyleFormattingProperties.BorderTypes.AllBorders:
                     ChangeCellsAllBorders(tbl, startRow, endRow, startCol, endCol, border);
                     break;
-                case StyleFormattingProperties.BorderTypes.Bottom:
+                case StyleFormattingProperties.BorderTypes.BottomBorder:
                     ChangeCellsBottomBorder(tbl, startRow, endRow, startCol, endCol, border);
                     break;
-                case StyleFormattingProperties.BorderTypes.InnerHorizontal:
+                case StyleFormattingProperties.BorderTypes.InnerHorizontalBorder:
                     ChangeCellsInnerHorizontalBorder(tbl, startRow, endRow, startCol, endCol, border);
                     break;
-                case StyleFormattingProperties.BorderTypes.InnerVertical:
+                case StyleFormattingProperties.BorderTypes.InnerVerticalBorder:
                     ChangeCellsInnerVerticalBorder(tbl, startRow, endRow, startCol, endCol, border);
                     break;
-                case StyleFormattingProperties.BorderTypes.Inside:
+                case StyleFormattingProperties.BorderTypes.InsideBorders:
                     ChangeCellsInsideBorders(tbl, startRow, endRow, startCol, endCol, border);
                     break;
-                case StyleFormattingProperties.BorderTypes.Left:
+                case StyleFormattingProperties.BorderTypes.LeftBorder:
                     ChangeCellsLeftBorder(tbl, startRow, endRow, startCol, endCol, border);
                     break;
-                case StyleFormattingProperties.BorderTypes.None:
+                case StyleFormattingProperties.BorderTypes.NoBorders:
                     ChangeCellsNoBorders(tbl, startRow, endRow, startCol, endCol, border);
                     break;
-                case StyleFormattingProperties.BorderTypes.Outside:
+                case StyleFormattingProperties.BorderTypes.OutsideBorders:
                     ChangeCellsOutsideBorders(tbl, startRow, endRow, startCol, endCol, border);
                     break;
-                case StyleFormattingProperties.BorderTypes.Right:
+                case StyleFormattingProperties.BorderTypes.RightBorder:
                     ChangeCellsRightBorder(tbl, startRow, endRow, startCol, endCol, border);
                     break;
-                case StyleFormattingProperties.BorderTypes.Top:
+                case StyleFormattingProperties.BorderTypes.TopBorder:
                     ChangeCellsTopBorder(tbl, startRow, endRow, startCol, endCol, border);
                     break;
             }

@@ -2,7 +2,6 @@ using Telerik.Windows.Documents.Model;
 using System.Linq;
 using Telerik.Windows.Controls.RichTextBoxUI;
 using Telerik.Windows.Documents.Layout;
-using Telerik.Windows.Documents.Flow.Model;
 
 namespace Valvovo.Printing.UI.Commands
 {

@@ -8,7 +8,6 @@ using Valvovo.Net.Interop;
 using Valvovo.Printing.Localization;
 using System.Collections.Generic;
 using Valvovo.Printing.Data;
-using Telerik.Windows.Documents.Flow.Model;
 using System.Linq;
 using Valvovo.Printing.UI.Extensions;
 using Valvovo.Printing.Configuration;

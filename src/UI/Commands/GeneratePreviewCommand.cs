@@ -4,14 +4,12 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Linq;
 using System.Windows;
-using Telerik.Windows.Documents.Flow.Model;
 using Telerik.Windows.Controls.RichTextBoxUI;
 using Valvovo.Printing.Model;
 using Telerik.Windows.Documents.Model;
 using System.ComponentModel;
 using Telerik.Windows.Documents.Layout;
 using Valvovo.Net.Interop;
-using Telerik.Windows.Controls.ImageEditor;
 using Valvovo.Printing.Services;
 using Valvovo.Printing.Localization;
 

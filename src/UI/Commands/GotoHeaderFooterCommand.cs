@@ -1,4 +1,3 @@
-using Valvovo.Printing.UI.Windows;
 using System;
 using Telerik.Windows.Documents.RichTextBoxCommands;
 

@@ -1,4 +1,3 @@
-using Valvovo.Printing.UI.Windows;
 
 namespace Valvovo.Printing.UI.Commands
 {

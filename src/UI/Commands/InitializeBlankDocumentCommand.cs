@@ -1,7 +1,6 @@
 using Valvovo.Printing.Configuration;
 using Valvovo.Printing.Localization;
 using Valvovo.Printing.Model;
-using Valvovo.Printing.UI.Windows;
 using System;
 using System.Windows;
 using Telerik.Windows.Documents.Layout;

@@ -1,7 +1,5 @@
 using Valvovo.Net;
-using Valvovo.Printing.Constants;
 using Valvovo.Printing.Localization;
-using Valvovo.Printing.UI.Windows;
 using System.Collections.Generic;
 using System.Windows;
 using Telerik.Windows.Controls;

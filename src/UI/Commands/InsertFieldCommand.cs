@@ -1,15 +1,14 @@
 using Valvovo.Net.Interop;
 using Valvovo.Printing.Configuration;
-using Valvovo.Printing.Constants;
 using Valvovo.Printing.Helpers;
 using Valvovo.Printing.Localization;
 using Valvovo.Printing.Model;
-using Valvovo.Printing.UI.Windows;
 using System;
 using System.Linq;
 using System.Windows.Input;
 using Telerik.Windows.Documents;
 using Telerik.Windows.Documents.Model;
+using Telerik.Windows.Documents.Model.Fields;
 
 namespace Valvovo.Printing.UI.Commands
 {
@@ -107,6 +106,22 @@ namespace Valvovo.Printing.UI.Commands
             ActiveEditor.InsertField(field, FieldDisplayMode.DisplayName);
         }
 
+        /// <summary>
+        /// The number of characters of the caret's field that come before the caret: the text of
+        /// the spans from the field start up to the caret's inline.
+        /// </summary>
+        private int GetPositionInField()
+        {
+            Inline caret = ActiveDocument.CaretPosition.GetCurrentInline();
+            FieldRangeStart start = EditingContext.GetFieldFromPosition(ActiveDocument.CaretPosition).FieldStart;
+            int offset = 0;
+            for (DocumentElement inline = start; inline != null && inline != caret && inline != start.End; inline = inline.NextSibling)
+            {
+                offset += (inline as Span)?.Text?.Length ?? 0;
+            }
+            return offset;
+        }
+
         private void InsertInsideTable(DataField field)
         {
             DocumentPosition caret = new DocumentPosition(ActiveDocument.CaretPosition);
@@ -145,8 +160,8 @@ namespace Valvovo.Printing.UI.Commands
 
         /// <summary>
         /// Returns the cell that gets the field and, if any, the cell that gets its title. A table
-        /// field under a non-empty cell puts the title above; with an empty cell above, no title.
-        /// With no cell above and a non-empty cell below, the field goes below and the title in the
+        /// field under an empty cell puts the title above; with a non-empty cell above, no title.
+        /// With no cell above and an empty cell below, the field goes below and the title in the
         /// current cell.
         /// </summary>
         private Tuple<TableCell, TableCell> GetTableInsertLocation(DataField field, TableCell cell)
@@ -162,11 +177,11 @@ namespace Valvovo.Printing.UI.Commands
                 var above = DocElementHelper.GetAboveTableCell(cell);
                 if (above != null)
                 {
-                    return Tuple.Create(cell, (DocElementHelper.IsEmptyOrWhiteSpace(above) ? null : above));
+                    return Tuple.Create(cell, (DocElementHelper.IsEmptyOrWhiteSpace(above) ? above : null));
                 }
 
                 var below = DocElementHelper.GetBelowTableCell(cell);
-                if ((below != null) && !DocElementHelper.IsEmptyOrWhiteSpace(below))
+                if ((below != null) && DocElementHelper.IsEmptyOrWhiteSpace(below))
                 {
                     return Tuple.Create(below, cell);
                 }
@@ -180,7 +195,7 @@ namespace Valvovo.Printing.UI.Commands
         private TableCell GetPreviousCell(TableCell cell)
         {
             var currentCell = DocElementHelper.GetPreviousTableCell(cell);
-            if ((currentCell == null) || DocElementHelper.IsEmptyOrWhiteSpace(currentCell))
+            if ((currentCell == null) || !DocElementHelper.IsEmptyOrWhiteSpace(currentCell))
             {
                 return null;
             }
@@ -190,7 +205,7 @@ namespace Valvovo.Printing.UI.Commands
         private TableCell GetNextCell(TableCell cell)
         {
             var currentCell = DocElementHelper.GetNextTableCell(cell);
-            if ((currentCell == null) || DocElementHelper.IsEmptyOrWhiteSpace(currentCell))
+            if ((currentCell == null) || !DocElementHelper.IsEmptyOrWhiteSpace(currentCell))
             {
                 return null;
             }

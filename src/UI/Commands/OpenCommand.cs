@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Valvovo.Printing.Model;
-using Telerik.Windows.Documents.Extensibility;
 
 namespace Valvovo.Printing.UI.Commands
 {
@@ -28,7 +27,7 @@ namespace Valvovo.Printing.UI.Commands
 
             // On failure the list selection is cleared and the backstage closed, but the current
             // document stays.
-            if (arg.Status == OpenDocumentStatus.Sucssess)
+            if (arg.Status == OpenDocumentStatus.Success)
             {
                 Designer.Editor.Document = arg.Document;
                 Designer.Commands.InitializeDocumentCommand.Execute();

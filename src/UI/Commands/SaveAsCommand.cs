@@ -29,8 +29,8 @@ namespace Valvovo.Printing.UI.Commands
             // The lookup is scoped to this configuration and the current user, so the same name
             // may exist for other users.
             var document = repo.Find(
-                con: Window.Configuration.Id,
-                user: user.Id,
+                configurationId: Window.Configuration.Id,
+                userId: user.Id,
                 name: name);
             // A name that is not found creates a new private document; this needs only the add
             // permission, which was checked above.

@@ -1,6 +1,5 @@
 using System.Windows;
 using Telerik.Windows.Documents;
-using Telerik.Windows.Documents.UI.BackstageView;
 using Telerik.Windows.Documents.UI;
 
 namespace Valvovo.Printing.UI.Commands

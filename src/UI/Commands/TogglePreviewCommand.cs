@@ -20,8 +20,8 @@ namespace Valvovo.Printing.UI.Commands
         }
         protected override void ExecuteOverride(object parameter)
         {
-            // The mode moves only between Design and Both; any other mode goes to Design.
-            Designer.DesignerMode = Designer.DesignerMode == DesignerMode.Design ? DesignerMode.Both : DesignerMode.Design;
+            // The mode moves only between Design and Preview; any other mode goes to Design.
+            Designer.DesignerMode = Designer.DesignerMode == DesignerMode.Design ? DesignerMode.Preview : DesignerMode.Design;
             bool designed = Designer.DesignerMode == DesignerMode.Design;
             if (!designed)
             {

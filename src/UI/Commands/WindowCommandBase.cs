@@ -4,7 +4,6 @@ using Telerik.Windows.Documents;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.FormatProviders;
 using Telerik.Windows.Documents.UI;
-using Telerik.Windows.Documents.UI.Common;
 using Telerik.Windows.Documents.Layout;
 using Telerik.Windows.Documents.FormatProviders.OpenXml.Docx;
 using Telerik.Windows.Documents.RichTextBoxCommands;
@@ -18,6 +17,20 @@ namespace Valvovo.Printing.UI.Commands
     public abstract class WindowCommandBase : RichTextBoxCommandBase
     {
         private DesignerWindowBase m_window;
+
+        public WindowCommandBase(DesignerWindowBase window) : base(window.Editor)
+        {
+            this.m_window = window;
+        }
+
+        /// <summary>
+        /// The window's current editor: the window creates its editors late and switches between
+        /// the design and the preview editor, so it is read from the window each time.
+        /// </summary>
+        public override Telerik.Windows.Controls.RadRichTextBox AssociatedRichTextBox
+        {
+            get { return this.m_window.Editor; }
+        }
 
         /// <summary>
         /// Whether or not the command has been canceled.

@@ -33,7 +33,7 @@ namespace Valvovo.Printing.UI.Extensions
 			// follow a later direction change.
 			if (m_directional)
 			{
-				string dir = App.Direction == Translation.TextDirection.LeftToRight ? "Resources/Directional/Ltr/" : "Resources/Directional/Rtl/";
+				string dir = App.Direction == System.Windows.FlowDirection.LeftToRight ? "Resources/Directional/Ltr/" : "Resources/Directional/Rtl/";
 				return new BitmapImage(new Uri(string.Format("Resources/Directional/{0}@{1}.png", m_name, dir), UriKind.Relative));
 			}
 			else

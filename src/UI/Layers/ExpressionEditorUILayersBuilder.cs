@@ -5,7 +5,7 @@ using Telerik.Windows.Documents.UI.Layers;
 
 namespace Valvovo.Printing.UI.Layers
 {
-	using Extensions;
+	using Valvovo.Printing.Extensions;
 
 	internal sealed class ExpressionEditorUILayersBuilder : UILayersBuilder
 	{

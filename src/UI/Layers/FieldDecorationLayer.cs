@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Shapes;
-using Telerik.Windows.Documents.DocumentStructure;
 using Telerik.Windows.Documents.Layout;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.UI.Layers;
@@ -210,7 +209,7 @@ namespace Valvovo.Printing.UI.Layers
                 Width = boundary.Width,
                 Height = boundary.Height
             };
-            // Any marker setting other than SquareBrackets reaches this method, but only
+            // Any marker setting other than Brackets reaches this method, but only
             // GradientShading gets the mask and the extra border.
             if (DesignerConfiguration.Current.FieldMarker == FieldMarker.GradientShading)
                 rectangle.OpacityMask = OpacityBrush;
@@ -289,7 +288,7 @@ namespace Valvovo.Printing.UI.Layers
 
             Brush color = GetFieldColor(field.Name);
 
-            if (DesignerConfiguration.Current.FieldMarker == FieldMarker.SquareBrackets)
+            if (DesignerConfiguration.Current.FieldMarker == FieldMarker.Brackets)
                 AddFieldBrackets(marker, color);
             else
                 AddFieldShading(marker, color);

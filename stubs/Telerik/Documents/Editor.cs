@@ -15,7 +15,7 @@ namespace Telerik.Windows.Documents.Model
         DisplayName
     }
 
-    public interface IDocumentEditor
+    public partial interface IDocumentEditor
     {
         RadDocument Document { get; }
 

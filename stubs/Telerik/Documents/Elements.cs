@@ -213,7 +213,7 @@ namespace Telerik.Windows.Documents.Model
         public const string DefaultTableGridStyleName = "TableGrid";
     }
 
-    public partial class FieldRangeStart : Inline
+    public partial class FieldRangeStart : AnnotationRangeStart
     {
         private Field m_field;
 

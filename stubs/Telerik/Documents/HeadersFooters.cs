@@ -66,6 +66,6 @@ namespace Telerik.Windows.Documents.Model
 
     public partial class WatermarkImageSettings
     {
-        public ImageSource ImageSource { get; set; }
+        public System.Windows.Media.Imaging.BitmapSource ImageSource { get; set; }
     }
 }

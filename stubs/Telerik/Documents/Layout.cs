@@ -4,7 +4,7 @@ using Telerik.Windows.Documents.Model;
 
 namespace Telerik.Windows.Documents.Layout
 {
-    public struct Padding
+    public partial struct Padding
     {
         public Padding(int left, int top, int right, int bottom)
         {

@@ -1,5 +1,6 @@
 // Stand-in for Telerik's style definitions and style repository: plain holders of what they are given.
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Media;
 
 namespace Telerik.Windows.Documents.Model.Styles
@@ -79,8 +80,21 @@ namespace Telerik.Windows.Documents.Model.Styles
 
         public void Add(StyleDefinition style) => m_styles[style.Name] = style;
 
-        /// <summary>The style of that name, or null; the stand-in has no based-on repositories to search.</summary>
-        public StyleDefinition GetValueOrNull(string name, bool searchInBasedOnRepositories) =>
-            name != null && m_styles.TryGetValue(name, out StyleDefinition style) ? style : null;
+        /// <summary>The style of that name, or null; Telerik's default styles are made when first
+        /// asked for. The stand-in has no based-on repositories to search.</summary>
+        public StyleDefinition GetValueOrNull(string name, bool searchInBasedOnRepositories)
+        {
+            if (name == null)
+                return null;
+            if (m_styles.TryGetValue(name, out StyleDefinition style))
+                return style;
+            return IsDefaultStyleName(name) ? this[name] : null;
+        }
+
+        private static bool IsDefaultStyleName(string name) =>
+            name == RadDocumentDefaultStyles.NormalStyleName || name == RadDocumentDefaultStyles.CaptionStyleName
+            || name == RadDocumentDefaultStyles.HyperlinkStyleName || name == RadDocumentDefaultStyles.DefaultTableGridStyleName
+            || name == RadDocumentDefaultStyles.DefaultNormalTableStyleName
+            || Enumerable.Range(1, 9).Any(i => name == RadDocumentDefaultStyles.GetHeadingStyleNameByIndex(i));
     }
 }

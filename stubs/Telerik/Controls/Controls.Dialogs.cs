@@ -1,0 +1,114 @@
+// Stand-in for the parts of Telerik's controls that this project's dialogs use: the wizard's
+// navigation events and page buttons, the grid view's edit events with their row and cell, and the
+// colour picker. They keep what they are given; the wizard's and grid's own navigation and editing
+// (their templates) are not rebuilt, so they raise none of these events themselves.
+using System;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using Telerik.Windows.Controls.GridView;
+using Telerik.Windows.Controls.Wizard;
+
+namespace Telerik.Windows.Controls.Wizard
+{
+    [Flags]
+    public enum WizardPageButtonsDisplayMode
+    {
+        None = 0,
+        Previous = 1,
+        Next = 2,
+        Finish = 4,
+        Cancel = 8
+    }
+
+    public partial class NavigationButtonsEventArgs : EventArgs
+    {
+        public NavigationButtonsEventArgs(int selectedPageIndex)
+        {
+            SelectedPageIndex = selectedPageIndex;
+        }
+
+        /// <summary>The page the wizard moves to; a handler may change it.</summary>
+        public int SelectedPageIndex { get; set; }
+    }
+}
+
+namespace Telerik.Windows.Controls.GridView
+{
+    public partial class GridViewRow : Control
+    {
+        public object Item { get; set; }
+    }
+
+    public partial class GridViewCell : ContentControl
+    {
+        public Telerik.Windows.Controls.GridViewColumn Column { get; set; }
+    }
+}
+
+namespace Telerik.Windows.Controls
+{
+    public partial class RadWizard
+    {
+        public static readonly DependencyProperty SelectedPageProperty = DependencyProperty.Register(nameof(SelectedPage), typeof(WizardPage), typeof(RadWizard));
+
+        public WizardPage SelectedPage { get => (WizardPage)GetValue(SelectedPageProperty); set => SetValue(SelectedPageProperty, value); }
+
+        public event EventHandler<NavigationButtonsEventArgs> Next;
+
+        public event EventHandler<NavigationButtonsEventArgs> Previous;
+
+        public event EventHandler<NavigationButtonsEventArgs> Finish;
+
+        public event EventHandler<NavigationButtonsEventArgs> Cancel;
+    }
+
+    public partial class WizardPage
+    {
+        public WizardPageButtonsDisplayMode ButtonsVisibilityMode { get; set; } =
+            WizardPageButtonsDisplayMode.Previous | WizardPageButtonsDisplayMode.Next | WizardPageButtonsDisplayMode.Finish | WizardPageButtonsDisplayMode.Cancel;
+    }
+
+    public partial class GridViewBeginningEditRoutedEventArgs : RoutedEventArgs
+    {
+        public GridViewBeginningEditRoutedEventArgs(GridViewRow row, GridViewCell cell)
+        {
+            Row = row;
+            Cell = cell;
+        }
+
+        public GridViewRow Row { get; }
+
+        public GridViewCell Cell { get; }
+
+        public bool Cancel { get; set; }
+    }
+
+    public partial class GridViewCellEditEndedEventArgs : EventArgs
+    {
+        public GridViewCellEditEndedEventArgs(GridViewCell cell)
+        {
+            Cell = cell;
+        }
+
+        public GridViewCell Cell { get; }
+    }
+
+    public partial class RadGridView
+    {
+        public event EventHandler<GridViewBeginningEditRoutedEventArgs> BeginningEdit;
+
+        public event EventHandler<GridViewCellEditEndedEventArgs> CellEditEnded;
+    }
+
+    public partial class RadColorPicker : Control
+    {
+        public static readonly DependencyProperty SelectedColorProperty = DependencyProperty.Register(nameof(SelectedColor), typeof(Color), typeof(RadColorPicker),
+            new FrameworkPropertyMetadata(Colors.Black, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+        public Color SelectedColor { get => (Color)GetValue(SelectedColorProperty); set => SetValue(SelectedColorProperty, value); }
+
+        public object AdditionalContent { get; set; }
+    }
+}

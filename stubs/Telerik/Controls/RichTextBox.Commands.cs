@@ -1,0 +1,161 @@
+// Stand-in for the RadRichTextBox members Telerik's command base and the project's window commands
+// use: the box's editor commands, the CommandExecuting notice, the symbol dialog (a window with an
+// empty symbols table), the FindChildByType tree walk, the table and header/footer changes (handed
+// to the model), and undo groups and layout updates, which do nothing (there is no undo history
+// and nothing is laid out).
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Media;
+using Telerik.Windows.Controls.RichTextBoxUI.Dialogs;
+using Telerik.Windows.Documents.RichTextBoxCommands;
+
+namespace Telerik.Windows.Controls
+{
+    public partial class RadRichTextBox
+    {
+        private CommandsManager m_commands;
+        private RadInsertSymbolDialog m_insertSymbolWindow;
+
+        public CommandsManager Commands => m_commands ??= new CommandsManager(this);
+
+        /// <summary>Raised before one of the box's commands runs; setting Cancel stops it.</summary>
+        public event EventHandler<CommandExecutingEventArgs> CommandExecuting;
+
+        /// <summary>Tells the handlers the command is about to run; false when one cancelled it.</summary>
+        internal bool OnCommandExecuting(CommandExecutingEventArgs e)
+        {
+            CommandExecuting?.Invoke(this, e);
+            return !e.Cancel;
+        }
+
+        public RadInsertSymbolDialog InsertSymbolWindow => m_insertSymbolWindow ??= new RadInsertSymbolDialog();
+
+        /// <summary>Shows the symbol dialog next to the box.</summary>
+        public void ShowInsertSymbolWindow()
+        {
+            InsertSymbolWindow.Show(this);
+        }
+    }
+
+    public static partial class ChildrenOfTypeExtensions
+    {
+        /// <summary>The first descendant of that type, breadth first, through the visual tree and
+        /// else the logical tree.</summary>
+        public static T FindChildByType<T>(this DependencyObject element) where T : DependencyObject
+        {
+            var pending = new Queue<DependencyObject>();
+            pending.Enqueue(element);
+            while (pending.Count > 0)
+            {
+                DependencyObject current = pending.Dequeue();
+                foreach (DependencyObject child in Children(current))
+                {
+                    if (child is T typed)
+                        return typed;
+                    pending.Enqueue(child);
+                }
+            }
+            return null;
+        }
+
+        private static IEnumerable<DependencyObject> Children(DependencyObject element)
+        {
+            int count = element is Visual ? VisualTreeHelper.GetChildrenCount(element) : 0;
+            if (count > 0)
+            {
+                for (int i = 0; i < count; i++)
+                    yield return VisualTreeHelper.GetChild(element, i);
+                yield break;
+            }
+            foreach (object child in LogicalTreeHelper.GetChildren(element))
+                if (child is DependencyObject d)
+                    yield return d;
+        }
+    }
+}
+
+namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
+{
+    /// <summary>The symbol dialog: a window holding the symbols table.</summary>
+    public partial class RadInsertSymbolDialog : System.Windows.Window
+    {
+        public RadInsertSymbolDialog()
+        {
+            Content = new Symbols.SymbolsTable();
+        }
+
+        public void Show(RadRichTextBox owner)
+        {
+            Owner = System.Windows.Window.GetWindow(owner);
+            Show();
+        }
+    }
+}
+
+namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs.Symbols
+{
+    /// <summary>The symbols grid: an outer grid whose first child is the grid of symbol cells (text
+    /// blocks). The stand-in lists no symbols.</summary>
+    public partial class SymbolsTable : System.Windows.Controls.ContentControl
+    {
+        public SymbolsTable()
+        {
+            var outer = new System.Windows.Controls.Grid();
+            outer.Children.Add(new System.Windows.Controls.Grid());
+            Content = outer;
+        }
+
+        /// <summary>The text block that shows a cell's symbol.</summary>
+        public System.Windows.Controls.TextBlock GetCellText(object cell)
+        {
+            return cell as System.Windows.Controls.TextBlock ?? (cell as System.Windows.DependencyObject)?.FindChildByType<System.Windows.Controls.TextBlock>();
+        }
+    }
+}
+
+namespace Telerik.Windows.Controls
+{
+    public partial class RadRichTextBox
+    {
+        /// <summary>Layout is not rebuilt: this does nothing.</summary>
+        public void UpdateEditorLayout(bool focusCaret = true, bool updateCaretSize = true, bool updatePageNumbers = true)
+        {
+        }
+
+        /// <summary>There is no undo history: this does nothing.</summary>
+        public void BeginUndoGroup()
+        {
+        }
+
+        /// <summary>There is no undo history: this does nothing.</summary>
+        public void EndUndoGroup(string displayText)
+        {
+        }
+
+        public void ChangeTableGridColumnWidth(Documents.Model.Table table, int columnIndex, Documents.Model.TableWidthUnit width) =>
+            ActiveDocumentEditor.ChangeTableGridColumnWidth(table, columnIndex, width);
+
+        public void ChangeTableRowHeight(Documents.Model.TableRow row, double height) => ActiveDocumentEditor.ChangeTableRowHeight(row, height);
+
+        public void UpdateHeader(Documents.Model.Section section, Documents.Model.HeaderFooterType type, Documents.Model.Header header)
+        {
+            switch (type)
+            {
+                case Documents.Model.HeaderFooterType.First: section.Headers.First = header; break;
+                case Documents.Model.HeaderFooterType.Even: section.Headers.Even = header; break;
+                default: section.Headers.Default = header; break;
+            }
+        }
+
+        public void UpdateFooter(Documents.Model.Section section, Documents.Model.HeaderFooterType type, Documents.Model.Footer footer)
+        {
+            switch (type)
+            {
+                case Documents.Model.HeaderFooterType.First: section.Footers.First = footer; break;
+                case Documents.Model.HeaderFooterType.Even: section.Footers.Even = footer; break;
+                default: section.Footers.Default = footer; break;
+            }
+        }
+    }
+}

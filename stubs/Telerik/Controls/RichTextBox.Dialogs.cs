@@ -1,0 +1,175 @@
+// Stand-in for the RadRichTextBox and document-model members the project's dialogs, behaviours and
+// helpers use: the box's text and field changes (handed to the document editor, acting on the
+// model), its zoom and scroll values (kept as given), the presenter's caret and the page
+// presenter's canvas, the document statistics, the caret moves, the page margin presets and the
+// paragraph properties of a style. Deleting text other than a selected field, and finding a
+// position from a view point, need text offsets and layout, which are not rebuilt: they throw.
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Media;
+using Telerik.Windows.Documents.Model;
+using Telerik.Windows.Documents.Model.Fields;
+using Telerik.Windows.Documents.Model.Styles;
+using Telerik.Windows.Documents.UI;
+
+namespace Telerik.Windows.Controls
+{
+    public partial class RadRichTextBox
+    {
+        public Size ScaleFactor { get; set; } = new Size(1, 1);
+
+        public ScrollBar HorizontalScrollBar { get; } = new ScrollBar { Orientation = Orientation.Horizontal };
+
+        public ScrollBar VerticalScrollBar { get; } = new ScrollBar { Orientation = Orientation.Vertical };
+
+        public void ScrollToHorizontalOffset(double offset) => HorizontalScrollBar.Value = offset;
+
+        public void ScrollToVerticalOffset(double offset) => VerticalScrollBar.Value = offset;
+
+        public void Insert(string text)
+        {
+            new RadDocumentEditor(ActiveDocumentEditor.Document).Insert(text);
+            DocumentContentChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void InsertField(Field field, FieldDisplayMode displayMode)
+        {
+            ActiveDocumentEditor.InsertField(field, displayMode);
+            DocumentContentChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Fields show what their properties give when asked; there is no cached result to refresh.</summary>
+        public void UpdateField(FieldRangeStart fieldStart)
+        {
+            DocumentContentChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Deletes the selected field range.</summary>
+        public void Delete(bool deletePrevious)
+        {
+            RadDocument document = ActiveDocumentEditor.Document;
+            FieldRangeStart field = document.Selection.AnnotationRangeStart;
+            if (field == null)
+                throw Stand.In("deleting text");
+            ActiveDocumentEditor.DeleteAnnotationRange(field);
+            document.Selection.Clear();
+            DocumentContentChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Colours the span at the caret.</summary>
+        public void ChangeTextForeColor(Color color)
+        {
+            if (ActiveDocumentEditor.Document.CaretPosition.GetCurrentInline() is Span span)
+                span.ForeColor = color;
+        }
+
+        public void ChangeParagraphFlowDirection(FlowDirection flowDirection) => ActiveDocumentEditor.ChangeParagraphFlowDirection(flowDirection);
+
+        public void ChangeSectionPageSize(Size size) => new RadDocumentEditor(Document).ChangeSectionPageSize(size);
+
+        public void ChangeSectionPageOrientation(PageOrientation orientation) => new RadDocumentEditor(Document).ChangeSectionPageOrientation(orientation);
+
+        public void ChangeSectionPageMargin(Telerik.Windows.Documents.Layout.Padding margin) => new RadDocumentEditor(Document).ChangeSectionPageMargin(margin);
+
+        public DocumentStatisticsInfo GetStatisticsInfo() =>
+            new DocumentStatisticsInfo(Document.EnumerateChildrenOfType<Span>().Sum(s => s.Text?.Length ?? 0));
+    }
+
+    public partial class DocumentStatisticsInfo
+    {
+        public DocumentStatisticsInfo(int charactersCount)
+        {
+            CharactersCount = charactersCount;
+        }
+
+        public int CharactersCount { get; }
+    }
+}
+
+namespace Telerik.Windows.Documents.UI
+{
+    public partial class DocumentPresenterBase
+    {
+        public DocumentPosition GetDocumentPositionFromViewPoint(Point viewPoint) => throw Stand.In("layout");
+
+        /// <summary>No caret is drawn: this does nothing.</summary>
+        public void HideCaret()
+        {
+        }
+
+        /// <summary>No caret is drawn: this does nothing.</summary>
+        public void ShowCaret()
+        {
+        }
+    }
+
+    /// <summary>A page's presenter; pages are not drawn, so its canvas stays empty.</summary>
+    public partial class DocumentPagePresenter : Control
+    {
+        public Canvas PageCanvas { get; } = new Canvas();
+    }
+}
+
+namespace Telerik.Windows.Documents.Model
+{
+    public partial class DocumentPosition
+    {
+        public void MoveToPosition(DocumentPosition position)
+        {
+            m_inline = position.m_inline;
+            m_paragraph = position.m_paragraph;
+        }
+
+        /// <summary>Moves to the inline before the current one in the document, if there is one.</summary>
+        public void MoveToPreviousInline()
+        {
+            Inline current = GetCurrentInline();
+            Inline previous = m_document.EnumerateChildrenOfType<Inline>().TakeWhile(i => i != current).LastOrDefault();
+            if (previous != null)
+                MoveToInline(previous);
+        }
+    }
+
+    public enum PageMarginTypes
+    {
+        Normal,
+        Narrow,
+        Moderate,
+        Wide
+    }
+
+    public static partial class RadDocumentDefaultStyles
+    {
+        public const string NormalStyleName = "Normal";
+    }
+}
+
+namespace Telerik.Windows.Documents.Model.Styles
+{
+    public partial class ParagraphStyleProperties
+    {
+        public FlowDirection FlowDirection { get; set; }
+    }
+
+    public partial class StyleDefinition
+    {
+        public ParagraphStyleProperties ParagraphProperties { get; } = new ParagraphStyleProperties();
+    }
+
+    public partial class StyleRepository
+    {
+        /// <summary>The style of that name; Telerik's default styles are made when first asked for.</summary>
+        public StyleDefinition this[string styleName]
+        {
+            get
+            {
+                if (!m_styles.TryGetValue(styleName, out StyleDefinition style))
+                    Add(style = new StyleDefinition { Name = styleName });
+                return style;
+            }
+        }
+    }
+}

@@ -1,0 +1,331 @@
+// Stand-in for the RadRichTextBox members the project's windows use: its switches, UI layers
+// builder, dialogs, context menu and ruler, the editing context at the caret, its events, and the
+// changes it hands to the document editor (fields' display mode, tables, watermark, header and
+// footer margins). The editor's key-down notice is raised from WPF's; the other events are the
+// editor's own and are not raised, since nothing is typed, laid out or printed. Rendering,
+// printing and the dialogs themselves are not rebuilt.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using Telerik.Windows.Controls.RichTextBoxUI.Dialogs;
+using Telerik.Windows.Controls.RichTextBoxUI.Menus;
+using Telerik.Windows.Documents.Model;
+using Telerik.Windows.Documents.RichTextBoxCommands;
+using Telerik.Windows.Documents.UI;
+using Telerik.Windows.Documents.UI.Layers;
+using Telerik.Windows.Documents.UI.TextBlocks;
+
+namespace Telerik.Windows.Controls
+{
+    public partial class RadRichTextBox
+    {
+        private RichTextBoxEditingContext m_editingContext;
+        private InsertTableDialog m_insertTableDialog;
+        private TablePropertiesDialog m_tablePropertiesDialog;
+        private ImageEditorDialog m_imageEditorDialog;
+        private WatermarkSettingsDialog m_watermarkSettingsDialog;
+
+        public RadRichTextBox()
+        {
+            // Telerik's box comes with its own context menu, whose content builder can be replaced.
+            ContextMenu = new RichTextBoxUI.ContextMenu();
+        }
+
+        public static TextBlockRenderingMode DefaultTextRenderingMode { get; set; }
+
+        public bool IsSelectionMiniToolBarEnabled { get; set; } = true;
+
+        public bool IsImageMiniToolBarEnabled { get; set; } = true;
+
+        public bool IsSelectionEnabled { get; set; } = true;
+
+        public bool IsContextMenuEnabled { get; set; } = true;
+
+        public bool IsFocusable { get; set; } = true;
+
+        public UILayersBuilder UILayersBuilder { get; set; }
+
+        public Collection<ICommand> RegisteredApplicationCommands { get; } = new Collection<ICommand>();
+
+        // The dialogs are windows, made when first asked for.
+        public InsertTableDialog InsertTableDialog { get => m_insertTableDialog ??= new InsertTableDialog(); set => m_insertTableDialog = value; }
+
+        public TablePropertiesDialog TablePropertiesDialog { get => m_tablePropertiesDialog ??= new TablePropertiesDialog(); set => m_tablePropertiesDialog = value; }
+
+        public ImageEditorDialog ImageEditorDialog { get => m_imageEditorDialog ??= new ImageEditorDialog(); set => m_imageEditorDialog = value; }
+
+        public WatermarkSettingsDialog WatermarkSettingsDialog { get => m_watermarkSettingsDialog ??= new WatermarkSettingsDialog(); set => m_watermarkSettingsDialog = value; }
+
+        /// <summary>No presenter lays out pages in the stand-in.</summary>
+        public DocumentPresenterBase ActiveEditorPresenter => null;
+
+        public RichTextBoxEditingContext CurrentEditingContext => m_editingContext ??= new RichTextBoxEditingContext(this);
+
+        public event EventHandler<CommandExecutedEventArgs> CommandExecuted;
+
+        public event EventHandler<CommandErrorEventArgs> CommandError;
+
+        public event EventHandler DocumentContentChanged;
+
+        public event EventHandler DocumentChanging;
+
+        public event EventHandler DocumentChanged;
+
+        public event EventHandler<ActiveDocumentEditorChangedEventArgs> ActiveDocumentEditorChanged;
+
+        public event EventHandler CurrentVisiblePageChanged;
+
+        public event EventHandler PrintStarted;
+
+        public event EventHandler<PrintCompletedEventArgs> PrintCompleted;
+
+        public event EventHandler<PreviewEditorKeyEventArgs> PreviewEditorKeyDown;
+
+        protected override void OnPreviewKeyDown(KeyEventArgs e)
+        {
+            base.OnPreviewKeyDown(e);
+            PreviewEditorKeyDown?.Invoke(this, new PreviewEditorKeyEventArgs(e));
+        }
+
+        public void UpdateEditorLayout() => UpdateEditorLayout(true);
+
+        /// <summary>Sets how every field of the document shows.</summary>
+        public void UpdateAllFields(FieldDisplayMode displayMode)
+        {
+            foreach (FieldRangeStart start in Document.EnumerateChildrenOfType<FieldRangeStart>())
+                if (start.Field != null)
+                    start.Field.DisplayMode = displayMode;
+        }
+
+        public void InsertTable(int rows, int columns) => new RadDocumentEditor(ActiveDocumentEditor.Document).InsertTable(rows, columns);
+
+        public void SetWatermark(DocumentWatermarkSettings settings) => new RadDocumentEditor(Document).SetWatermark(settings);
+
+        public void ChangeSectionHeaderTopMargin(double margin) => new RadDocumentEditor(Document).ChangeSectionHeaderTopMargin(margin);
+
+        public void ChangeSectionFooterBottomMargin(double margin) => new RadDocumentEditor(Document).ChangeSectionFooterBottomMargin(margin);
+
+        public void Print(PrintDialog printDialog, PrintSettings settings) => throw Stand.In("printing");
+    }
+
+    /// <summary>The editor's key-down notice: setting SuppressDefaultAction keeps the box from
+    /// acting on the key.</summary>
+    public partial class PreviewEditorKeyEventArgs : EventArgs
+    {
+        public PreviewEditorKeyEventArgs(KeyEventArgs originalArgs)
+        {
+            OriginalArgs = originalArgs;
+        }
+
+        public KeyEventArgs OriginalArgs { get; }
+
+        public Key Key => OriginalArgs.Key;
+
+        public bool SuppressDefaultAction { get; set; }
+    }
+}
+
+namespace Telerik.Windows.Documents.UI
+{
+    [Flags]
+    public enum EditingContextTypes
+    {
+        None = 0,
+        Table = 1,
+        HeaderFooter = 2,
+        FloatingImage = 4
+    }
+
+    /// <summary>What the caret is in: read from the box's active document each time.</summary>
+    public partial class RichTextBoxEditingContext : INotifyPropertyChanged
+    {
+        private readonly Telerik.Windows.Controls.RadRichTextBox m_box;
+
+        public RichTextBoxEditingContext(Telerik.Windows.Controls.RadRichTextBox box)
+        {
+            m_box = box;
+        }
+
+        public EditingContextTypes Type =>
+            (m_box.ActiveDocumentEditor.Document.CaretPosition.IsPositionInsideTable ? EditingContextTypes.Table : EditingContextTypes.None) |
+            (m_box.IsInHeaderFooterEditMode ? EditingContextTypes.HeaderFooter : EditingContextTypes.None) |
+            (m_box.ActiveDocumentEditor.Document.CaretPosition.GetCurrentInline() is FloatingImageBlock ? EditingContextTypes.FloatingImage : EditingContextTypes.None);
+
+        public event PropertyChangedEventHandler PropertyChanged;
+    }
+
+    public enum DocumentEditorType
+    {
+        Main,
+        Header,
+        Footer
+    }
+
+    public partial class ActiveDocumentEditorChangedEventArgs : EventArgs
+    {
+        public ActiveDocumentEditorChangedEventArgs(DocumentEditorType documentEditorType)
+        {
+            DocumentEditorType = documentEditorType;
+        }
+
+        public DocumentEditorType DocumentEditorType { get; }
+    }
+
+    public partial class PrintCompletedEventArgs : EventArgs
+    {
+    }
+
+    public partial class DocumentPresenterBase : Control
+    {
+        public int GetCurrentPage() => throw Stand.In("layout");
+    }
+}
+
+namespace Telerik.Windows.Documents.UI.TextBlocks
+{
+    public enum TextBlockRenderingMode
+    {
+        NativeSelected
+    }
+}
+
+namespace Telerik.Windows.Documents.RichTextBoxCommands
+{
+    public partial class CommandExecutedEventArgs : EventArgs
+    {
+        public CommandExecutedEventArgs(RichTextBoxCommandBase command, object commandParameter)
+        {
+            Command = command;
+            CommandParameter = commandParameter;
+        }
+
+        public RichTextBoxCommandBase Command { get; }
+
+        public object CommandParameter { get; }
+    }
+
+    public partial class CommandErrorEventArgs : EventArgs
+    {
+        public CommandErrorEventArgs(Exception error)
+        {
+            Error = error;
+        }
+
+        public Exception Error { get; }
+
+        public bool Handled { get; set; }
+    }
+
+    // The box's own commands the designer tells apart; running them is not rebuilt.
+    public partial class MoveCaretCommand : StandInEditorCommand { public MoveCaretCommand(Telerik.Windows.Controls.RadRichTextBox editor) : base(editor) { } }
+    public partial class ShowInsertTableDialogCommand : StandInEditorCommand { public ShowInsertTableDialogCommand(Telerik.Windows.Controls.RadRichTextBox editor) : base(editor) { } }
+    public partial class ShowTablePropertiesDialogCommand : StandInEditorCommand { public ShowTablePropertiesDialogCommand(Telerik.Windows.Controls.RadRichTextBox editor) : base(editor) { } }
+    public partial class ShowImageEditorCommand : StandInEditorCommand { public ShowImageEditorCommand(Telerik.Windows.Controls.RadRichTextBox editor) : base(editor) { } }
+    public partial class ShowWatermarkSettingsDialogCommand : StandInEditorCommand { public ShowWatermarkSettingsDialogCommand(Telerik.Windows.Controls.RadRichTextBox editor) : base(editor) { } }
+    public partial class InsertTableCommand : StandInEditorCommand { public InsertTableCommand(Telerik.Windows.Controls.RadRichTextBox editor) : base(editor) { } }
+    public partial class RemoveWatermarkCommand : StandInEditorCommand { public RemoveWatermarkCommand(Telerik.Windows.Controls.RadRichTextBox editor) : base(editor) { } }
+}
+
+namespace Telerik.Windows.Controls.RichTextBoxUI
+{
+    public partial class ContextMenu : RadContextMenu
+    {
+        public ContextMenuContentBuilder ContentBuilder { get; set; }
+    }
+
+    public partial class DocumentRulerBase : ContentControl
+    {
+        public static readonly DependencyProperty MeasurementUnitProperty = DependencyProperty.Register("MeasurementUnit", typeof(UnitTypes), typeof(DocumentRulerBase),
+            new FrameworkPropertyMetadata(UnitTypes.Dip));
+
+        public UnitTypes MeasurementUnit { get => (UnitTypes)GetValue(MeasurementUnitProperty); set => SetValue(MeasurementUnitProperty, value); }
+
+        public Telerik.Windows.Controls.RadRichTextBox AssociatedRichTextBox { get; set; }
+    }
+
+    public partial class DocumentRuler : DocumentRulerBase
+    {
+    }
+}
+
+namespace Telerik.Windows.Controls.RichTextBoxUI.Menus
+{
+    public partial class ContextMenuGroup : List<RadMenuItem>
+    {
+    }
+
+    /// <summary>Builds the groups of the box's context menu; Telerik's own groups are not rebuilt.</summary>
+    public partial class ContextMenuContentBuilder
+    {
+        protected virtual ContextMenuGroup CreateTextEditCommands() => throw Stand.In("the editor's context menu");
+
+        protected virtual ContextMenuGroup CreateHeaderFooterCommands(bool forHeader) => throw Stand.In("the editor's context menu");
+
+        protected virtual ContextMenuGroup CreateTableCommands() => throw Stand.In("the editor's context menu");
+
+        protected virtual ContextMenuGroup CreateFieldCommands() => throw Stand.In("the editor's context menu");
+
+        protected virtual ContextMenuGroup CreateClipboardCommands() => throw Stand.In("the editor's context menu");
+
+        protected virtual ContextMenuGroup CreateImageCommands() => throw Stand.In("the editor's context menu");
+
+        protected virtual ContextMenuGroup CreateHyperlinkCommands(bool forExistingHyperlink) => throw Stand.In("the editor's context menu");
+
+        protected virtual ContextMenuGroup CreateCodeBlockCommands() => throw Stand.In("the editor's context menu");
+
+        protected virtual ContextMenuGroup CreateFloatingBlockCommands() => throw Stand.In("the editor's context menu");
+
+        protected virtual ContextMenuGroup CreateTrackChangesCommands() => throw Stand.In("the editor's context menu");
+    }
+}
+
+namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
+{
+    public partial class InsertTableDialogContext
+    {
+        public InsertTableDialogContext(Action<int, int, bool> insertTableCallback, Telerik.Windows.Controls.RadRichTextBox owner)
+        {
+            InsertTableCallback = insertTableCallback;
+            Owner = owner;
+        }
+
+        public Action<int, int, bool> InsertTableCallback { get; }
+
+        public Telerik.Windows.Controls.RadRichTextBox Owner { get; }
+    }
+
+    public partial class InsertTableDialog : Window
+    {
+        public void ShowDialog(InsertTableDialogContext context) => throw Stand.In("the insert table dialog");
+    }
+
+    public partial class TablePropertiesEditor
+    {
+        public TablePropertiesEditor(Telerik.Windows.Controls.RadRichTextBox editor)
+        {
+            Editor = editor;
+        }
+
+        public Telerik.Windows.Controls.RadRichTextBox Editor { get; }
+    }
+
+    public partial class TablePropertiesDialog : Window
+    {
+        public void ShowDialog(TablePropertiesEditor tablePropertiesEditor, Telerik.Windows.Controls.RadRichTextBox owner) => throw Stand.In("the table properties dialog");
+    }
+
+    public partial class ImageEditorDialog : Window
+    {
+    }
+
+    public partial class WatermarkSettingsDialog : Window
+    {
+        public void ShowDialog(DocumentWatermarkSettings settings, Action<DocumentWatermarkSettings> callback, Telerik.Windows.Controls.RadRichTextBox owner) =>
+            throw Stand.In("the watermark settings dialog");
+    }
+}

@@ -1,0 +1,276 @@
+// Stand-in for the document model and editor members the project's windows use: the section's page
+// setup, the document's layout mode, positions that move to elements and compare in document
+// order, selection ranges, the field's end marker, and the editor changes they make (page setup,
+// paragraph alignment and direction, text, tables). All act on the model directly; nothing is laid
+// out.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using Telerik.Windows.Documents.Layout;
+
+namespace Telerik.Windows.Documents.Layout
+{
+    public enum RadTextAlignment
+    {
+        Left,
+        Center,
+        Right,
+        Justify
+    }
+}
+
+namespace Telerik.Windows.Documents.Model
+{
+    public enum PageOrientation
+    {
+        Portrait,
+        Landscape
+    }
+
+    public partial class RadDocument
+    {
+        public DocumentLayoutMode LayoutMode { get => GetProperty(nameof(LayoutMode), DocumentLayoutMode.Flow); set => SetProperty(nameof(LayoutMode), value); }
+    }
+
+    public partial class Section
+    {
+        /// <summary>In device-independent pixels; Letter (8.5 x 11 inches) until set.</summary>
+        public Size PageSize { get => GetProperty(nameof(PageSize), new Size(816, 1056)); set => SetProperty(nameof(PageSize), value); }
+
+        public PageOrientation PageOrientation { get => GetProperty(nameof(PageOrientation), PageOrientation.Portrait); set => SetProperty(nameof(PageOrientation), value); }
+
+        public double HeaderTopMargin { get => GetProperty(nameof(HeaderTopMargin), 48.0); set => SetProperty(nameof(HeaderTopMargin), value); }
+
+        public double FooterBottomMargin { get => GetProperty(nameof(FooterBottomMargin), 48.0); set => SetProperty(nameof(FooterBottomMargin), value); }
+    }
+
+    public partial class Table
+    {
+        public TableWidthUnit PreferredWidth { get => GetProperty<TableWidthUnit>(nameof(PreferredWidth)); set => SetProperty(nameof(PreferredWidth), value); }
+    }
+
+    public partial class Paragraph
+    {
+        public RadTextAlignment TextAlignment { get => GetProperty(nameof(TextAlignment), RadTextAlignment.Left); set => SetProperty(nameof(TextAlignment), value); }
+    }
+
+    public partial class FieldRangeStart
+    {
+        /// <summary>The end marker that points back to this start, in the same document.</summary>
+        public FieldRangeEnd End => Document?.EnumerateChildrenOfType<FieldRangeEnd>().FirstOrDefault(e => e.FieldRangeStart == this);
+    }
+
+    public partial class DocumentHistory
+    {
+        /// <summary>No history is recorded, so there is nothing to forget.</summary>
+        public void Clear()
+        {
+        }
+    }
+
+    public partial class DocumentSelection
+    {
+        private DocumentPosition m_selectionStart;
+
+        /// <summary>Nothing is selected when there is no range (a selected field range alone has
+        /// none).</summary>
+        public bool IsEmpty => Ranges.Count == 0;
+
+        public void AddSelectionStart(DocumentPosition position)
+        {
+            m_selectionStart = new DocumentPosition(position);
+        }
+
+        /// <summary>Ranges are held as whole cells: a start and end in one table cell select that
+        /// cell.</summary>
+        public void AddSelectionEnd(DocumentPosition position)
+        {
+            TableCell cell = position.GetCurrentTableCellBox()?.AssociatedTableCell;
+            if (cell != null && m_selectionStart?.GetCurrentTableCellBox()?.AssociatedTableCell == cell)
+                AddTableCellToSelection(cell);
+            m_selectionStart = null;
+        }
+
+        /// <summary>The inline the only range holds when it holds exactly one, else null.</summary>
+        public Inline GetSelectedSingleInline()
+        {
+            if (Ranges.Count != 1 || Ranges.First.StartPosition == null || Ranges.First.EndPosition == null)
+                return null;
+            Inline start = Ranges.First.StartPosition.GetCurrentInline();
+            Inline end = Ranges.First.EndPosition.GetCurrentInline();
+            return start != null && start.NextSibling == end ? start : null;
+        }
+    }
+
+    public partial class DocumentPosition
+    {
+        public DocumentPosition(DocumentPosition position)
+        {
+            m_document = position.m_document;
+            m_inline = position.m_inline;
+            m_paragraph = position.m_paragraph;
+        }
+
+        /// <summary>Raised when one of the moves below changes the position.</summary>
+        public event EventHandler PositionChanged;
+
+        public bool IsPositionInsideTable => GetCurrentTableBox() != null;
+
+        public bool IsPositionAtTableCellStart => CurrentCell != null && GetCurrentInline() == CurrentCell.EnumerateChildrenOfType<Inline>().FirstOrDefault();
+
+        public bool IsPositionAtTableCellEnd => CurrentCell != null && GetCurrentInline() == CurrentCell.EnumerateChildrenOfType<Inline>().LastOrDefault();
+
+        private TableCell CurrentCell => CurrentParagraph?.GetParentOfType<TableCell>();
+
+        public void MoveToStartOfDocumentElement(DocumentElement element) => MoveToElement(element, false);
+
+        public void MoveToEndOfDocumentElement(DocumentElement element) => MoveToElement(element, true);
+
+        public void MoveToFirstPositionInTableCell() => MoveToElement(CurrentCell, false);
+
+        public void MoveToLastPositionInTableCell() => MoveToElement(CurrentCell, true);
+
+        private void MoveToElement(DocumentElement element, bool end)
+        {
+            if (element == null)
+                return;
+            if (element is Inline inline)
+            {
+                m_inline = inline;
+                m_paragraph = inline.GetParentOfType<Paragraph>();
+            }
+            else
+            {
+                IEnumerable<Paragraph> paragraphs = element is Paragraph p ? new[] { p } : element.EnumerateChildrenOfType<Paragraph>();
+                MoveToParagraph(end ? paragraphs.LastOrDefault() : paragraphs.FirstOrDefault(), end);
+            }
+            PositionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Where the position stands in document order: its inline's index, else its
+        /// paragraph's.</summary>
+        private int Order()
+        {
+            Inline inline = GetCurrentInline();
+            if (inline != null)
+                return m_document.EnumerateChildrenOfType<Inline>().TakeWhile(i => i != inline).Count() * 2 + 1;
+            return m_paragraph == null ? 0 : m_document.EnumerateChildrenOfType<Paragraph>().TakeWhile(p => p != m_paragraph).Count() * 2;
+        }
+
+        public static bool operator <(DocumentPosition a, DocumentPosition b) => a.Order() < b.Order();
+
+        public static bool operator >(DocumentPosition a, DocumentPosition b) => a.Order() > b.Order();
+
+        public static bool operator <=(DocumentPosition a, DocumentPosition b) => a.Order() <= b.Order();
+
+        public static bool operator >=(DocumentPosition a, DocumentPosition b) => a.Order() >= b.Order();
+    }
+
+    public partial class RadDocumentEditor
+    {
+        /// <summary>The section at the caret, else the first one.</summary>
+        private Section CurrentSection =>
+            Document.CaretPosition.GetCurrentInline()?.GetParentOfType<Section>() ?? Document.Sections.First;
+
+        private Paragraph CurrentParagraph =>
+            Document.CaretPosition.GetCurrentParagraphBox()?.AssociatedParagraph ?? Document.EnumerateChildrenOfType<Paragraph>().LastOrDefault();
+
+        public void ChangeSectionPageSize(Size size) => EnsureSection().PageSize = size;
+
+        public void ChangeSectionPageOrientation(PageOrientation orientation) => EnsureSection().PageOrientation = orientation;
+
+        public void ChangeSectionPageMargin(Padding margin) => EnsureSection().PageMargin = margin;
+
+        public void ChangeSectionHeaderTopMargin(double margin) => EnsureSection().HeaderTopMargin = margin;
+
+        public void ChangeSectionFooterBottomMargin(double margin) => EnsureSection().FooterBottomMargin = margin;
+
+        public void ChangeParagraphTextAlignment(RadTextAlignment alignment) => EnsureParagraph().TextAlignment = alignment;
+
+        public void ChangeParagraphFlowDirection(FlowDirection flowDirection) => EnsureParagraph().FlowDirection = flowDirection;
+
+        /// <summary>Adds the text as a span at the end of the caret's paragraph.</summary>
+        public void Insert(string text)
+        {
+            var span = new Span(text);
+            EnsureParagraph().Inlines.Add(span);
+            Document.CaretPosition.MoveToInline(span);
+        }
+
+        /// <summary>Adds a table of empty paragraphs as InsertTable(Table) does.</summary>
+        public void InsertTable(int rows, int columns)
+        {
+            var table = new Table();
+            for (int r = 0; r < rows; r++)
+            {
+                var row = new TableRow();
+                for (int c = 0; c < columns; c++)
+                {
+                    var cell = new TableCell();
+                    cell.Blocks.Add(new Paragraph());
+                    row.Cells.Add(cell);
+                }
+                table.Rows.Add(row);
+            }
+            InsertTable(table);
+        }
+
+        /// <summary>Adds the table after the caret's paragraph (or at the end of the document) and
+        /// puts the caret in its first cell.</summary>
+        public void InsertTable(Table table)
+        {
+            Paragraph at = CurrentParagraph;
+            if (at?.Parent != null)
+                at.Parent.Children.AddAfter(at, table);
+            else
+                EnsureSection().Blocks.Add(table);
+            Document.CaretPosition.MoveToStartOfDocumentElement(table);
+        }
+
+        /// <summary>Adds a row of empty cells, shaped like the caret's row, below it.</summary>
+        public void InsertTableRow()
+        {
+            TableRow current = Document.CaretPosition.GetCurrentTableRowBox()?.AssociatedTableRow;
+            if (current?.Table == null)
+                return;
+            var row = new TableRow();
+            foreach (TableCell cell in current.Cells)
+            {
+                var newCell = new TableCell { ColumnSpan = cell.ColumnSpan };
+                newCell.Blocks.Add(new Paragraph());
+                row.Cells.Add(newCell);
+            }
+            current.Table.Rows.AddAfter(current, row);
+        }
+
+        private Section EnsureSection()
+        {
+            if (Document.Sections.First == null)
+                Document.Sections.Add(new Section());
+            return CurrentSection;
+        }
+
+        private Paragraph EnsureParagraph()
+        {
+            Paragraph paragraph = CurrentParagraph;
+            if (paragraph == null)
+            {
+                paragraph = new Paragraph();
+                EnsureSection().Blocks.Add(paragraph);
+                Document.CaretPosition.MoveToStartOfDocumentElement(paragraph);
+            }
+            return paragraph;
+        }
+    }
+
+    /// <summary>The editor interface's changes that the stand-in makes on any document.</summary>
+    public static partial class DocumentEditorExtensions
+    {
+        public static void ChangeParagraphFlowDirection(this IDocumentEditor editor, FlowDirection flowDirection) =>
+            new RadDocumentEditor(editor.Document).ChangeParagraphFlowDirection(flowDirection);
+
+        public static void InsertTableRow(this IDocumentEditor editor) =>
+            new RadDocumentEditor(editor.Document).InsertTableRow();
+    }
+}

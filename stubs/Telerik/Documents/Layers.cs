@@ -1,0 +1,124 @@
+// Stand-in for Telerik's UI layers (Telerik.Windows.Documents.UI.Layers: the builder that fills a
+// presenter's layer stack, the decoration layer base, the update context), the inline layout boxes
+// they walk and text measuring by font. The stack keeps the layers it is given; the default
+// layers, the viewport, layout and text measuring are not rebuilt: the builder adds no default
+// layer, and asking for layout boxes or measures throws.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using Telerik.Windows.Documents.Layout;
+using Telerik.Windows.Documents.Model;
+using Telerik.Windows.Documents.UI.Layers;
+
+namespace Telerik.Windows.Documents.UI
+{
+    public interface IUILayerContainer
+    {
+        UILayerStack UILayers { get; }
+    }
+}
+
+namespace Telerik.Windows.Documents.UI.Layers
+{
+    public interface IUILayer
+    {
+        string Name { get; }
+    }
+
+    /// <summary>The layers of a presenter, in drawing order; a layer is found by its name.</summary>
+    public partial class UILayerStack : IEnumerable<IUILayer>
+    {
+        private readonly List<IUILayer> m_layers = new List<IUILayer>();
+
+        public void AddLast(IUILayer layer) => m_layers.Add(layer);
+
+        public bool Remove(string layerName) => m_layers.RemoveAll(l => l.Name == layerName) > 0;
+
+        public IEnumerator<IUILayer> GetEnumerator() => m_layers.GetEnumerator();
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>The names of Telerik's built-in layers.</summary>
+    public static partial class DefaultUILayers
+    {
+        public const string CommentsLayer = "CommentsLayer";
+        public const string EndnotesLayer = "EndnotesLayer";
+        public const string FootnotesLayer = "FootnotesLayer";
+        public const string HeaderFooterOverlayLayer = "HeaderFooterOverlayLayer";
+        public const string HighlightFieldsDecoration = "HighlightFieldsDecoration";
+        public const string NotesSeparatorLayer = "NotesSeparatorLayer";
+        public const string NotesTooltipLayer = "NotesTooltipLayer";
+        public const string ProofingErrorsDecoration = "ProofingErrorsDecoration";
+        public const string RevisionChangedLinesDecoration = "RevisionChangedLinesDecoration";
+        public const string TabLeaderUILayer = "TabLeaderUILayer";
+        public const string TableRevisionRangesDecoration = "TableRevisionRangesDecoration";
+        public const string ToolTipLayer = "ToolTipLayer";
+    }
+
+    /// <summary>Fills a layer container; the built-in layers are not rebuilt, so the base adds none.</summary>
+    public partial class UILayersBuilder
+    {
+        protected virtual void BuildUILayersOverride(IUILayerContainer uiLayerContainer)
+        {
+        }
+    }
+
+    public partial class UILayerUpdateContext
+    {
+        public IEnumerable<T> GetVisibleLayoutBoxes<T>(Func<T, bool> filter) where T : LayoutBox => throw Stand.In("layout");
+    }
+
+    /// <summary>A layer that draws the elements it is given on its own canvas.</summary>
+    public abstract partial class DecorationUILayerBase : IUILayer
+    {
+        private readonly Canvas m_decorationCanvas = new Canvas();
+
+        public abstract string Name { get; }
+
+        public virtual void UpdateUIViewPortOverride(UILayerUpdateContext context)
+        {
+        }
+
+        protected void AddDecorationElement(UIElement element) => m_decorationCanvas.Children.Add(element);
+    }
+}
+
+namespace Telerik.Windows.Documents.Layout
+{
+    public partial class LayoutBox
+    {
+        public RectangleF ControlBoundingRectangle => throw Stand.In("layout");
+    }
+
+    public partial class InlineLayoutBox : LayoutBox
+    {
+        public InlineLayoutBox(Inline inline)
+        {
+            AssociatedInline = inline;
+        }
+
+        public Inline AssociatedInline { get; }
+
+        public LayoutBox GetNextSiblingForDocumentElement() => throw Stand.In("layout");
+
+        public LayoutBox GetPreviousSiblingForDocumentElement() => throw Stand.In("layout");
+    }
+
+    public partial class AnnotationMarkerLayoutBox : InlineLayoutBox
+    {
+        public AnnotationMarkerLayoutBox(AnnotationMarkerBase marker) : base(marker)
+        {
+        }
+
+        public AnnotationMarkerBase AssociatedAnnotationMarker => (AnnotationMarkerBase)AssociatedInline;
+    }
+
+    public static partial class RadTextMeasurer
+    {
+        public static TextMeasurementInfo Measure(string text, double fontSize, FontFamily fontFamily) => throw Stand.In("layout");
+    }
+}

@@ -1,0 +1,299 @@
+// Stand-in for the document-model and editor members the project's window commands use: paragraph
+// spacing and indent, cell borders, deleting a selected field range or the content of selected
+// cells, inserting an inline, clearing a local property, the section defaults of a document, the
+// default style names, style span and padding properties, header/footer linking, the watermark
+// image size, floating image wrapping, and the image codec registry (no custom decoders). All act
+// on the model directly; there is no undo history (undo groups do nothing) and nothing is laid
+// out: a document's layout box throws.
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows;
+using System.Windows.Media;
+using Telerik.Windows.Documents.Layout;
+using Telerik.Windows.Documents.Model.Styles;
+
+namespace Telerik.Windows.Documents.Model
+{
+    /// <summary>Names a property an element may hold locally, so that it can be cleared.</summary>
+    public partial class StylePropertyDefinition
+    {
+        public StylePropertyDefinition(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
+    }
+
+    public abstract partial class DocumentElement
+    {
+        /// <summary>Drops the element's own value, so the default applies again.</summary>
+        public void ClearValue(StylePropertyDefinition property)
+        {
+            m_properties.Remove(property.Name);
+        }
+    }
+
+    public partial class Table
+    {
+        public static readonly StylePropertyDefinition BackgroundProperty = new StylePropertyDefinition(nameof(Background));
+    }
+
+    public partial class TableCell
+    {
+        public static readonly StylePropertyDefinition BackgroundProperty = new StylePropertyDefinition(nameof(Background));
+
+        public TableWidthUnit PreferredWidth { get => GetProperty<TableWidthUnit>(nameof(PreferredWidth)); set => SetProperty(nameof(PreferredWidth), value); }
+
+        public RadTextAlignment TextAlignment { get => GetProperty(nameof(TextAlignment), RadTextAlignment.Left); set => SetProperty(nameof(TextAlignment), value); }
+    }
+
+    public partial class Span
+    {
+        public static readonly StylePropertyDefinition ForeColorProperty = new StylePropertyDefinition(nameof(ForeColor));
+
+        public double FontSize { get => GetProperty(nameof(FontSize), 12.0); set => SetProperty(nameof(FontSize), value); }
+    }
+
+    public partial class Paragraph
+    {
+        public double LeftIndent { get => GetProperty<double>(nameof(LeftIndent)); set => SetProperty(nameof(LeftIndent), value); }
+    }
+
+    public partial class RadDocument
+    {
+        public PageOrientation SectionDefaultPageOrientation { get => GetProperty(nameof(SectionDefaultPageOrientation), PageOrientation.Portrait); set => SetProperty(nameof(SectionDefaultPageOrientation), value); }
+
+        public Size SectionDefaultPageSize { get => GetProperty(nameof(SectionDefaultPageSize), new Size(816, 1056)); set => SetProperty(nameof(SectionDefaultPageSize), value); }
+
+        public Padding SectionDefaultPageMargin { get => GetProperty(nameof(SectionDefaultPageMargin), new Padding(96)); set => SetProperty(nameof(SectionDefaultPageMargin), value); }
+
+        public DocumentLayoutBox DocumentLayoutBox => throw Stand.In("layout");
+    }
+
+    public abstract partial class HeaderFooterBase
+    {
+        public bool IsLinkedToPrevious { get; set; } = true;
+    }
+
+    public partial class WatermarkImageSettings
+    {
+        public Size Size { get; set; }
+    }
+
+    public enum HeaderFooterType
+    {
+        Default,
+        First,
+        Even
+    }
+
+    public enum WrappingStyle
+    {
+        InFrontOfText,
+        BehindText,
+        Square,
+        Tight,
+        TopAndBottom,
+        Inline
+    }
+
+    public partial class FloatingImageBlock
+    {
+        public WrappingStyle WrappingStyle { get => GetProperty(nameof(WrappingStyle), WrappingStyle.Square); set => SetProperty(nameof(WrappingStyle), value); }
+    }
+
+    public partial class ImageInline
+    {
+        /// <summary>Keeps a copy of the image bytes; their size needs decoding, which is not rebuilt.</summary>
+        public ImageInline(Stream stream)
+        {
+            var bytes = new MemoryStream();
+            stream.CopyTo(bytes);
+            RawData = bytes.ToArray();
+        }
+    }
+
+    public static partial class RadDocumentDefaultStyles
+    {
+        public const string DefaultNormalTableStyleName = "TableNormal";
+        public const string CaptionStyleName = "Caption";
+        public const string HyperlinkStyleName = "Hyperlink";
+
+        public static string GetHeadingStyleNameByIndex(int index) => "Heading" + index;
+    }
+
+    public partial class RadDocumentEditor
+    {
+        /// <summary>There is no undo history: this does nothing.</summary>
+        public void BeginUndoGroup()
+        {
+        }
+
+        /// <summary>There is no undo history: this does nothing.</summary>
+        public void EndUndoGroup(string displayText)
+        {
+        }
+
+        public void ChangeParagraphSpacingBefore(double spacingBefore) => EnsureParagraph().SpacingBefore = spacingBefore;
+
+        public void ChangeParagraphSpacingAfter(double spacingAfter) => EnsureParagraph().SpacingAfter = spacingAfter;
+
+        public void ChangeParagraphLineSpacing(double lineSpacing) => EnsureParagraph().LineSpacing = lineSpacing;
+
+        /// <summary>Moves the caret's paragraph one tab stop (half an inch) right.</summary>
+        public void IncrementParagraphLeftIndent() => EnsureParagraph().LeftIndent += 48;
+
+        /// <summary>Moves the caret's paragraph one tab stop left, not past the margin.</summary>
+        public void DecrementParagraphLeftIndent()
+        {
+            Paragraph paragraph = EnsureParagraph();
+            paragraph.LeftIndent = System.Math.Max(0, paragraph.LeftIndent - 48);
+        }
+
+        /// <summary>Gives the selected cells, or else the cell at the caret, these borders.</summary>
+        public void ChangeTableCellBorders(TableCellBorders borders)
+        {
+            IEnumerable<TableCell> cells = Document.Selection.TableCells;
+            if (!cells.Any())
+            {
+                TableCell current = Document.CaretPosition.GetCurrentTableCellBox()?.AssociatedTableCell;
+                cells = current == null ? Enumerable.Empty<TableCell>() : new[] { current };
+            }
+            foreach (TableCell cell in cells.ToList())
+                cell.Borders = borders;
+        }
+
+        /// <summary>Gives every side of the selected cells this border.</summary>
+        public void ChangeTableCellBorders(Border border) => ChangeTableCellBorders(new TableCellBorders(border));
+
+        /// <summary>Deletes the selected field range with what it holds, or the content of the
+        /// selected cells (each keeps an empty paragraph). Deleting text by character needs text
+        /// offsets, which are not rebuilt.</summary>
+        public void Delete(bool deletePrevious)
+        {
+            FieldRangeStart start = Document.Selection.AnnotationRangeStart;
+            List<TableCell> cells = Document.Selection.TableCells.ToList();
+            if (start != null)
+            {
+                DocumentElement end = start.End;
+                DocumentElement element = start;
+                while (element != null)
+                {
+                    DocumentElement next = element == end ? null : element.NextSibling;
+                    element.Parent?.Children.Remove(element);
+                    element = next;
+                }
+            }
+            else if (cells.Count > 0)
+            {
+                foreach (TableCell cell in cells)
+                {
+                    cell.Blocks.Clear();
+                    cell.Blocks.Add(new Paragraph());
+                }
+            }
+            else
+            {
+                throw Stand.In("deleting text");
+            }
+            Document.Selection.Clear();
+        }
+
+        /// <summary>Adds the inline at the end of the caret's paragraph.</summary>
+        public void InsertInline(Inline inline)
+        {
+            EnsureParagraph().Inlines.Add(inline);
+            Document.CaretPosition.MoveToInline(inline);
+        }
+    }
+
+    public partial interface IDocumentEditor
+    {
+        void BeginUndoGroup();
+
+        void EndUndoGroup(string displayText);
+
+        void ChangeParagraphSpacingBefore(double spacingBefore);
+
+        void ChangeParagraphSpacingAfter(double spacingAfter);
+
+        void ChangeParagraphLineSpacing(double lineSpacing);
+
+        void IncrementParagraphLeftIndent();
+
+        void DecrementParagraphLeftIndent();
+
+        void ChangeTableCellBorders(TableCellBorders borders);
+
+        void ChangeTableCellBorders(Border border);
+
+        void Delete(bool deletePrevious);
+
+        void Insert(string text);
+
+        void InsertInline(Inline inline);
+    }
+}
+
+namespace Telerik.Windows.Documents.Layout
+{
+    public partial class DocumentLayoutBox : LayoutBox
+    {
+    }
+}
+
+namespace Telerik.Windows.Documents.Model.Styles
+{
+    public partial class SpanStyleProperties
+    {
+        public FontFamily FontFamily { get; set; }
+
+        public double FontSize { get; set; }
+    }
+
+    public partial class StyleDefinition
+    {
+        public SpanStyleProperties SpanProperties { get; } = new SpanStyleProperties();
+
+        /// <summary>The character style linked to a paragraph style (a heading's), else null.</summary>
+        public StyleDefinition LinkedStyle { get; set; }
+    }
+
+    public partial class TableStyleProperties
+    {
+        public Padding CellPadding { get; set; }
+    }
+
+    public partial class TableCellStyleProperties
+    {
+        public Padding Padding { get; set; }
+    }
+}
+
+namespace Telerik.Windows.Media.Imaging
+{
+    public interface IImageDecoder
+    {
+    }
+
+    /// <summary>The registry of custom image decoders; the stand-in has none.</summary>
+    public static partial class ImageCodecManager
+    {
+        public static IEnumerable<string> SupportedDecoderExtensions => Enumerable.Empty<string>();
+
+        public static IImageDecoder GetDecoderByExtension(string extension) => null;
+    }
+}
+
+namespace Telerik.Windows.Documents.Layout
+{
+    public partial struct Padding
+    {
+        /// <summary>The same padding on all four sides.</summary>
+        public Padding(int all) : this(all, all, all, all)
+        {
+        }
+    }
+}
