@@ -44,6 +44,18 @@ namespace Valvovo.Printing.Tests
             Assert.Equal(expected, new FormulaEvaluator().Evaluate("Model." + aggregate + "(\"GetTable()[”Qty”]\")", ds, null));
         }
 
+        [Fact]
+        public void EvaluatesAnAggregateAsTheExpressionBuilderWritesIt()
+        {
+            var config = CalculatedFieldTests.CreateConfiguration(("Total", "Sum([Qty])*[Price.A]"), ("Filled", "Count([Qty])"));
+            var ds = CreateDataSource();
+            config.Initialize(ds);
+            var service = new CalculatedFieldService(config.Fields, config.SubTypes);
+
+            Assert.Equal(45, new FormulaEvaluator().Evaluate(service.GenerateEvaluationExpression("[Total]"), ds, null));
+            Assert.Equal(3, new FormulaEvaluator().Evaluate(service.GenerateEvaluationExpression("[Filled]"), ds, null));
+        }
+
         [Theory]
         [InlineData("Model[\"Missing\"]*2")]
         [InlineData("GetTable()[\"Qty\"]*")]

@@ -135,23 +135,23 @@ namespace Valvovo.Printing.Configuration
 			    {
 			        case FieldType.Integer:
 			        case FieldType.Number:
-			            str = "number";
+			            str = "Number";
 			            break;
 			        case FieldType.Picture:
 			        case FieldType.PictureLink:
-			            str = "image";
+			            str = "Picture";
 			            break;
 			        case FieldType.Expression:
-			            str = "expression";
+			            str = "Calculated";
 			            break;
 			        case FieldType.DocumentName:
-			            str = "document";
+			            str = "Text";
 			            break;
 			        default:
 			            str = this.Type.ToString();
 			            break;
 			    }
-			    return string.Format("/GraphicsLibrary;component/Images/PrintBox/{0}.png", str);
+			    return string.Format("/PrintingCore;component/Images/Fields/{0}.png", str);
 			}
 		}
 		/// <summary>

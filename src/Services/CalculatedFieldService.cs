@@ -27,6 +27,12 @@ namespace Valvovo.Printing.Services
 		/// that field.
 		/// </summary>
 		private const string FunctionPattern = @"((^|=|>|<|<=|>=|<>|\(|\s+)(?-i:(?!If))(if|isnull)\s*\()((\[[^\]]+\])\))?";
+
+		/// <summary>
+		/// An aggregate call not written after a dot or a name: group 1 is the aggregate, group 2 its
+		/// argument with balanced brackets.
+		/// </summary>
+		private const string AggregatePattern = @"(?<![\w.])(sum|avg|count|min|max)\s*\(((?>[^()]+|\((?<open>)|\)(?<-open>))*(?(open)(?!)))\)";
 		#endregion
 
 		#region Construction
@@ -67,7 +73,10 @@ namespace Valvovo.Printing.Services
 			// suffixes, e.g. Model["Price.A"].
 			evaluatedExpression = Regex.Replace(evaluatedExpression, @"\[(.+?)\]", FieldAccessMatch, RegexOptions.IgnoreCase);
 			// Inner quotes are escaped only when more than one pass was needed.
-			return i > 1 ? FormulaHelper.EscapeInnerQuotes(evaluatedExpression) : evaluatedExpression;
+			evaluatedExpression = i > 1 ? FormulaHelper.EscapeInnerQuotes(evaluatedExpression) : evaluatedExpression;
+			// Sum([Qty]) becomes Model.Sum("GetTable()[”Qty”]"), which the data source evaluates
+			// over the rows of its active data set.
+			return Regex.Replace(evaluatedExpression, AggregatePattern, ExpandAggregateMatch, RegexOptions.IgnoreCase);
 		}
 
 		public void DetectCircularDependencies()
@@ -198,6 +207,8 @@ namespace Valvovo.Printing.Services
 			expression = Regex.Replace(expression, @"\[(.+?)\]", "0", RegexOptions.IgnoreCase);
 			expression = expression.Replace('{', '(').Replace('}', ')');
 			expression = Regex.Replace(expression, @"isnull\s*\(", "(", RegexOptions.IgnoreCase);
+			// An aggregate stands as 0, as a field does: its argument is a field, checked on its own.
+			expression = Regex.Replace(expression, AggregatePattern, "0", RegexOptions.IgnoreCase);
 
 			return Regex.Replace(expression, @"if\s*\(", "If(", RegexOptions.IgnoreCase);
 		}
@@ -339,6 +350,22 @@ namespace Valvovo.Printing.Services
 			{
 				return string.Format("{0}{1}({2}", prefix, function, m.Groups[4].Value);
 			}
+		}
+
+		private string ExpandAggregateMatch(Match m)
+		{
+			string function = m.Groups[1].Value.ToLowerInvariant();
+			// The argument is passed as one string, so its own quotes become ”.
+			string formula = m.Groups[2].Value.Replace('"', '”');
+
+			if (function == "count")
+			{
+				// The data source has no Count: it sums 1 for each row where the formula has a value.
+				function = "sum";
+				formula = string.Format("If({0}=null,0,1)", formula);
+			}
+
+			return string.Format("Model.{0}{1}(\"{2}\")", function.Substring(0, 1).ToUpperInvariant(), function.Substring(1), formula);
 		}
 
 		private string FieldAccessMatch(Match m)

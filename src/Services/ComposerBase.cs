@@ -672,9 +672,9 @@ namespace Valvovo.Printing.Services
         protected List<Span> GetRelatedSetRowFieldSpans(FieldInfo info, DataRow dr)
         {
             List<Span> spans = new List<Span>();
-            // The pattern \w+ cannot match a dot, so the key never contains '.', and the Split
-            // below always returns the whole key as the field name.
-            foreach(Match match in Regex.Matches(info.RelatedSetFormatString, @"<<(\w+)\>>"))
+            // Fields stand in the format string as {Name.Suffix}, as the template builder writes
+            // them; the key keeps its suffixes and the field name is the part before the first dot.
+            foreach(Match match in Regex.Matches(info.RelatedSetFormatString, Constants.FieldRegexPattern))
             {
                 string key = match.Groups[1].Value;
                 string fieldName = key.Split('.')[0];
@@ -723,7 +723,7 @@ namespace Valvovo.Printing.Services
             // piece i is followed by field span i. This pairing only holds while every placeholder
             // yields a span; a field whose definition or row key is missing shifts the later
             // values left onto the wrong constant text.
-            spans.AddRange(Regex.Split(info.RelatedSetFormatString, @"<<\w+\>>").Select(s => new Span(s)));
+            spans.AddRange(Regex.Split(info.RelatedSetFormatString, "{[^}]*}").Select(s => new Span(s)));
 
             // For each list item...
             for (int i = 0; i < spans.Count; i++)

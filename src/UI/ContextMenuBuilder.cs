@@ -27,8 +27,8 @@ namespace Valvovo.Printing.UI
             var group = base.CreateTextEditCommands();
             // Indexes assume the base group's order; if the base class reorders or shrinks the
             // group, icons land on the wrong items or an index throws.
-            group[0].Icon = Localizer.GetImage("/Content/Print_Copy.png");
-            group[1].Icon = Localizer.GetImage("/Content/Print_Paste.png");
+            group[0].Icon = Localizer.GetImage("Print_Copy");
+            group[1].Icon = Localizer.GetImage("Print_Paste");
             return group;
         }
 
@@ -37,7 +37,7 @@ namespace Valvovo.Printing.UI
             var group = base.CreateHeaderFooterCommands(forHeader);
             // The header and footer menus share one group layout, so only the icon of the first
             // item depends on which one is being built.
-            group[0].Icon = Localizer.GetImage(forHeader ? "/Content/Properties_Director.png" : "/Content/Properties_LAF_Review.png");
+            group[0].Icon = Localizer.GetImage(forHeader ? "Properties_Director" : "Properties_LAF_Review");
             return group;
         }
 
@@ -61,7 +61,7 @@ namespace Valvovo.Printing.UI
                 new RadMenuItem()
                 {
                     Header = Localizer.GetString("PrintDesignerResources.TableCaption_Field_Remove"),
-                    Icon = Localizer.GetImage("/Content/Print_SingleTable_Table_Clear.png"),
+                    Icon = Localizer.GetImage("Print_SingleTable_Table_Clear"),
                     Command = m_designer.Commands.DeleteFieldCommand
                 }
             };
@@ -70,9 +70,9 @@ namespace Valvovo.Printing.UI
         protected override ContextMenuGroup CreateClipboardCommands()
         {
             var group = base.CreateClipboardCommands();
-            group[0].Icon = Localizer.GetImage("/Content/Print_Copy.png");
-            group[1].Icon = Localizer.GetImage("/Content/Print_Cut.png");
-            group[2].Icon = Localizer.GetImage("/Content/Print_Paste.png");
+            group[0].Icon = Localizer.GetImage("Print_Copy");
+            group[1].Icon = Localizer.GetImage("Print_Cut");
+            group[2].Icon = Localizer.GetImage("Print_Paste");
             return group;
         }
 
@@ -94,7 +94,7 @@ namespace Valvovo.Printing.UI
                 new RadMenuItem()
                 {
                     Header = Localizer.GetString("PrintDesignerResources.TableCaption_Hyperlink_Remove"),
-                    Icon = Localizer.GetImage("/Content/Print_LAF_Table_RemoveHyperlink.png"),
+                    Icon = Localizer.GetImage("Print_LAF_Table_RemoveHyperlink"),
                     Command = m_designer.Editor.Commands.RemoveHyperlinkCommand
                 }
             };
@@ -143,26 +143,26 @@ namespace Valvovo.Printing.UI
             // The parent insert item loses its icon; only the sub-items carry one.
             mainItem.Icon = null;
 
-            (mainItem.Items[0] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_InsertLeft.png");
-            (mainItem.Items[1] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_InsertRight.png");
-            (mainItem.Items[2] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_InsertAbove.png");
-            (mainItem.Items[3] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_InsertBelow.png");
+            (mainItem.Items[0] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_InsertLeft");
+            (mainItem.Items[1] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_InsertRight");
+            (mainItem.Items[2] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_InsertAbove");
+            (mainItem.Items[3] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_InsertBelow");
 
             var deleteItem = menu[1];
-            (deleteItem.Items[0] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_DeleteColumn.png");
-            (deleteItem.Items[1] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_RemoveRow.png");
-            (deleteItem.Items[2] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_RemoveCell.png");
+            (deleteItem.Items[0] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_DeleteColumn");
+            (deleteItem.Items[1] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_RemoveRow");
+            (deleteItem.Items[2] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_RemoveCell");
 
             var mergeDevideItem = menu[2];
-            (mergeDevideItem.Items[0] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_Split.png");
-            (mergeDevideItem.Items[1] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_Merge.png");
-            (mergeDevideItem.Items[2] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_Item3.png");
-            (mergeDevideItem.Items[3] as RadMenuItem).Icon = Localizer.GetImage("/Content/Print_LAF_Table_Cell_Item4.png");
+            (mergeDevideItem.Items[0] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_Split");
+            (mergeDevideItem.Items[1] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_Merge");
+            (mergeDevideItem.Items[2] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_Item3");
+            (mergeDevideItem.Items[3] as RadMenuItem).Icon = Localizer.GetImage("Print_LAF_Table_Cell_Item4");
 
-            ChangeMenuItemIcon(menu, "ContextData.CommandGroupIconNames.TableAutoFitAutomatic", "/Content/Print_SingleTable_Columns_Width_Auto.png");
-            ChangeMenuItemIcon(menu, "ContextData.CommandGroupIconNames.TableAutoFitContentToFit", "/Content/Print_SingleTable_Columns_Width_Fit.png");
-            ChangeMenuItemIcon(menu, "ContextData.CommandGroupIconNames.TableAutoFitFixed", "/Content/Print_SingleTable_Columns_Width_Custom.png");
-            ChangeMenuItemIcon(menu, "ContextData.CommandGroupIconNames.TableHideTableGridLines", "/Content/Print_LAF_Table_LinesHide.png");
+            ChangeMenuItemIcon(menu, "ContextData.CommandGroupIconNames.TableAutoFitAutomatic", "Print_SingleTable_Columns_Width_Auto");
+            ChangeMenuItemIcon(menu, "ContextData.CommandGroupIconNames.TableAutoFitContentToFit", "Print_SingleTable_Columns_Width_Fit");
+            ChangeMenuItemIcon(menu, "ContextData.CommandGroupIconNames.TableAutoFitFixed", "Print_SingleTable_Columns_Width_Custom");
+            ChangeMenuItemIcon(menu, "ContextData.CommandGroupIconNames.TableHideTableGridLines", "Print_LAF_Table_LinesHide");
         }
 
         private void AddTableSpaceMenuItem(ContextMenuGroup menu)
@@ -179,7 +179,7 @@ namespace Valvovo.Printing.UI
                 menu.Add(new RadMenuItem
                 {
                     Header = Localizer.GetString("PrintDesignerResources.TableCaption_Space_Remove"),
-                    Icon = Localizer.GetImage("/Content/Print_LAF_Editor_Table_SpaceBefore_Remove.png"),
+                    Icon = Localizer.GetImage("Print_LAF_Editor_Table_SpaceBefore_Remove"),
                     Command = m_designer.Commands.RemoveSpaceBeforeTableCommand
                 });
             }
@@ -192,7 +192,7 @@ namespace Valvovo.Printing.UI
                     menu.Add(new RadMenuItem
                     {
                         Header = Localizer.GetString("PrintDesignerResources.TableCaption_Space_Add"),
-                        Icon = Localizer.GetImage("/Content/Print_LAF_Editor_Table_SpaceBefore_Add.png"),
+                        Icon = Localizer.GetImage("Print_LAF_Editor_Table_SpaceBefore_Add"),
                         Command = m_designer.Commands.AddSpaceBeforeTableCommand
                     });
                 }

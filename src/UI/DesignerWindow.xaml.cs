@@ -54,6 +54,7 @@ namespace Valvovo.Printing.UI
         private int m_documentListWidth;
         private int m_documentListHeight;
         private bool m_autoFitWatermark;
+        private SplashWindow m_splash;
         #endregion
         #region Properties
         public EditingContext EditingContext { get; private set; }
@@ -211,6 +212,9 @@ namespace Valvovo.Printing.UI
             // are first evaluated.
             DateFormatList = GetDateFormatList();
 
+            m_splash = new SplashWindow();
+            m_splash.Show();
+
             InitializeComponent();
 
             SetStartupLocation();
@@ -226,7 +230,9 @@ namespace Valvovo.Printing.UI
 
         public override void Refresh()
         {
-            Commands.GeneratePreviewCommand.Execute();
+            // Only the preview is composed again; in design mode the editor holds the template.
+            if (DesignerMode == DesignerMode.Preview)
+                Commands.GeneratePreviewCommand.Execute();
         }
 
         public override void CancelRefresh()
@@ -507,7 +513,12 @@ namespace Valvovo.Printing.UI
 
             PreviewEditor.CurrentVisiblePageChanged += OnPreviewCurrentVisiblePageChanged;
 
+            // The base OnLoaded runs before these editors exist; a print from either is reported.
+            DesignEditor.PrintCompleted += OnPrintCompleted;
+            PreviewEditor.PrintCompleted += OnPrintCompleted;
+
             fieldList.ItemDoubleClick += OnFieldListItemDoubleClick;
+            FieldDragBehavior.SetIsEnabled(fieldList, true);
             fieldListSearch.SelectionChanged += OnFieldListSearchMatch;
 
             lstTemplates.MouseUp += OnTemplateListItemClick;
@@ -519,7 +530,7 @@ namespace Valvovo.Printing.UI
 
         private void UpdateCalculatedFieldMenuItem(string name, string title)
         {
-            var calculatedFieldButton = FindName(Constants.CalculatedFieldsButtonName) as RadRibbonDropDownButton;
+            var calculatedFieldButton = btnCalculatedFields;
             if (calculatedFieldButton != null)
             {
                 var dropDownContent = calculatedFieldButton.DropDownContent as RadContextMenu;
@@ -535,7 +546,7 @@ namespace Valvovo.Printing.UI
 
         private void RemoveCalculatedFieldMenuItem(string name)
         {
-            var calculatedFieldButton = FindName(Constants.CalculatedFieldsButtonName) as RadRibbonDropDownButton;
+            var calculatedFieldButton = btnCalculatedFields;
             if (calculatedFieldButton != null)
             {
                 var dropDownContent = calculatedFieldButton.DropDownContent as RadContextMenu;
@@ -581,6 +592,12 @@ namespace Valvovo.Printing.UI
             // set default options values
             cboOptionsFieldMarker.SelectByTag(Configuration.FieldMarker.ToString());
             cboOptionsMeasurementUnit.SelectByTag(Configuration.MeasurementUnit.ToString());
+            cboOptionsThemeColor.SelectByTag(App.ThemeColor.ToString());
+
+            // Hooked after the defaults are selected, so only the user's choices are stored.
+            cboOptionsFieldMarker.SelectionChanged += OnOptionsSelectionChanged;
+            cboOptionsMeasurementUnit.SelectionChanged += OnOptionsSelectionChanged;
+            cboOptionsThemeColor.SelectionChanged += OnOptionsSelectionChanged;
         }
 
         private void InitializeDesignEditor()
@@ -626,7 +643,7 @@ namespace Valvovo.Printing.UI
             {
                 Name = "subTypesGroup",
                 Header = string.IsNullOrEmpty(Configuration.SubTypesTitle) ? Localizer.GetString("Types") : Configuration.SubTypesTitle,
-                Icon = Localizer.GetImageSource("FieldType.png"),
+                Icon = Localizer.GetImageSource("FieldType"),
             };
 
             var panel = new RadOrderedWrapPanel
@@ -634,10 +651,10 @@ namespace Valvovo.Printing.UI
                 VerticalAlignment = VerticalAlignment.Top
             };
 
-            var visibilityBind = new Binding("SelectedItem")
+            var visibilityBind = new Binding("EditingContext.FieldInfo")
             {
                 Converter = (FieldToolToVisibilityConverter) Resources["FieldToolToVisibilityConverter"],
-                ConverterParameter = "Types"
+                ConverterParameter = "SubTypes"
             };
 
             // Sub-types with no items get neither a panel nor a combo; UpdateFieldToolsControls
@@ -711,14 +728,11 @@ namespace Valvovo.Printing.UI
         {
             var sizes = await Task.Run(() => PrinterService.GetDefaultPrinterPageSizes().ToList());
             string measurementUnit = Localizer.GetString(Configuration.MeasurementUnit.ToString());
-            string abbr = Localizer.GetString("AbbrInch");
  
             pageSizeBusyIndicator.Visibility = Visibility.Collapsed;
 
-            // Starts at index 0 and stops at length - 1, so the last size returned by the printer
-            // service never gets a gallery item; with 10 sizes, items are built for indexes 0 to
-            // 8.
-            for (int i = 0, length = sizes.Count(); i < length - 1; i++)
+            // The last size is the custom one, which opens the page setup dialog instead.
+            for (int i = 0, length = sizes.Count(); i < length; i++)
             {
                 var size = sizes.ElementAt(i);
 
@@ -741,12 +755,10 @@ namespace Valvovo.Printing.UI
                 var values = new TextBlock
                 {
                     Style = App.GetResource<Style>("WordiPTextStyle"),
-                    Text = string.Format("{0} {1} x {2} {1}",
+                    Text = size.Name == System.Printing.PageMediaSizeName.Unknown ? string.Empty : string.Format("{0} {1} x {2} {1}",
                         PrintSizeHelper.Format(size.Width, Configuration.MeasurementUnit),
                         measurementUnit,
-                        abbr,
-                        PrintSizeHelper.Format(size.Height, Configuration.MeasurementUnit),
-                        measurementUnit)
+                        PrintSizeHelper.Format(size.Height, Configuration.MeasurementUnit))
                 };
 
                 parent.Children.Add(name);
@@ -761,6 +773,30 @@ namespace Valvovo.Printing.UI
         {
             fieldList.ItemsSource = Configuration.Fields.GetFlatView();
             fieldListSearch.ItemsSource = Configuration.Fields.GetLeafView();
+
+            InitializeFieldMenus();
+        }
+
+        /// <summary>
+        /// The Insert tab's menus: all fields, and after the New and Manage items of the
+        /// calculated-fields menu, a separator and the calculated fields.
+        /// </summary>
+        private void InitializeFieldMenus()
+        {
+            fieldsMenu.Items.Clear();
+            CreateFieldsMenu(fieldsMenu, Configuration.Fields.GetFlatView());
+
+            while (calculatedFieldsMenu.Items.Count > 2)
+            {
+                calculatedFieldsMenu.Items.RemoveAt(2);
+            }
+
+            var calculatedFields = Configuration.Fields.Find(Constants.CalculatedFieldsKey);
+            if (calculatedFields != null && calculatedFields.Fields.Count > 0)
+            {
+                calculatedFieldsMenu.Items.Add(new RadMenuItem { IsSeparator = true });
+                CreateFieldsMenu(calculatedFieldsMenu, calculatedFields.Fields);
+            }
         }
 
         private string GetFieldIcon(FieldType type)
@@ -812,7 +848,7 @@ namespace Valvovo.Printing.UI
                     menuItem.Icon = new System.Windows.Controls.Image
                     {
                         Stretch = System.Windows.Media.Stretch.None,
-                        Source = new BitmapImage(new Uri(GetFieldIcon(field.Type), UriKind.Relative))
+                        Source = new BitmapImage(new Uri(field.Icon, UriKind.Relative))
                     };
                 }
                 else
@@ -878,10 +914,9 @@ namespace Valvovo.Printing.UI
 
                 TemplateList = new DocumentListCollection(result);
 
-                // OneWayToSource with PropertyChanged pushes each keystroke into the Text of the
-                // current DataContext, which is this window here; the binding is set only after
-                // the list has loaded.
-                txtTemplateFind.SetBinding(TextBox.TextProperty, new Binding("Text") { Mode = BindingMode.OneWayToSource, UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+                // OneWayToSource with PropertyChanged pushes each keystroke into the list's
+                // FilterText; the binding is set only after the list has loaded.
+                txtTemplateFind.SetBinding(TextBox.TextProperty, new Binding("FilterText") { Source = TemplateList, Mode = BindingMode.OneWayToSource, UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
 
                 bsNewBusyIndicator.Visibility = Visibility.Collapsed;
                 lstTemplates.Visibility = Visibility.Visible;
@@ -898,7 +933,7 @@ namespace Valvovo.Printing.UI
             var result = await DocumentInfoService.LoadFromDatabaseAsync(Configuration.Id);
 
             DocumentList = new DocumentListCollection(result);
-            txtDocumentFind.SetBinding(TextBox.TextProperty, new Binding("Text") { Mode = BindingMode.OneWayToSource, UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+            txtDocumentFind.SetBinding(TextBox.TextProperty, new Binding("FilterText") { Source = DocumentList, Mode = BindingMode.OneWayToSource, UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
 
             bsOpenBusyIndicator.Visibility = Visibility.Collapsed;
             lstDocuments.Visibility = Visibility.Visible;
@@ -966,8 +1001,9 @@ namespace Valvovo.Printing.UI
             // Remove bindings to avoid any reference that can leak memory.
             DataContext = null;
 
-            // Cleanup editor data.
-            Editor.Document = new RadDocument();
+            // Cleanup editor data; the editors do not exist when the configuration failed to load.
+            if (Editor != null)
+                Editor.Document = new RadDocument();
 
             // Cleanup all field list bindings
             fieldList.ItemsSource = null;
@@ -1000,6 +1036,8 @@ namespace Valvovo.Printing.UI
         /// </summary>
         private async void OnContentRendered(object sender, EventArgs e)
         {
+            m_splash.Close();
+
             try
             {
                 // A failure here is reported with its message, and Close() raises OnClosing and
@@ -1210,7 +1248,9 @@ namespace Valvovo.Printing.UI
         {
             var menu = e.OriginalSource as RadMenuItem ?? (e.OriginalSource as FrameworkElement).ParentOfType<RadMenuItem>();
 
-            Commands.InsertFieldCommand.Execute(menu.Tag);
+            // Groups and the calculated-field commands carry no field name.
+            if (menu?.Tag is string name)
+                Commands.InsertFieldCommand.Execute(name);
         }
 
         private void OnFieldListItemDoubleClick(object sender, RadRoutedEventArgs e)
@@ -1255,6 +1295,32 @@ namespace Valvovo.Printing.UI
                 // Reset the field list view.
                 fieldList.ItemsSource = Configuration.Fields.GetFlatView();
             }
+        }
+
+        private void OnPageSizeSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (galPageSize.SelectedItem is RadGalleryItem item)
+            {
+                if (((PageSize)item.Tag).Name == System.Printing.PageMediaSizeName.Unknown)
+                    Commands.ShowPageSetupDialogCommand.Execute("custom");
+                else
+                    Commands.ChangePageSizeCommand.Execute(item);
+
+                // Cleared so the same size can be chosen again.
+                galPageSize.SelectedItem = null;
+            }
+        }
+
+        private void OnOptionsSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            var tag = ((sender as RadComboBox).SelectedItem as RadComboBoxItem)?.Tag;
+
+            if (sender == cboOptionsFieldMarker)
+                Commands.ChangeOptionsFieldMarkerCommand.Execute(tag);
+            else if (sender == cboOptionsMeasurementUnit)
+                Commands.ChangeOptionsMeasurementUnitCommand.Execute(tag);
+            else
+                Commands.ChangeOptionsThemeColorCommand.Execute(tag);
         }
 
         private void OnSubTypeSelectionChanged(object sender, SelectionChangedEventArgs e)

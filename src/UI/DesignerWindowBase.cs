@@ -358,10 +358,10 @@ namespace Valvovo.Printing.UI
 		{
 			// Buttons are looked up by name in the window's XAML; a derived window without these
 			// names leaves printing enabled.
-			if (this.FindName("Button_File_Print") is Telerik.Windows.Controls.RadRibbonButton b1)
+			if (this.FindName("btnPrint") is Telerik.Windows.Controls.RadRibbonButton b1)
 				b1.IsEnabled = false;
 
-			if (this.FindName("Button_File_QuickPrint") is Telerik.Windows.Controls.RadRibbonButton b2)
+			if (this.FindName("btnQuickPrint") is Telerik.Windows.Controls.RadRibbonButton b2)
 				b2.IsEnabled = false;
 		}
 

@@ -133,11 +133,11 @@ namespace Valvovo.Printing.UI
             {
                 ValvovoMessageBox.ErrOk(ex.Message, null, this.Configuration.Title);
                 this.Close();
+                return;
             }
 
             var repo = new DocumentRepository();
-            // Loads the list only after configuration has initialized. If initialization threw,
-            // Close() has been called but this method still continues to this point.
+            // Loads the list only after configuration has initialized.
             var docs = await repo.GetInfoListAsync(Guid.Empty, m_user.Id);
             grdDocuments.ItemsSource = new ObservableCollection<DocumentInfo>(docs);
 

@@ -121,9 +121,9 @@ namespace Valvovo.Printing.UI
 
         private void OnPreviewTextInput(object sender, TextCompositionEventArgs e)
         {
-            // Only digits and the decimal point are typed directly. Other characters are swallowed
-            // here.
-            if (!".0123456789".Contains(e.Text))
+            // Digits, the decimal point, spaces, operators, brackets, commas and letters (for if)
+            // are typed directly. Other characters are swallowed here.
+            if (!e.Text.All(c => char.IsLetterOrDigit(c) || " .+-*/()=<>,".Contains(c)))
             {
                 e.Handled = true;
             }
@@ -449,13 +449,13 @@ namespace Valvovo.Printing.UI
 
                     if (df.Info.AggregateType != AggregateType.None)
                     {
-                        // An aggregated field becomes "Calc.Aggregate(<type>, <key>)" and a plain
-                        // field becomes just its key. Other text is kept as typed.
-                        replace = string.Format("Calc.Aggregate({0}, {1})", df.Info.AggregateType, df.Info.GetDataSourceKey("DeepKey"));
+                        // An aggregated field becomes "<type>([<key>])", e.g. "Sum([Qty])", and a
+                        // plain field becomes "[<key>]". Other text is kept as typed.
+                        replace = string.Format("{0}([{1}])", df.Info.AggregateType, df.Info.GetDataSourceKey());
                     }
                     else
                     {
-                        replace = string.Format("{0}", df.Info.GetDataSourceKey("DeepKey"));
+                        replace = string.Format("[{0}]", df.Info.GetDataSourceKey());
                     }
 
                     documentEditor.Insert(replace);

@@ -130,6 +130,12 @@ namespace Valvovo.Printing.UI
             RadDocument doc = provider.Import(m_doc.Content);
 
             CalculatedFieldRepository calcRepo = new CalculatedFieldRepository();
+            // Replace needs a stored field with the file field's title; without one the field is
+            // imported instead.
+            foreach (var item in m_resolveList.Where(r => r.Action == CalculatedFieldResolveAction.Replace && !m_calculatedFields.Any(f => f.Title == r.Field.Title)))
+            {
+                item.Action = CalculatedFieldResolveAction.Import;
+            }
             // Import and Rename both create a new field in the configuration under the row's
             // Title. The document's field title is then updated to match. None rows are left
             // untouched.
@@ -151,11 +157,9 @@ namespace Valvovo.Printing.UI
                 doc.UpdateFieldTitle(cfReplace.Name, item.Title);
             }
             // Replace points the document's field at the existing configuration field with the
-            // same title. It relies on that field being present in m_calculatedFields.
+            // same title.
             foreach (var item in m_resolveList.Where(r => r.Action == CalculatedFieldResolveAction.Replace))
             {
-                // FirstOrDefault returns null when no title matches, and the next line
-                // dereferences the result.
                 var calcField = m_calculatedFields.FirstOrDefault(f => f.Title == item.Field.Title);
                 doc.ReplaceField(item.Field.Name, calcField.Name);
             }

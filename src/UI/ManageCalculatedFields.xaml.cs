@@ -195,7 +195,7 @@ namespace Valvovo.Printing.UI
                 var used = IsFieldUsed(field.Name);
                 if (used.Any())
                 {
-                    var message = string.Format("ManageCalculatedFields_FieldIsUsed", used.Take(3).Aggregate((s1, s2) => s1 + Environment.NewLine + s2));
+                    var message = Localizer.GetString("ManageCalculatedFields_FieldIsUsed", used.Take(3).Aggregate((s1, s2) => s1 + Environment.NewLine + s2));
                     // Four or more names means the list was cut off, so an ellipsis marks the
                     // hidden ones.
                     if (used.Count() > 3)

@@ -45,7 +45,12 @@ namespace Valvovo.Printing.UI {
 
         private void OnLoaded(object sender, RoutedEventArgs e)
         {
-            cboLanguage.SelectByTag(Lang ?? string.Empty);
+            // A field with no language yet starts with the host's, or the first language offered.
+            cboLanguage.SelectByTag(Lang ?? Net.App.Language);
+            if (cboLanguage.SelectedIndex == -1)
+            {
+                cboLanguage.SelectedIndex = 0;
+            }
             // The mode enum value doubles as the combo index, so the enum order must match the
             // item order in cboMode.
             cboMode.SelectedIndex = (int)Mode;
@@ -65,8 +70,6 @@ namespace Valvovo.Printing.UI {
 
         private void OnOkClick(object sender, RoutedEventArgs e)
         {
-            // Throws if no language item is selected, for example when SelectByTag found no
-            // matching tag.
             Lang = (string)((RadComboBoxItem)cboLanguage.SelectedItem).Tag;
             Mode = (NumberAsTextMode)cboMode.SelectedIndex;
             Prefix = txtPrefix.Text;

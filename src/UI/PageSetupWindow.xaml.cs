@@ -7,6 +7,7 @@ using System.Printing;
 using Valvovo.Printing.Configuration;
 using Valvovo.Printing.Model;
 using Valvovo.Printing.Services;
+using Valvovo.Printing.UI.Helpers;
 using Telerik.Windows.Documents.Model;
 using Valvovo.Printing.Localization;
 using Telerik.Windows.Documents.Layout;
@@ -58,10 +59,10 @@ namespace Valvovo.Printing.UI
         private void OnLoaded(object sender, RoutedEventArgs e)
         {
             cboPageSize.ItemsSource = PrinterService.GetDefaultPrinterPageSizes();
-            // Printer sizes count as matching the designer page when each side differs by at most
-            // 1 DIP, which absorbs rounding, e.g. 816.4 against 816.
-            bool approximate(double d1, double d2) => Math.Abs(d1 - d2) <= 1;
-            var shape = cboPageSize.Items.Cast<PageSize>().Where(s => approximate(s.Width, m_designer.PageSize.Width) && approximate(s.Height, m_designer.PageSize.Height)).FirstOrDefault();
+            // Printer sizes are in 1/100 inch. They count as matching the designer page when each
+            // side differs by at most 1 DIP, which absorbs rounding, e.g. 816.4 against 816.
+            bool approximate(Size s1, Size s2) => Math.Abs(s1.Width - s2.Width) <= 1 && Math.Abs(s1.Height - s2.Height) <= 1;
+            var shape = cboPageSize.Items.Cast<PageSize>().Where(s => approximate(PrintSizeHelper.ToDipSize(s.Width, s.Height), m_designer.PageSize)).FirstOrDefault();
             // With no match, or when UseCustom is set, the last entry in the list is selected
             // instead.
             cboPageSize.SelectedItem = shape != null && !UseCustom ? shape : cboPageSize.Items[cboPageSize.Items.Count - 1];
@@ -70,8 +71,9 @@ namespace Valvovo.Printing.UI
 
             // A matched size shows the printer's own dimensions, not the designer's slightly
             // different ones.
-            txtWidth.Value = Unit.DipToUnit(shape?.Width ?? m_designer.PageSize.Width, Configuration.MeasurementUnit);
-            txtHeight.Value = Unit.DipToUnit(shape?.Height ?? m_designer.PageSize.Height, Configuration.MeasurementUnit);
+            var size = shape != null ? PrintSizeHelper.ToDipSize(shape.Width, shape.Height) : m_designer.PageSize;
+            txtWidth.Value = Unit.DipToUnit(size.Width, Configuration.MeasurementUnit);
+            txtHeight.Value = Unit.DipToUnit(size.Height, Configuration.MeasurementUnit);
             btnPortrait.IsChecked = (m_designer.PageOrientation == PageOrientation.Portrait);
             btnLandscape.IsChecked = (m_designer.PageOrientation == PageOrientation.Landscape);
 
@@ -90,8 +92,9 @@ namespace Valvovo.Printing.UI
             // values and is the only case where they can be edited.
             if (paper.Name != PageMediaSizeName.Unknown)
             {
-                txtWidth.Value = Unit.DipToUnit(paper.Width, Configuration.MeasurementUnit);
-                txtHeight.Value = Unit.DipToUnit(paper.Height, Configuration.MeasurementUnit);
+                var size = PrintSizeHelper.ToDipSize(paper.Width, paper.Height);
+                txtWidth.Value = Unit.DipToUnit(size.Width, Configuration.MeasurementUnit);
+                txtHeight.Value = Unit.DipToUnit(size.Height, Configuration.MeasurementUnit);
             }
             txtWidth.IsEnabled = (paper.Name == PageMediaSizeName.Unknown);
             txtHeight.IsEnabled = (paper.Name == PageMediaSizeName.Unknown);
@@ -120,7 +123,7 @@ namespace Valvovo.Printing.UI
             var size = (ps.Name == PageMediaSizeName.Unknown) ? new Size(
                                                                     Unit.UnitToDip(txtWidth.Value ?? 0, Configuration.MeasurementUnit),
                                                                     Unit.UnitToDip(txtHeight.Value ?? 0, Configuration.MeasurementUnit))
-                                                              : new Size(ps.Width, ps.Height);
+                                                              : PrintSizeHelper.ToDipSize(ps.Width, ps.Height);
             // The int cast drops fractions, e.g. 47.9 DIP becomes 47.
             var margins = new Padding(
                                      (int)Unit.UnitToDip(txtLeft.Value ?? 0, Configuration.MeasurementUnit),

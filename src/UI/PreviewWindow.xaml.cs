@@ -129,6 +129,7 @@ namespace Valvovo.Printing.UI
             {
                 ValvovoMessageBox.ErrOk(ex.Message, null, Configuration.Title);
                 this.Close();
+                return;
             }
             HideBusyIndicator();
             Refresh();

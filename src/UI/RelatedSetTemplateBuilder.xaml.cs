@@ -229,7 +229,7 @@ namespace Valvovo.Printing.UI
             if (string.IsNullOrEmpty(FormatString))
                 return;
 
-            var items = Regex.Split(FormatString, "{([^}]*)}");
+            var items = Regex.Split(FormatString, "{[^}]*}");
             var fields = Regex.Matches(FormatString, "{([^}]*)}").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
 
             for (int i = 0; i < items.Length; i++)
@@ -241,12 +241,13 @@ namespace Valvovo.Printing.UI
                 {
                     var fn = fields[i].Split('.')[0];
                     var parts = fields[i].Split('.');
-                    var info = FieldInfo.CreateDefault(m_relatedSet.Fields.Find(fn), Configuration);
+                    var def = m_relatedSet.Fields.Find(fn);
+                    var info = FieldInfo.CreateDefault(def, Configuration);
 
-                    // Each dotted part is matched to a sub-type by position: in "Name.a.b", "a"
-                    // goes to SubTypes[0] and "b" goes to SubTypes[1].
+                    // Each dotted part is matched to the field's sub-type by position: in
+                    // "Name.a.b", "a" goes to SubTypes[0] and "b" goes to SubTypes[1].
                     for (int j=1;j<parts.Length;++j)
-                        info.SubTypesValues.UpdateValue(Configuration.SubTypes[j-1].Name, parts[j]);
+                        info.SubTypesValues.UpdateValue(def.SubTypes[j-1], parts[j]);
 
                     InsertField(info, false);
                 }
@@ -334,8 +335,12 @@ namespace Valvovo.Printing.UI
                 lstFields.ItemsSource = m_relatedSet.Fields;
             }
 
-            // The combo index is used directly as the enum value: item 0 is Default and item 1 is
-            // Custom, matching the XAML order.
+            // The fields go in first, so that the separator is not reset while they are counted.
+            InitializeEditor();
+            InsertFormatString();
+
+            // The combo index is used directly as the enum value: the XAML items are NewLine,
+            // Table and Custom, in the enum's order.
             cboSeparator.SelectedIndex = (int)SeparatorType;
             txtSeparator.Text = SeparatorString;
             nupBreakAfter.Value = BreakAfter;
@@ -343,9 +348,6 @@ namespace Valvovo.Printing.UI
             panelCustomSeparator.Visibility = (SeparatorType == RelatedSetSeparatorType.Custom) ?
                 Visibility.Visible :
                 Visibility.Hidden;
-
-            InitializeEditor();
-            InsertFormatString();
 
             editor.Focus();
         }
@@ -366,11 +368,11 @@ namespace Valvovo.Printing.UI
         private void OnEditorDocumentContentChanged(object sender, EventArgs e)
         {
             var count = GetFieldCount();
-            var separatorCustom = (RadComboBoxItem)cboSeparator.Items[1];
+            var separatorCustom = (RadComboBoxItem)cboSeparator.Items[(int)RelatedSetSeparatorType.Custom];
 
             // A custom separator only applies between several fields. With one field or none, the
-            // choice falls back to Default and the Custom item is hidden.
-            if(count <= 1 && cboSeparator.SelectedIndex == 1)
+            // choice falls back to NewLine and the Custom item is hidden.
+            if(count <= 1 && cboSeparator.SelectedIndex == (int)RelatedSetSeparatorType.Custom)
             {
                 cboSeparator.SelectedIndex = 0;
             }

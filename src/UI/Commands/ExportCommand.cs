@@ -57,7 +57,7 @@ namespace Valvovo.Printing.UI.Commands
                     Id = Guid.NewGuid(),
                     ConfigurationId = id,
                     Name = Window.DocumentName,
-                    CalculatedFields = GetCalculatedFields(Window.Document),
+                    CalculatedFields = GetCalculatedFields(Window.Document, id),
                     Content = provider.Export(Window.Document),
                     Thumbnail = Helpers.EditorHelper.CreateDocumentThumbnail(editor)
                 }, dlg.FileName);
@@ -70,23 +70,24 @@ namespace Valvovo.Printing.UI.Commands
         /// Gets the calculated fields in the specified document.
         /// </summary>
         /// <param name="doc">The document to search in.</param>
+        /// <param name="configurationId">The configuration the fields are stored for.</param>
         /// <returns></returns>
-        private List<CalculatedField> GetCalculatedFields(Telerik.Windows.Documents.Model.RadDocument doc)
+        private List<CalculatedField> GetCalculatedFields(Telerik.Windows.Documents.Model.RadDocument doc, Guid configurationId)
         {
             CalculatedFieldService service = new CalculatedFieldService(Window.Configuration.Fields, Window.Configuration.SubTypes);
             CalculatedFieldRepository repository = new CalculatedFieldRepository();
             var names = doc.GetCalculatedFields();
             // Expands each calculated field used in the document into its expression dependencies,
-            // skipping system and unknown fields. Distinct keeps a field shared by several
-            // expressions from being stored twice. Each name is then looked up in the repository
-            // for this configuration.
+            // skipping system and unknown fields; a dotted reference stands for its bare field name.
+            // Distinct keeps a field shared by several expressions from being stored twice. Each
+            // name is then looked up in the repository for the target configuration.
             var fields = names.Select(s => Window.Configuration.Fields.Find(s)).Where(f => f != null && !f.IsSystem).SelectMany(
                 field => service.GetExpressionDependencies(field.Name, field.Expression),
-                (field, d) => d).Distinct().Select(n => new 
+                (field, d) => d.Split('.')[0]).Distinct().Select(n => new 
                 {
                     Name = n,
                     Field = Window.Configuration.Fields.Find(n)
-                }).Select(f => repository.FindByName(Window.Configuration.Id, f.Field.Name));
+                }).Select(f => repository.FindByName(configurationId, f.Field.Name));
             return fields.ToList();
         }
     }

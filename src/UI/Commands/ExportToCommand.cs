@@ -57,6 +57,8 @@ namespace Valvovo.Printing.UI.Commands
                             if (provider is HtmlFormatProvider)
                             {
                                 //repeat header is not supported for html format, compose the document and export it
+                                // The data is requested as the preview does, so the fields hold values.
+                                Window.LoadData();
                                 var settings = Window.GetCompositionSettings();
                                 var composer = new DocumentComposer(Window.Dispatcher, Window.Document, Window.DataSource, settings);
                                 // This runs after the composer is built with the same settings

@@ -23,7 +23,13 @@ namespace Valvovo.Printing.UI.Commands
             // The backstage is closed before the modal wizard opens so the wizard is not shown
             // over it.
             Designer.CloseBackstage();
-            wizard.ShowDialog();
+            // The imported template is a new document, like one made by NewCommand, so it is not
+            // saved over the document it replaces.
+            if (wizard.ShowDialog() == true)
+            {
+                Designer.Commands.NewDocumentNameCommand.Execute();
+                Designer.IsSaved = false;
+            }
         }
     }
 }

@@ -143,9 +143,9 @@ namespace Valvovo.Printing.UI.Commands
         {
             RadDocument partDoc = new RadDocument();
             RadDocumentEditor editor = new RadDocumentEditor(partDoc);
-            // The styles are applied to the window's document, not to the new part document.
-            SetNormalStyle(Window.Document);
-            SetTableStyle(Window.Document);
+            // The new part document gets the same styles as an existing header or footer.
+            SetNormalStyle(partDoc);
+            SetTableStyle(partDoc);
             editor.ChangeParagraphFlowDirection(App.Direction);
 
             return partDoc;

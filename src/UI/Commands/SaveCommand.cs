@@ -40,8 +40,8 @@ namespace Valvovo.Printing.UI.Commands
                 // ownership of whatever match it finds.
                 var document = repo.Find(Window.Configuration.Id, Window.DocumentName);
                 var user = ValvovoDb.GetCurrentUser();
-                // If the stored document has been deleted, nothing is written and the command
-                // reports itself as canceled.
+                // If the stored document has been deleted, nothing is written and the document
+                // counts as unsaved, so it goes through Save As below.
                 if (document != null)
                 {
                     document.UserId = user.Id;
@@ -52,8 +52,10 @@ namespace Valvovo.Printing.UI.Commands
                     Designer.IsDirty = false;
                     Designer.CloseBackstage();
                 }
+                else
+                    Designer.IsSaved = false;
             }
-            else
+            if (!Designer.IsSaved)
                 Designer.OpenBackstageItem("file_save_as");
             // Callers such as close prompts can read this flag to tell that nothing was stored,
             // including while Save As is still open.

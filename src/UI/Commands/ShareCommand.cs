@@ -49,15 +49,16 @@ namespace Valvovo.Printing.UI.Commands
                     base.ExportToPdf(path);
                 else
                 {
-                    // The file is opened with OpenWrite, which does not truncate it. A shorter
-                    // export over an older file of the same name keeps the old trailing bytes.
-                    using (var stream = File.OpenWrite(path))
+                    // File.Create truncates an older file of the same name.
+                    using (var stream = File.Create(path))
                     {
                         var doc = Window.Editor.Document;
                         // HTML gets the document composed with data, while the other formats
                         // export the design document as it stands.
                         if (provider is HtmlFormatProvider)
                         {
+                            // The data is requested as the preview does, so the fields hold values.
+                            Window.LoadData();
                             var settings = Window.GetCompositionSettings();
                             var composer = new DocumentComposer(Window.Dispatcher, Window.Document, Window.DataSource, settings);
                             // This is set after the composer is created, so it takes effect only

@@ -21,15 +21,15 @@ namespace Valvovo.Printing.UI.Commands
         }
         protected override void ExecuteOverride(object parameter)
         {
-            var button = this.Window.FindName("ToggleButtonFieldList") as RadRibbonToggleButton;
-            var container = this.Window.FindName("FieldListContainer") as Grid;
+            var button = this.Window.FindName("toggleFieldList") as RadRibbonToggleButton;
+            var container = this.Window.FindName("editorLayout") as Grid;
             // The button toggles before the command runs, so unchecked means collapse. The current
             // width is saved first so a user's resizing survives.
             if (button.IsChecked == false)
             {
                 this.m_length = container.ColumnDefinitions[0].Width;
-                // Auto shrinks the column to its content, which stays visible, rather than hiding
-                // it.
+                // Auto shrinks the column to its content, which the toggle's visibility binding
+                // hides.
                 container.ColumnDefinitions[0].Width = GridLength.Auto;
             }
             else

@@ -24,13 +24,13 @@ namespace Valvovo.Printing.UI.Converters
             // Image resource names are built from the enum member name, so renaming a member needs
             // a matching resource name.
             if (value is Model.FieldDirection)
-                return Localizer.GetImageSource(string.Format("Printing.Designer.Images.Direction.{0}.png", value));
+                return Localizer.GetImageSource(string.Format("Printing.Designer.Images.Direction.{0}", value));
             else if (value is Model.ImageFit)
-                return Localizer.GetImageSource(string.Format("Printing.Designer.Images.Fit.{0}.png", value));
+                return Localizer.GetImageSource(string.Format("Printing.Designer.Images.Fit.{0}", value));
             else if (value is Telerik.Windows.Controls.RichTextBoxUI.Dialogs.StyleFormattingProperties.BorderTypes)
-                return Localizer.GetImageSource(string.Format("Printing.Designer.Images.Borders.{0}.png", value));
+                return Localizer.GetImageSource(string.Format("Printing.Designer.Images.Borders.{0}", value));
             else if (value is BorderStyle)
-                return Localizer.GetImageSource(string.Format("Printing.Designer.Images.StyleSheetBorders.{0}.{1}.png", value, parameter));
+                return Localizer.GetImageSource(string.Format("Printing.Designer.Images.StyleSheetBorders.{0}.{1}", value, parameter));
             // Values of any other type show no image.
             return null;
         }

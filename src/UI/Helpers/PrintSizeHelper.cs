@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Printing;
 using System.Windows;
-using System.Text.RegularExpressions;
 using Telerik.Windows.Documents.Model;
 
 namespace Valvovo.Printing.UI.Helpers
@@ -27,19 +26,9 @@ namespace Valvovo.Printing.UI.Helpers
             if (unit == UnitTypes.Inch)
                 return size.ToString("0.0#");
 
-            // Only the inch result keeps the "0.0#" format; other units go through the regex below
-            // to drop trailing zeros.
-            return Regex.Replace(size.ToString("0.00"), @"(\d)0*(\.0*)?$", m =>
-            {
-                // The pattern defines a single capture group, so Groups[2] and Groups[3] never
-                // match and are always empty; the first branch is then always taken, keeping the
-                // last nonzero digit and dropping the rest of the match.
-                return m.Groups[2].Value == "" && m.Groups[3].Value == ""
-                    ? m.Groups[1].Value
-                    : m.Groups[2].Value != "" && m.Groups[3].Value == ""
-                        ? m.Groups[1].Value + m.Groups[2].Value
-                        : m.Groups[0].Value;
-            });
+            // Only the inch result keeps the "0.0#" format; other units drop trailing zeros and a
+            // bare decimal point, so 10.00 shows as 10 and 21.50 as 21.5.
+            return size.ToString("0.##");
         }
 
         /// <summary>
