@@ -1331,6 +1331,7 @@ namespace Valvovo.Printing.UI
             if (IsDocumentLoaded)
             {
                 Commands.ChangeFieldSubTypeCommand.Execute(item.Tag);
+                Commands.UpdateFieldInfoCommand.Execute();
             }
         }
 
