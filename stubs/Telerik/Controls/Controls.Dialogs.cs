@@ -1,7 +1,7 @@
 // Stand-in for the parts of Telerik's controls that this project's dialogs use: the wizard's
 // navigation events and page buttons, the grid view's edit events with their row and cell, and the
-// colour picker. They keep what they are given; the wizard's and grid's own navigation and editing
-// (their templates) are not rebuilt, so they raise none of these events themselves.
+// colour picker. They keep what they are given; the grid's own editing (its template) is not
+// rebuilt, so it raises none of its events itself. The wizard's navigation is in Wizard.Join.cs.
 using System;
 using System.ComponentModel;
 using System.Windows;
@@ -29,7 +29,7 @@ namespace Telerik.Windows.Controls.Wizard
             SelectedPageIndex = selectedPageIndex;
         }
 
-        /// <summary>The page the wizard moves to; a handler may change it.</summary>
+        /// <summary>The page the wizard is on; a handler may set the page to move to.</summary>
         public int SelectedPageIndex { get; set; }
     }
 }

@@ -30,7 +30,36 @@ namespace Telerik.Windows.Documents.Model
     }
 
     /// <summary>Borders are values: each Set method returns a changed copy.</summary>
-    public partial class TableBorders
+    public abstract partial class BordersBase<T> where T : BordersBase<T>
+    {
+        protected BordersBase(Border all)
+        {
+            Left = Top = Right = Bottom = InsideHorizontal = InsideVertical = all;
+        }
+
+        public Border Left { get; private set; }
+        public Border Top { get; private set; }
+        public Border Right { get; private set; }
+        public Border Bottom { get; private set; }
+        public Border InsideHorizontal { get; private set; }
+        public Border InsideVertical { get; private set; }
+
+        private T With(System.Action<T> change)
+        {
+            var copy = (T)MemberwiseClone();
+            change(copy);
+            return copy;
+        }
+
+        public T SetLeft(Border border) => With(b => b.Left = border);
+        public T SetTop(Border border) => With(b => b.Top = border);
+        public T SetRight(Border border) => With(b => b.Right = border);
+        public T SetBottom(Border border) => With(b => b.Bottom = border);
+        public T SetInsideHorizontal(Border border) => With(b => b.InsideHorizontal = border);
+        public T SetInsideVertical(Border border) => With(b => b.InsideVertical = border);
+    }
+
+    public partial class TableBorders : BordersBase<TableBorders>
     {
         public TableBorders()
             : this(new Border())
@@ -38,34 +67,12 @@ namespace Telerik.Windows.Documents.Model
         }
 
         public TableBorders(Border all)
+            : base(all)
         {
-            Left = Top = Right = Bottom = InsideHorizontal = InsideVertical = all;
         }
-
-        public Border Left { get; private set; }
-        public Border Top { get; private set; }
-        public Border Right { get; private set; }
-        public Border Bottom { get; private set; }
-        public Border InsideHorizontal { get; private set; }
-        public Border InsideVertical { get; private set; }
-
-        private TableBorders With(System.Action<TableBorders> change)
-        {
-            var copy = (TableBorders)MemberwiseClone();
-            change(copy);
-            return copy;
-        }
-
-        public TableBorders SetLeft(Border border) => With(b => b.Left = border);
-        public TableBorders SetTop(Border border) => With(b => b.Top = border);
-        public TableBorders SetRight(Border border) => With(b => b.Right = border);
-        public TableBorders SetBottom(Border border) => With(b => b.Bottom = border);
-        public TableBorders SetInsideHorizontal(Border border) => With(b => b.InsideHorizontal = border);
-        public TableBorders SetInsideVertical(Border border) => With(b => b.InsideVertical = border);
     }
 
-    /// <summary>Borders are values: each Set method returns a changed copy.</summary>
-    public partial class TableCellBorders
+    public partial class TableCellBorders : BordersBase<TableCellBorders>
     {
         public TableCellBorders()
             : this(new Border())
@@ -73,30 +80,9 @@ namespace Telerik.Windows.Documents.Model
         }
 
         public TableCellBorders(Border all)
+            : base(all)
         {
-            Left = Top = Right = Bottom = InsideHorizontal = InsideVertical = all;
         }
-
-        public Border Left { get; private set; }
-        public Border Top { get; private set; }
-        public Border Right { get; private set; }
-        public Border Bottom { get; private set; }
-        public Border InsideHorizontal { get; private set; }
-        public Border InsideVertical { get; private set; }
-
-        private TableCellBorders With(System.Action<TableCellBorders> change)
-        {
-            var copy = (TableCellBorders)MemberwiseClone();
-            change(copy);
-            return copy;
-        }
-
-        public TableCellBorders SetLeft(Border border) => With(b => b.Left = border);
-        public TableCellBorders SetTop(Border border) => With(b => b.Top = border);
-        public TableCellBorders SetRight(Border border) => With(b => b.Right = border);
-        public TableCellBorders SetBottom(Border border) => With(b => b.Bottom = border);
-        public TableCellBorders SetInsideHorizontal(Border border) => With(b => b.InsideHorizontal = border);
-        public TableCellBorders SetInsideVertical(Border border) => With(b => b.InsideVertical = border);
     }
 
     public enum TableWidthUnitType
