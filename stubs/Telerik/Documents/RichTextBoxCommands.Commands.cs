@@ -169,6 +169,7 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         private ShowInsertSymbolWindowCommand m_showInsertSymbol;
         private RemoveHyperlinkCommand m_removeHyperlink;
         private ChangeTextAlignmentCommand m_changeTextAlignment;
+        private ShowWatermarkSettingsDialogCommand m_showWatermarkSettings;
 
         public CommandsManager(RadRichTextBox box)
         {
@@ -186,5 +187,7 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         public RemoveHyperlinkCommand RemoveHyperlinkCommand => m_removeHyperlink ??= new RemoveHyperlinkCommand(m_box);
 
         public ChangeTextAlignmentCommand ChangeTextAlignmentCommand => m_changeTextAlignment ??= new ChangeTextAlignmentCommand(m_box);
+
+        public ShowWatermarkSettingsDialogCommand ShowWatermarkSettingsDialogCommand => m_showWatermarkSettings ??= new ShowWatermarkSettingsDialogCommand(m_box);
     }
 }
