@@ -306,7 +306,7 @@ namespace Valvovo.Printing.UI
 			// crash is uploaded instead of being rethrown, so the UI carries on after any
 			// unhandled error.
 			e.Handled = true;
-			var crashLog = new ValvovoLogging.Model.CrashLog(e.Exception, Assembly.GetExecutingAssembly(), Process.GetCurrentProcess(), "PrintingExeption", Valvovo.Net.Interop.ValvovoApi.GetVelmetixInstance());
+			var crashLog = new ValvovoLogging.Model.CrashLog(e.Exception, Assembly.GetExecutingAssembly(), Process.GetCurrentProcess(), PrintLogguerManager.Properties.CrashSearchFilter, Valvovo.Net.Interop.ValvovoApi.GetVelmetixInstance());
 			await new ValvovoLogging.Service.CrashReportService().UploadCrash(crashLog, string.Empty);
 		}
 
