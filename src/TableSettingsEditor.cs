@@ -138,6 +138,21 @@ namespace Valvovo.Printing
             set => m_editor.ActiveDocumentEditor.ChangeTableCellBackground(value);
         }
 
+        /// <summary>
+        /// Whether the banding colours above apply to rows (columns). Outside a table nothing is
+        /// banded, so both read false.
+        /// </summary>
+        public bool ApplyBandedRows
+        {
+            get => m_table?.TableLook.ApplyBandedRows ?? false;
+            set { m_table.TableLook = new TableLook(m_table.TableLook) { ApplyBandedRows = value }; m_designer.IsDirty = true; }
+        }
+        public bool ApplyBandedColumns
+        {
+            get => m_table?.TableLook.ApplyBandedColumns ?? false;
+            set { m_table.TableLook = new TableLook(m_table.TableLook) { ApplyBandedColumns = value }; m_designer.IsDirty = true; }
+        }
+
         public bool IsDetailsTable
         {
             get => m_table.IsDetailsTable();

@@ -32,6 +32,8 @@ namespace Telerik.Windows.Documents.Model
         void ChangeTableRowHeight(TableRow row, double height);
 
         void ChangeTableCellBackground(Color color);
+
+        void ChangeTableCellContentAlignment(Layout.RadTextAlignment textAlignment, Layout.RadVerticalAlignment verticalAlignment);
     }
 
     public partial class RadDocumentEditor : IDocumentEditor
@@ -95,14 +97,28 @@ namespace Telerik.Windows.Documents.Model
         /// <summary>Colours the selected cells, or else the cell at the caret.</summary>
         public void ChangeTableCellBackground(Color color)
         {
-            IEnumerable<TableCell> cells = Document.Selection.TableCells;
-            if (!cells.Any())
-            {
-                TableCell current = Document.CaretPosition.GetCurrentTableCellBox()?.AssociatedTableCell;
-                cells = current == null ? Enumerable.Empty<TableCell>() : new[] { current };
-            }
-            foreach (TableCell cell in cells)
+            foreach (TableCell cell in SelectedOrCurrentTableCells())
                 cell.Background = color;
+        }
+
+        /// <summary>Aligns the content of the selected cells, or else of the cell at the caret.</summary>
+        public void ChangeTableCellContentAlignment(Layout.RadTextAlignment textAlignment, Layout.RadVerticalAlignment verticalAlignment)
+        {
+            foreach (TableCell cell in SelectedOrCurrentTableCells())
+            {
+                cell.TextAlignment = textAlignment;
+                cell.VerticalAlignment = verticalAlignment;
+            }
+        }
+
+        /// <summary>The selected cells, or else the cell at the caret (none outside a table).</summary>
+        private List<TableCell> SelectedOrCurrentTableCells()
+        {
+            List<TableCell> cells = Document.Selection.TableCells.ToList();
+            TableCell current = Document.CaretPosition.GetCurrentTableCellBox()?.AssociatedTableCell;
+            if (cells.Count == 0 && current != null)
+                cells.Add(current);
+            return cells;
         }
     }
 

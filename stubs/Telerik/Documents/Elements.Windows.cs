@@ -18,6 +18,13 @@ namespace Telerik.Windows.Documents.Layout
         Right,
         Justify
     }
+
+    public enum RadVerticalAlignment
+    {
+        Top,
+        Center,
+        Bottom
+    }
 }
 
 namespace Telerik.Windows.Documents.Model

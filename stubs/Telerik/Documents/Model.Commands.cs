@@ -47,6 +47,8 @@ namespace Telerik.Windows.Documents.Model
         public TableWidthUnit PreferredWidth { get => GetProperty<TableWidthUnit>(nameof(PreferredWidth)); set => SetProperty(nameof(PreferredWidth), value); }
 
         public RadTextAlignment TextAlignment { get => GetProperty(nameof(TextAlignment), RadTextAlignment.Left); set => SetProperty(nameof(TextAlignment), value); }
+
+        public RadVerticalAlignment VerticalAlignment { get => GetProperty(nameof(VerticalAlignment), RadVerticalAlignment.Top); set => SetProperty(nameof(VerticalAlignment), value); }
     }
 
     public partial class Span
@@ -155,13 +157,7 @@ namespace Telerik.Windows.Documents.Model
         /// <summary>Gives the selected cells, or else the cell at the caret, these borders.</summary>
         public void ChangeTableCellBorders(TableCellBorders borders)
         {
-            IEnumerable<TableCell> cells = Document.Selection.TableCells;
-            if (!cells.Any())
-            {
-                TableCell current = Document.CaretPosition.GetCurrentTableCellBox()?.AssociatedTableCell;
-                cells = current == null ? Enumerable.Empty<TableCell>() : new[] { current };
-            }
-            foreach (TableCell cell in cells.ToList())
+            foreach (TableCell cell in SelectedOrCurrentTableCells())
                 cell.Borders = borders;
         }
 

@@ -1,12 +1,15 @@
 // Stand-in for Telerik's RichTextBoxCommandBase and the editor commands (RadRichTextBox.Commands)
 // this project uses: a command runs ExecuteOverride when it can execute, and not in a read-only box
 // unless it says so; the rich text box is told before each command runs (CommandExecuting) and may
-// cancel it. The header/footer commands switch the box's edit mode; the formatting and editing
+// cancel it. The header/footer commands switch the box's edit mode, the cell content alignment
+// command sets the cells' alignment through the document editor; the formatting and editing
 // commands are known only by their type here and do not rebuild text formatting.
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
+using Telerik.Windows.Documents.Layout;
 
 namespace Telerik.Windows.Documents.RichTextBoxCommands
 {
@@ -159,6 +162,23 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         }
     }
 
+    /// <summary>Aligns the content of the selected cells, or else of the cell at the caret. The
+    /// parameter names the alignment as vertical then horizontal: "TopLeft" ... "BottomRight".</summary>
+    public partial class ChangeTableCellContentAlignmentCommand : RichTextBoxCommandBase
+    {
+        public ChangeTableCellContentAlignmentCommand(RadRichTextBox editor) : base(editor)
+        {
+        }
+
+        protected override void ExecuteOverride(object parameter)
+        {
+            string alignment = (string)parameter;
+            RadVerticalAlignment vertical = Enum.GetValues<RadVerticalAlignment>().First(v => alignment.StartsWith(v.ToString(), StringComparison.Ordinal));
+            RadTextAlignment text = Enum.Parse<RadTextAlignment>(alignment.Substring(vertical.ToString().Length));
+            AssociatedRichTextBox.ActiveDocumentEditor.ChangeTableCellContentAlignment(text, vertical);
+        }
+    }
+
     /// <summary>The editor commands of one rich text box, each made once.</summary>
     public partial class CommandsManager
     {
@@ -170,6 +190,7 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         private RemoveHyperlinkCommand m_removeHyperlink;
         private ChangeTextAlignmentCommand m_changeTextAlignment;
         private ShowWatermarkSettingsDialogCommand m_showWatermarkSettings;
+        private ChangeTableCellContentAlignmentCommand m_changeTableCellContentAlignment;
 
         public CommandsManager(RadRichTextBox box)
         {
@@ -189,5 +210,7 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         public ChangeTextAlignmentCommand ChangeTextAlignmentCommand => m_changeTextAlignment ??= new ChangeTextAlignmentCommand(m_box);
 
         public ShowWatermarkSettingsDialogCommand ShowWatermarkSettingsDialogCommand => m_showWatermarkSettings ??= new ShowWatermarkSettingsDialogCommand(m_box);
+
+        public ChangeTableCellContentAlignmentCommand ChangeTableCellContentAlignmentCommand => m_changeTableCellContentAlignment ??= new ChangeTableCellContentAlignmentCommand(m_box);
     }
 }
