@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Printing;
+using System.Windows;
 using Valvovo.Printing.Configuration;
 using Valvovo.Printing.Localization;
+using Valvovo.Printing.UI.Helpers;
 
 namespace Valvovo.Printing.Services
 {
@@ -26,11 +28,12 @@ namespace Valvovo.Printing.Services
 				foreach (PageMediaSize media in queue.GetPrintCapabilities().PageMediaSizeCapability
 					.Where(m => m.Width.HasValue && m.Height.HasValue && m.PageMediaSizeName.HasValue && m.PageMediaSizeName != PageMediaSizeName.Unknown))
 				{
+					// PageMediaSize is in 1/96 inch, the designer's unit.
+					Size size = PrintSizeHelper.ToPrintSize(new Size(media.Width.Value, media.Height.Value));
 					sizes.Add(new PageSize
 					{
-						// PageMediaSize is in 1/96 inch.
-						Width = (int)Math.Round(media.Width.Value * 100 / 96),
-						Height = (int)Math.Round(media.Height.Value * 100 / 96),
+						Width = (int)Math.Round(size.Width),
+						Height = (int)Math.Round(size.Height),
 						FriendlyName = media.PageMediaSizeName.Value.ToString(),
 						Name = media.PageMediaSizeName.Value
 					});
