@@ -354,18 +354,19 @@ namespace Valvovo.Printing.Services
 
 		private string ExpandAggregateMatch(Match m)
 		{
-			string function = m.Groups[1].Value.ToLowerInvariant();
+			string function = m.Groups[1].Value;
+			function = function.Substring(0, 1).ToUpperInvariant() + function.Substring(1).ToLowerInvariant();
 			// The argument is passed as one string, so its own quotes become ”.
 			string formula = m.Groups[2].Value.Replace('"', '”');
 
-			if (function == "count")
+			if (function == "Count")
 			{
 				// The data source has no Count: it sums 1 for each row where the formula has a value.
-				function = "sum";
+				function = "Sum";
 				formula = string.Format("If({0}=null,0,1)", formula);
 			}
 
-			return string.Format("Model.{0}{1}(\"{2}\")", function.Substring(0, 1).ToUpperInvariant(), function.Substring(1), formula);
+			return string.Format("Model.{0}(\"{1}\")", function, formula);
 		}
 
 		private string FieldAccessMatch(Match m)
