@@ -39,13 +39,7 @@ namespace Valvovo.Printing.Services
 						// document.
 						doc.Content = reader.ReadToEnd();
 					}
-					using (var thumbnailStream = archive.GetEntry(thumbnailEntryName).Open())
-					using (var thumbnail = new MemoryStream())
-					{
-						// Read to the end of the entry, so the bytes come back exactly as saved.
-						thumbnailStream.CopyTo(thumbnail);
-						doc.Thumbnail = thumbnail.ToArray();
-					}
+					doc.Thumbnail = ReadThumbnail(archive.GetEntry(thumbnailEntryName));
 
 					return doc;
 				}
@@ -75,12 +69,7 @@ namespace Valvovo.Printing.Services
 				using (var archive = new ZipArchive(zipFileStream))
 				{
 					var doc = (Document)new XmlSerializer(new XmlReflectionImporter().ImportTypeMapping(typeof(Document))).Deserialize(archive.GetEntry(documentEntryName).Open());
-					using (var thumbnailStream = archive.GetEntry(thumbnailEntryName).Open())
-					using (var thumbnail = new MemoryStream())
-					{
-						thumbnailStream.CopyTo(thumbnail);
-						doc.Thumbnail = thumbnail.ToArray();
-					}
+					doc.Thumbnail = ReadThumbnail(archive.GetEntry(thumbnailEntryName));
 
 					// create info
 					return new DocumentInfo()
@@ -94,6 +83,19 @@ namespace Valvovo.Printing.Services
 			catch
 			{
 				return null;
+			}
+		}
+
+		/// <summary>
+		/// Reads the thumbnail entry to its end, so the bytes come back exactly as saved.
+		/// </summary>
+		private static byte[] ReadThumbnail(ZipArchiveEntry entry)
+		{
+			using (var thumbnailStream = entry.Open())
+			using (var thumbnail = new MemoryStream())
+			{
+				thumbnailStream.CopyTo(thumbnail);
+				return thumbnail.ToArray();
 			}
 		}
 
