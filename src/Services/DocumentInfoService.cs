@@ -49,8 +49,14 @@ namespace Valvovo.Printing.Services
 
 				// Registry paths win over templatesPath only when both values exist; if either is
 				// missing, or there is no registry (not Windows), the given folder is used.
-				string rootPath = OperatingSystem.IsWindows() ? (string)Registry.GetValue(@"HKEY_CURRENT_USER\" + Constants.TemplatesPathRegistryKey, Constants.TemplatesPathRegistryValue, null) : null;
-				string registrySubPath = OperatingSystem.IsWindows() ? (string)Registry.GetValue(@"HKEY_CURRENT_USER\" + Constants.RichDocumentsRegistryKey + @"\" + configId.ToString(), Constants.RichDocumentsRegistryValue, null) : null;
+				string rootPath = null;
+				string registrySubPath = null;
+				if (OperatingSystem.IsWindows())
+				{
+					string userKey = @"HKEY_CURRENT_USER\";
+					rootPath = (string)Registry.GetValue(userKey + Constants.TemplatesPathRegistryKey, Constants.TemplatesPathRegistryValue, null);
+					registrySubPath = (string)Registry.GetValue(userKey + Constants.RichDocumentsRegistryKey + @"\" + configId.ToString(), Constants.RichDocumentsRegistryValue, null);
+				}
 				string path = string.Empty;
 
 				if (rootPath != null && registrySubPath != null)
