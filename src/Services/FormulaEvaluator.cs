@@ -80,8 +80,8 @@ namespace Valvovo.Printing.Services
 			if (!m_cache.TryGetValue(expression, out func))
 			{
 				var e = new ExpressionEvaluator.CompiledExpression<double>(expression);
-				// Compiling against FormulaEvaluationScope lets formulas refer to its ds and dr
-				// members.
+				// Compiling against FormulaEvaluationScope lets formulas refer to its members: the
+				// generated ones read Model for the data source and GetTable() for the detail row.
 				func = e.ScopeCompile<FormulaEvaluationScope>();
 
 				m_cache.Add(expression, func);
