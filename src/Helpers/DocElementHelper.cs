@@ -208,14 +208,14 @@ namespace Valvovo.Printing.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetText(this Paragraph paragraph)
         {
-            return paragraph.Inlines.OfType<Span>().Select(s => s.Text).Aggregate("", (s1, s2) => s1 + s2);
+            return string.Concat(paragraph.Inlines.OfType<Span>().Select(s => s.Text));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetText(this TableCell cell)
         {
             // A cell with no paragraphs gives "" as well.
-            return cell.Blocks.OfType<Paragraph>().Select(p => GetText(p)).Aggregate("", (s1, s2) => s1 + s2);
+            return string.Concat(cell.Blocks.OfType<Paragraph>().Select(p => GetText(p)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -227,7 +227,7 @@ namespace Valvovo.Printing.Helpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool IsEmptyOrWhiteSpace(this TableCell cell)
         {
-            return cell.EnumerateChildrenOfType<Paragraph>().Count(p => !IsEmptyOrWhiteSpace(p)) == 0;
+            return cell.EnumerateChildrenOfType<Paragraph>().All(p => IsEmptyOrWhiteSpace(p));
         }
 
         /// <summary>
