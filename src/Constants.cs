@@ -36,6 +36,11 @@ namespace Valvovo.Printing
     /// </summary>
     public static readonly string FieldRegexPattern = "{([^}]*)}";
     /// <summary>
+    /// The same field reference without a group, for Regex.Split, which would otherwise put the
+    /// captured keys among the pieces of constant text.
+    /// </summary>
+    public static readonly string FieldSplitRegexPattern = "{[^}]*}";
+    /// <summary>
     /// The three entries of a template file: the document as XML, its content and its thumbnail.
     /// </summary>
     public static readonly string DocumentFileName = "document.xml";

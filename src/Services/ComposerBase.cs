@@ -723,7 +723,7 @@ namespace Valvovo.Printing.Services
             // piece i is followed by field span i. This pairing only holds while every placeholder
             // yields a span; a field whose definition or row key is missing shifts the later
             // values left onto the wrong constant text.
-            spans.AddRange(Regex.Split(info.RelatedSetFormatString, "{[^}]*}").Select(s => new Span(s)));
+            spans.AddRange(Regex.Split(info.RelatedSetFormatString, Constants.FieldSplitRegexPattern).Select(s => new Span(s)));
 
             // For each list item...
             for (int i = 0; i < spans.Count; i++)

@@ -229,8 +229,8 @@ namespace Valvovo.Printing.UI
             if (string.IsNullOrEmpty(FormatString))
                 return;
 
-            var items = Regex.Split(FormatString, "{[^}]*}");
-            var fields = Regex.Matches(FormatString, "{([^}]*)}").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+            var items = Regex.Split(FormatString, Constants.FieldSplitRegexPattern);
+            var fields = Regex.Matches(FormatString, Constants.FieldRegexPattern).Cast<Match>().Select(m => m.Groups[1].Value).ToList();
 
             for (int i = 0; i < items.Length; i++)
             {
