@@ -52,6 +52,10 @@ namespace Valvovo.Printing
     public static readonly string OptionFieldMarker = "PrintingFieldMarker";
     public static readonly string OptionMeasurementUnit = "PrintingMeasurementUnit";
     public static readonly string OptionThemeColor = "PrintingThemeColor";
+    /// <summary>
+    /// The picture that stands in for a barcode that cannot be drawn.
+    /// </summary>
+    public static readonly string BrokenImageUri = "pack://application:,,,/PrintingCore;component/Resources/broken.png";
     #endregion
   }
 }

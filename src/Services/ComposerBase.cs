@@ -632,7 +632,7 @@ namespace Valvovo.Printing.Services
             {
                 return m_dispatcher.Invoke<ImageInline>
                 (
-                    () => new ImageInline(new Uri("pack://application:,,,/PrintingCore;component/Resources/broken.png"))
+                    () => new ImageInline(new Uri(Constants.BrokenImageUri))
                 );
             }
         }

@@ -54,7 +54,7 @@ namespace Valvovo.Printing.UI
 			// An unsupported barcode type gets the broken-image placeholder, so callers always
 			// receive an inline and never null.
 			if(control == null)
-				return new ImageInline(new Uri("pack://application:,,,/PrintingCore;component/Resources/broken.png"));
+				return new ImageInline(new Uri(Constants.BrokenImageUri));
 
 			using(MemoryStream stream = new MemoryStream())
 			{
