@@ -73,7 +73,9 @@ namespace Valvovo.Printing.UI
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private set
 			{
-				Set(ref m_field, value);
+				// DataField has no setter, so its change is raised by hand with the field's.
+				if(Set(ref m_field, value))
+					OnPropertyChanged("DataField");
 			}
 		}
 
