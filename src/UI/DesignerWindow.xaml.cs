@@ -1358,6 +1358,12 @@ namespace Valvovo.Printing.UI
             {
                 if (item.IsReady)
                 {
+                    // Asked before opening, which replaces the window's document settings; a
+                    // cancel keeps the current document, as closing does.
+                    Commands.ConfirmSaveCommand.Execute();
+                    if (Commands.ConfirmSaveCommand.IsCanceled)
+                        return;
+
                     var cmd = Commands.OpenCommand;
 
                     var result = await OpenDocument(item.Id);

@@ -22,16 +22,6 @@ namespace Valvovo.Printing.UI.Commands
                 return;
             }
 
-            // Stops if the user cancels saving the current document; a failed open replaces
-            // nothing, so it does not ask. Opening has already given the window the new
-            // document's settings, so the kept document gets its own back.
-            if (arg.Status == OpenDocumentStatus.Success && !ConfirmSave())
-            {
-                Designer.DocumentSettings = new DocumentSettings(Designer.Document);
-                Designer.DocumentSettings.PropertyChanged += DocumentSettingsPropertyChanged;
-                return;
-            }
-
             Designer.ClearDocumentListSelection();
             Designer.CloseBackstage();
 
