@@ -88,7 +88,7 @@ namespace Valvovo.Printing.UI.Commands
             Field currentField = EditingContext.GetFieldFromPosition(ActiveDocument.CaretPosition);
             if ((currentField != null))
             {
-                var offset = GetPositionInField();
+                var offset = GetPositionInField(currentField);
                 var dataField = currentField as DataField;
                 var text = dataField != null ? dataField.Info.Title : (ActiveDocument.CaretPosition.GetCurrentInline() as Span).Text;
                 // When the caret is in an existing field, the new field goes after it if the caret
@@ -110,10 +110,10 @@ namespace Valvovo.Printing.UI.Commands
         /// The number of characters of the caret's field that come before the caret: the text of
         /// the spans from the field start up to the caret's inline.
         /// </summary>
-        private int GetPositionInField()
+        private int GetPositionInField(Field field)
         {
             Inline caret = ActiveDocument.CaretPosition.GetCurrentInline();
-            FieldRangeStart start = EditingContext.GetFieldFromPosition(ActiveDocument.CaretPosition).FieldStart;
+            FieldRangeStart start = field.FieldStart;
             int offset = 0;
             for (DocumentElement inline = start; inline != null && inline != caret && inline != start.End; inline = inline.NextSibling)
             {
