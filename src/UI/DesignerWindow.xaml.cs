@@ -1001,9 +1001,8 @@ namespace Valvovo.Printing.UI
             // Remove bindings to avoid any reference that can leak memory.
             DataContext = null;
 
-            // Cleanup editor data; the editors do not exist when the configuration failed to load.
-            if (Editor != null)
-                Editor.Document = new RadDocument();
+            // Cleanup editor data.
+            Editor.Document = new RadDocument();
 
             // Cleanup all field list bindings
             fieldList.ItemsSource = null;
@@ -1040,8 +1039,8 @@ namespace Valvovo.Printing.UI
 
             try
             {
-                // A failure here is reported with its message, and Close() raises OnClosing and
-                // OnClosed with the editors still unset.
+                // A failure here is reported with its message; Close() then runs neither OnClosing
+                // nor OnClosed, which AttachEvents hooks only once Initialize() has made the editors.
                 await Task.Run(() => Configuration.Initialize(DataSource));
             }
             catch (Exception ex)
