@@ -41,7 +41,14 @@ namespace Valvovo.Printing.UI
 		public DesignerConfiguration Configuration { get; protected set; }
 		public MasterDetailsDataSource DataSource { get; protected set; }
 		public Guid DocumentId { get; set; }
-		public string PrinterName { get; set; }
+
+		// A host sets it after construction, so it notifies the Quick Print binding.
+		string m_printerName;
+		public string PrinterName
+		{
+			get => m_printerName;
+			set => Set(ref m_printerName, value);
+		}
 
 		public virtual Telerik.Windows.Controls.RadRibbonView Ribbon => null;
 		public virtual Telerik.Windows.Controls.RadRichTextBox Editor => null;
