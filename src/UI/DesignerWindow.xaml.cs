@@ -1035,13 +1035,20 @@ namespace Valvovo.Printing.UI
         /// </summary>
         private async void OnContentRendered(object sender, EventArgs e)
         {
-            m_splash.Close();
-
             try
             {
                 // A failure here is reported with its message; Close() then runs neither OnClosing
                 // nor OnClosed, which AttachEvents hooks only once Initialize() has made the editors.
-                await Task.Run(() => Configuration.Initialize(DataSource));
+                try
+                {
+                    await Task.Run(() => Configuration.Initialize(DataSource));
+                }
+                finally
+                {
+                    // The splash stays over the slow load; it is Topmost, so it closes before any
+                    // error message box.
+                    m_splash.Close();
+                }
             }
             catch (Exception ex)
             {
