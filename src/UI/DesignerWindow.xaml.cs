@@ -731,11 +731,9 @@ namespace Valvovo.Printing.UI
  
             pageSizeBusyIndicator.Visibility = Visibility.Collapsed;
 
-            // The last size is the custom one, which opens the page setup dialog instead.
-            for (int i = 0, length = sizes.Count(); i < length; i++)
+            // Every size gets an item; the last, custom one opens the page setup dialog instead.
+            foreach (var size in sizes)
             {
-                var size = sizes.ElementAt(i);
-
                 var item = new RadGalleryItem
                 {
                     HorizontalContentAlignment = System.Windows.HorizontalAlignment.Left,
