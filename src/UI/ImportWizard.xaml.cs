@@ -160,7 +160,7 @@ namespace Valvovo.Printing.UI
             // same title.
             foreach (var item in m_resolveList.Where(r => r.Action == CalculatedFieldResolveAction.Replace))
             {
-                var calcField = m_calculatedFields.FirstOrDefault(f => f.Title == item.Field.Title);
+                var calcField = m_calculatedFields.First(f => f.Title == item.Field.Title);
                 doc.ReplaceField(item.Field.Name, calcField.Name);
             }
 
