@@ -693,8 +693,7 @@ namespace Valvovo.Printing.UI
                 }
 
                 // Elements created in code are reachable through FindName only once registered;
-                // UpdateFieldToolsControls and UpdateCalculatedFieldMenuItem look them up by these
-                // prefixed names.
+                // UpdateFieldToolsControls looks them up by these prefixed names.
                 RegisterName(stackPanel.Name, stackPanel);
                 RegisterName(comboBox.Name, comboBox);
 

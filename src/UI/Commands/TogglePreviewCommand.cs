@@ -20,7 +20,7 @@ namespace Valvovo.Printing.UI.Commands
         }
         protected override void ExecuteOverride(object parameter)
         {
-            // The mode moves only between Design and Preview; any other mode goes to Design.
+            // The mode toggles between Design and Preview.
             Designer.DesignerMode = Designer.DesignerMode == DesignerMode.Design ? DesignerMode.Preview : DesignerMode.Design;
             bool designed = Designer.DesignerMode == DesignerMode.Design;
             if (!designed)
