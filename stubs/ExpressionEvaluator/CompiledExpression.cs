@@ -31,11 +31,10 @@ namespace ExpressionEvaluator
             return scope => ConvertResult(tree.Evaluate(scope));
         }
 
+        // T is double in all of the project's calls; null reads as 0.
         private static T ConvertResult(object value)
         {
-            if (typeof(T) == typeof(double))
-                return (T)(object)(value == null ? 0.0 : Convert.ToDouble(value, CultureInfo.InvariantCulture));
-            return (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+            return (T)(object)(value == null ? 0.0 : Convert.ToDouble(value, CultureInfo.InvariantCulture));
         }
     }
 
@@ -235,7 +234,7 @@ namespace ExpressionEvaluator
         // scope is null when evaluating without one (CompiledExpression.Eval).
         public abstract object Evaluate(object scope);
 
-        protected const BindingFlags Public = BindingFlags.Public | BindingFlags.Instance;
+        protected const BindingFlags PublicInstance = BindingFlags.Public | BindingFlags.Instance;
 
         protected static double ToDouble(object value) { return Convert.ToDouble(value, CultureInfo.InvariantCulture); }
 
@@ -325,7 +324,7 @@ namespace ExpressionEvaluator
         }
     }
 
-    // A property, field or method call (args != null), on the scope (target null) or on a value.
+    // A property or method call (args != null), on the scope (target null) or on a value.
     internal sealed class MemberNode : Node
     {
         private readonly Node m_target;
@@ -345,18 +344,15 @@ namespace ExpressionEvaluator
 
             if (m_args == null)
             {
-                PropertyInfo property = type.GetProperties(Public)
+                PropertyInfo property = type.GetProperties(PublicInstance)
                     .FirstOrDefault(p => p.Name == m_name && p.GetIndexParameters().Length == 0);
-                if (property != null)
-                    return property.GetValue(target);
-                FieldInfo field = type.GetField(m_name, Public);
-                if (field == null)
+                if (property == null)
                     throw new MissingMemberException(type.Name, m_name);
-                return field.GetValue(target);
+                return property.GetValue(target);
             }
 
             object[] args = m_args.Select(a => a.Evaluate(scope)).ToArray();
-            MethodInfo method = type.GetMethods(Public)
+            MethodInfo method = type.GetMethods(PublicInstance)
                 .FirstOrDefault(m => m.Name == m_name && m.GetParameters().Length == args.Length);
             if (method == null)
                 throw new MissingMethodException(type.Name, m_name);
@@ -378,11 +374,8 @@ namespace ExpressionEvaluator
             object key = m_key.Evaluate(scope);
             if (target == null)
                 throw new NullReferenceException("Cannot index null");
-            PropertyInfo[] indexers = target.GetType().GetProperties(Public)
-                .Where(p => p.Name == "Item" && p.GetIndexParameters().Length == 1).ToArray();
-            // Prefer the indexer whose parameter type fits the key (e.g. string over int).
-            PropertyInfo indexer = indexers.FirstOrDefault(p => p.GetIndexParameters()[0].ParameterType.IsInstanceOfType(key))
-                ?? indexers.FirstOrDefault();
+            PropertyInfo indexer = target.GetType().GetProperties(PublicInstance)
+                .FirstOrDefault(p => p.Name == "Item" && p.GetIndexParameters().Length == 1);
             if (indexer == null)
                 throw new InvalidOperationException(target.GetType().Name + " has no indexer");
             object[] index = ConvertArguments(new[] { key }, indexer.GetIndexParameters());
