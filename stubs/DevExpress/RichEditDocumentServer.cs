@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraRichEdit.RichEditDocumentServer: it keeps the file it is given, but
-// document formats are not rebuilt, so converting to PDF throws NotSupportedException.
+// Stand-in for DevExpress.XtraRichEdit.RichEditDocumentServer: document formats are not rebuilt,
+// so loading a document does nothing and converting to PDF throws NotSupportedException.
 using System;
 using System.IO;
 
@@ -7,23 +7,13 @@ namespace DevExpress.XtraRichEdit
 {
     public enum DocumentFormat
     {
-        Undefined,
-        PlainText,
-        Rtf,
-        Html,
         OpenXml
     }
 
     public class RichEditDocumentServer : IDisposable
     {
-        public string FileName { get; private set; }
-
-        public DocumentFormat DocumentFormat { get; private set; }
-
         public void LoadDocument(string fileName, DocumentFormat format)
         {
-            FileName = fileName;
-            DocumentFormat = format;
         }
 
         public void ExportToPdf(Stream stream)

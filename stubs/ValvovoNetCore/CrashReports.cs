@@ -16,7 +16,6 @@ namespace ValvovoLogging.Model
             AssemblyName = assembly?.GetName().Name;
             ProcessName = process?.ProcessName;
             Filter = filter;
-            Instance = instance;
             Time = DateTime.Now;
         }
 
@@ -24,7 +23,6 @@ namespace ValvovoLogging.Model
         public string AssemblyName { get; }
         public string ProcessName { get; }
         public string Filter { get; }
-        public object Instance { get; }
         public DateTime Time { get; }
     }
 }
@@ -36,7 +34,7 @@ namespace ValvovoLogging.Service
     public class CrashReportService
     {
         /// <summary>The file the reports go to.</summary>
-        public static string ReportFile { get; set; } = Path.Combine(Path.GetTempPath(), "ValvovoCrashReports.log");
+        private static readonly string ReportFile = Path.Combine(Path.GetTempPath(), "ValvovoCrashReports.log");
 
         public async Task<bool> UploadCrash(CrashLog crash, string comment)
         {

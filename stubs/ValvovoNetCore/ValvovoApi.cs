@@ -20,12 +20,10 @@ namespace Valvovo.Net.Interop
             text.Append(number.ToString(CultureInfo.InvariantCulture));
         }
 
-        /// <summary>The running host instance, as the host sets it (null when none is set).</summary>
-        public static object Instance { get; set; }
-
+        /// <summary>The running host instance: none can be had here, so null.</summary>
         public static object GetVelmetixInstance()
         {
-            return Instance;
+            return null;
         }
 
         public static void ABTCreateEvent(ABTLogLevel level, string eventType, ABTEventProperty[] properties, int count)
@@ -36,9 +34,7 @@ namespace Valvovo.Net.Interop
 
     public enum ABTLogLevel
     {
-        ABT_LL_DEBUG,
-        ABT_LL_INFO,
-        ABT_LL_ERROR
+        ABT_LL_DEBUG
     }
 
     public enum ABTEventPropertyType

@@ -10,7 +10,7 @@ namespace Valvovo.Net.Data
         public static ValvovoUser CurrentUser { get; set; }
 
         /// <summary>The options kept for the current user, by key.</summary>
-        public static Dictionary<string, string> Options { get; } = new Dictionary<string, string>();
+        private static Dictionary<string, string> Options { get; } = new Dictionary<string, string>();
 
         public static ValvovoUser GetCurrentUser()
         {

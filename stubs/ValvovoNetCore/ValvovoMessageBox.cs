@@ -7,7 +7,7 @@ namespace Valvovo.Net.Interop
     public static class ValvovoMessageBox
     {
         /// <summary>The caption used when a call gives none.</summary>
-        public static string DefaultCaption { get; set; } = "Valvovo";
+        private const string DefaultCaption = "Valvovo";
 
         private static MessageBoxResult Show(string message, string title, MessageBoxButton buttons, MessageBoxImage image, MessageBoxResult defaultResult = MessageBoxResult.None)
         {

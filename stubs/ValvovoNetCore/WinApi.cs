@@ -20,8 +20,6 @@ namespace Valvovo.Net.Interop
 
     public enum MonitorDefault : uint
     {
-        MONITOR_DEFAULTTONULL = 0,
-        MONITOR_DEFAULTTOPRIMARY = 1,
         MONITOR_DEFAULTTONEAREST = 2
     }
 
