@@ -13,7 +13,7 @@ namespace Valvovo.Net.MAPI
         public static void SendMail(string subject, string body, RecipientCollection recipients, string[] files)
         {
             string text = string.Join(Environment.NewLine, new[] { body }.Concat(files));
-            string uri = "mailto:" + string.Join(";", recipients.Select(r => r.Address))
+            string uri = "mailto:" + string.Join(",", recipients.Select(r => r.Address))
                 + "?subject=" + Uri.EscapeDataString(subject ?? "") + "&body=" + Uri.EscapeDataString(text);
             Process.Start(new ProcessStartInfo(uri) { UseShellExecute = true });
         }
