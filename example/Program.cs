@@ -25,6 +25,12 @@ namespace Valvovo.Printing.Example
         [STAThread]
         private static void Main(string[] args)
         {
+            if (args.Length == 1 && args[0] == "print")
+            {
+                MessageBox.Show("Usage: Valvovo.Printing.Example [<document id> | print <document id>]", "Valvovo.Printing.Example");
+                return;
+            }
+
             Database.Open(User);
             ValvovoDb.CurrentUser = User;
             // The host grants its user's rights; this user may delete the documents they made.
