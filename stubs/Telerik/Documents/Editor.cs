@@ -45,8 +45,9 @@ namespace Telerik.Windows.Documents.Model
 
         public RadDocument Document { get; }
 
-        /// <summary>Puts the field where the selected field range is (which it replaces), or else
-        /// before the caret's inline; the replaced range's result stays as the new field's result.</summary>
+        /// <summary>Puts the field's start and end markers where the selected field range is (which
+        /// it replaces: what the old markers held stays between the new ones), or else before the
+        /// caret's inline, with nothing between them (a field's result needs layout).</summary>
         public void InsertField(Field field, FieldDisplayMode displayMode)
         {
             FieldRangeStart selected = Document.Selection.AnnotationRangeStart;
@@ -54,7 +55,9 @@ namespace Telerik.Windows.Documents.Model
             if (at?.Parent == null)
                 throw new InvalidOperationException("There is no position to insert the field at.");
             field.DisplayMode = displayMode;
-            at.Parent.Children.AddBefore(at, new FieldRangeStart { Field = field });
+            var start = new FieldRangeStart { Field = field };
+            at.Parent.Children.AddBefore(at, start);
+            at.Parent.Children.AddAfter((Inline)selected?.End ?? start, new FieldRangeEnd { FieldRangeStart = start });
             if (selected != null)
             {
                 DeleteAnnotationRange(selected);
@@ -62,9 +65,11 @@ namespace Telerik.Windows.Documents.Model
             }
         }
 
-        /// <summary>Removes the range marker and keeps what it marked.</summary>
+        /// <summary>Removes the range's start and end markers and keeps what they marked.</summary>
         public void DeleteAnnotationRange(FieldRangeStart rangeStart)
         {
+            FieldRangeEnd end = rangeStart.End;
+            end?.Parent.Children.Remove(end);
             rangeStart.Parent?.Children.Remove(rangeStart);
         }
 

@@ -64,8 +64,9 @@ namespace Telerik.Windows.Documents.Model
 
     public partial class FieldRangeStart
     {
-        /// <summary>The end marker that points back to this start, in the same document.</summary>
-        public FieldRangeEnd End => Document?.EnumerateChildrenOfType<FieldRangeEnd>().FirstOrDefault(e => e.FieldRangeStart == this);
+        /// <summary>The end marker that points back to this start: InsertField puts the two in one
+        /// paragraph.</summary>
+        public FieldRangeEnd End => Parent?.Children.OfType<FieldRangeEnd>().FirstOrDefault(e => e.FieldRangeStart == this);
     }
 
     public partial class DocumentHistory
