@@ -42,10 +42,16 @@ namespace Telerik.Windows.Documents.Model
 
     public partial class Section
     {
-        /// <summary>In device-independent pixels; Letter (8.5 x 11 inches) until set.</summary>
-        public Size PageSize { get => GetProperty(nameof(PageSize), new Size(816, 1056)); set => SetProperty(nameof(PageSize), value); }
+        private static readonly RadDocument s_newDocument = new RadDocument();
 
-        public PageOrientation PageOrientation { get => GetProperty(nameof(PageOrientation), PageOrientation.Portrait); set => SetProperty(nameof(PageOrientation), value); }
+        /// <summary>The document whose section defaults apply until the page setup is set (a new
+        /// document's for a section outside a document).</summary>
+        private RadDocument Defaults => Document ?? s_newDocument;
+
+        /// <summary>In device-independent pixels.</summary>
+        public Size PageSize { get => GetProperty(nameof(PageSize), Defaults.SectionDefaultPageSize); set => SetProperty(nameof(PageSize), value); }
+
+        public PageOrientation PageOrientation { get => GetProperty(nameof(PageOrientation), Defaults.SectionDefaultPageOrientation); set => SetProperty(nameof(PageOrientation), value); }
 
         public double HeaderTopMargin { get => GetProperty(nameof(HeaderTopMargin), 48.0); set => SetProperty(nameof(HeaderTopMargin), value); }
 

@@ -70,7 +70,7 @@ namespace Telerik.Windows.Documents.Model
             Footers = ((Section)fromElement).Footers.CreateDeepCopy();
         }
 
-        public Padding PageMargin { get => GetProperty(nameof(PageMargin), new Padding(96, 96, 96, 96)); set => SetProperty(nameof(PageMargin), value); }
+        public Padding PageMargin { get => GetProperty(nameof(PageMargin), Defaults.SectionDefaultPageMargin); set => SetProperty(nameof(PageMargin), value); }
 
         public double GetHeaderHeight(int pageNumber) => throw Stand.In("layout");
 

@@ -67,6 +67,7 @@ namespace Telerik.Windows.Documents.Model
     {
         public PageOrientation SectionDefaultPageOrientation { get => GetProperty(nameof(SectionDefaultPageOrientation), PageOrientation.Portrait); set => SetProperty(nameof(SectionDefaultPageOrientation), value); }
 
+        /// <summary>In device-independent pixels; Letter (8.5 x 11 inches) until set.</summary>
         public Size SectionDefaultPageSize { get => GetProperty(nameof(SectionDefaultPageSize), new Size(816, 1056)); set => SetProperty(nameof(SectionDefaultPageSize), value); }
 
         public Padding SectionDefaultPageMargin { get => GetProperty(nameof(SectionDefaultPageMargin), new Padding(96)); set => SetProperty(nameof(SectionDefaultPageMargin), value); }
