@@ -54,19 +54,40 @@ namespace Telerik.Windows.Documents.Model
             return null;
         }
 
+        /// <summary>Takes the element's properties; a value changed in place (a table's look or
+        /// grid) is copied, so that the two elements do not share it.</summary>
         public virtual void CopyPropertiesFrom(DocumentElement fromElement)
         {
             foreach (var p in fromElement.m_properties)
-                m_properties[p.Key] = p.Value;
+                m_properties[p.Key] = p.Value switch
+                {
+                    TableLook look => new TableLook(look),
+                    TableGrid grid => grid.CreateCopy(),
+                    _ => p.Value
+                };
         }
 
+        /// <summary>A copy of the element and its children; an end marker copied with its start
+        /// points to the copied start.</summary>
         public DocumentElement CreateDeepCopy()
+        {
+            DocumentElement copy = CopyWithChildren();
+            Dictionary<DocumentElement, DocumentElement> copies = EnumerateChildrenOfType<DocumentElement>()
+                .Zip(copy.EnumerateChildrenOfType<DocumentElement>())
+                .ToDictionary(p => p.First, p => p.Second);
+            foreach (FieldRangeEnd end in copy.EnumerateChildrenOfType<FieldRangeEnd>())
+                if (end.FieldRangeStart != null && copies.TryGetValue(end.FieldRangeStart, out DocumentElement start))
+                    end.FieldRangeStart = (FieldRangeStart)start;
+            return copy;
+        }
+
+        private DocumentElement CopyWithChildren()
         {
             var copy = (DocumentElement)Activator.CreateInstance(GetType());
             copy.CopyContentFrom(this);
             copy.CopyPropertiesFrom(this);
             foreach (DocumentElement child in Children)
-                copy.Children.Add(child.CreateDeepCopy());
+                copy.Children.Add(child.CopyWithChildren());
             return copy;
         }
 

@@ -14,7 +14,7 @@ namespace Telerik.Windows.Documents.Model
         public DocumentWatermarkSettings WatermarkSettings { get; set; } = new DocumentWatermarkSettings();
 
         internal Header CreateDeepCopy() =>
-            new Header { Body = (RadDocument)Body?.CreateDeepCopy(), WatermarkSettings = WatermarkSettings };
+            new Header { Body = (RadDocument)Body?.CreateDeepCopy(), WatermarkSettings = WatermarkSettings?.CreateDeepCopy() };
     }
 
     public partial class Footer : HeaderFooterBase
@@ -54,6 +54,9 @@ namespace Telerik.Windows.Documents.Model
         public WatermarkType Type { get; set; }
         public WatermarkTextSettings TextSettings { get; set; }
         public WatermarkImageSettings ImageSettings { get; set; }
+
+        internal DocumentWatermarkSettings CreateDeepCopy() =>
+            new DocumentWatermarkSettings { Type = Type, TextSettings = TextSettings?.CreateCopy(), ImageSettings = ImageSettings?.CreateCopy() };
     }
 
     public partial class WatermarkTextSettings
@@ -62,10 +65,14 @@ namespace Telerik.Windows.Documents.Model
         public double RotateAngle { get; set; }
         public double Opacity { get; set; }
         public Color ForegroundColor { get; set; }
+
+        internal WatermarkTextSettings CreateCopy() => (WatermarkTextSettings)MemberwiseClone();
     }
 
     public partial class WatermarkImageSettings
     {
         public System.Windows.Media.Imaging.BitmapSource ImageSource { get; set; }
+
+        internal WatermarkImageSettings CreateCopy() => (WatermarkImageSettings)MemberwiseClone();
     }
 }

@@ -124,6 +124,15 @@ namespace Telerik.Windows.Documents.Model
     public partial class TableGrid
     {
         public TableGridColumnCollection Columns { get; } = new TableGridColumnCollection();
+
+        /// <summary>A grid whose columns have the same preferred widths.</summary>
+        internal TableGrid CreateCopy()
+        {
+            var copy = new TableGrid();
+            for (int i = 0; i < Columns.Count; i++)
+                copy.Columns[i].PreferredWidth = Columns[i].PreferredWidth;
+            return copy;
+        }
     }
 
     public partial class TableGridColumnCollection
