@@ -120,7 +120,7 @@ namespace Telerik.Windows.Documents.Model
         private List<TableCell> SelectedOrCurrentTableCells()
         {
             List<TableCell> cells = Document.Selection.TableCells.ToList();
-            TableCell current = Document.CaretPosition.GetCurrentTableCellBox()?.AssociatedTableCell;
+            TableCell current = Document.CaretPosition.CurrentCell;
             if (cells.Count == 0 && current != null)
                 cells.Add(current);
             return cells;

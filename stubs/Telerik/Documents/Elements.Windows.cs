@@ -100,20 +100,20 @@ namespace Telerik.Windows.Documents.Model
         /// cell.</summary>
         public void AddSelectionEnd(DocumentPosition position)
         {
-            TableCell cell = position.GetCurrentTableCellBox()?.AssociatedTableCell;
-            if (cell != null && m_selectionStart?.GetCurrentTableCellBox()?.AssociatedTableCell == cell)
+            TableCell cell = position.CurrentCell;
+            if (cell != null && m_selectionStart?.CurrentCell == cell)
                 AddTableCellToSelection(cell);
             m_selectionStart = null;
         }
 
-        /// <summary>The inline the only range holds when it holds exactly one, else null.</summary>
+        /// <summary>The inline the only range holds when it holds exactly one (a range's end stands
+        /// at its last inline, so start and end stand at the same one), else null.</summary>
         public Inline GetSelectedSingleInline()
         {
             if (Ranges.Count != 1 || Ranges.First.StartPosition == null || Ranges.First.EndPosition == null)
                 return null;
             Inline start = Ranges.First.StartPosition.GetCurrentInline();
-            Inline end = Ranges.First.EndPosition.GetCurrentInline();
-            return start != null && start.NextSibling == end ? start : null;
+            return start != null && start == Ranges.First.EndPosition.GetCurrentInline() ? start : null;
         }
     }
 
@@ -126,7 +126,7 @@ namespace Telerik.Windows.Documents.Model
             m_paragraph = position.m_paragraph;
         }
 
-        /// <summary>Raised when one of the moves below changes the position.</summary>
+        /// <summary>Raised after every move.</summary>
         public event EventHandler PositionChanged;
 
         public bool IsPositionInsideTable => GetCurrentTableBox() != null;
@@ -134,8 +134,6 @@ namespace Telerik.Windows.Documents.Model
         public bool IsPositionAtTableCellStart => CurrentCell != null && GetCurrentInline() == CurrentCell.EnumerateChildrenOfType<Inline>().FirstOrDefault();
 
         public bool IsPositionAtTableCellEnd => CurrentCell != null && GetCurrentInline() == CurrentCell.EnumerateChildrenOfType<Inline>().LastOrDefault();
-
-        private TableCell CurrentCell => CurrentParagraph?.GetParentOfType<TableCell>();
 
         public void MoveToStartOfDocumentElement(DocumentElement element) => MoveToElement(element, false);
 
@@ -147,29 +145,23 @@ namespace Telerik.Windows.Documents.Model
 
         private void MoveToElement(DocumentElement element, bool end)
         {
-            if (element == null)
-                return;
             if (element is Inline inline)
             {
-                m_inline = inline;
-                m_paragraph = inline.GetParentOfType<Paragraph>();
+                MoveToInline(inline);
             }
-            else
+            else if (element != null)
             {
                 IEnumerable<Paragraph> paragraphs = element is Paragraph p ? new[] { p } : element.EnumerateChildrenOfType<Paragraph>();
                 MoveToParagraph(end ? paragraphs.LastOrDefault() : paragraphs.FirstOrDefault(), end);
             }
-            PositionChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Where the position stands in document order: its inline's index, else its
-        /// paragraph's.</summary>
+        /// <summary>Where the position stands in document order: the index, among the document's
+        /// elements, of its inline, or of its paragraph when that has none.</summary>
         private int Order()
         {
-            Inline inline = GetCurrentInline();
-            if (inline != null)
-                return m_document.EnumerateChildrenOfType<Inline>().TakeWhile(i => i != inline).Count() * 2 + 1;
-            return m_paragraph == null ? 0 : m_document.EnumerateChildrenOfType<Paragraph>().TakeWhile(p => p != m_paragraph).Count() * 2;
+            DocumentElement at = m_inline ?? (DocumentElement)m_paragraph ?? GetCurrentInline();
+            return m_document.EnumerateChildrenOfType<DocumentElement>().TakeWhile(e => e != at).Count();
         }
 
         public static bool operator <(DocumentPosition a, DocumentPosition b) => a.Order() < b.Order();

@@ -361,44 +361,37 @@ namespace Telerik.Windows.Documents.Model
 
         public Inline GetCurrentInline() => m_inline ?? m_document.EnumerateChildrenOfType<Inline>().FirstOrDefault();
 
-        public void MoveToInline(Inline inline)
-        {
-            m_inline = inline;
-            m_paragraph = inline?.GetParentOfType<Paragraph>();
-        }
+        public void MoveToInline(Inline inline) => MoveTo(inline, inline?.GetParentOfType<Paragraph>());
 
         public void MoveToFirstPositionInDocument() => MoveToParagraph(m_document.EnumerateChildrenOfType<Paragraph>().FirstOrDefault(), false);
 
         public void MoveToLastPositionInDocument() => MoveToParagraph(m_document.EnumerateChildrenOfType<Paragraph>().LastOrDefault(), true);
 
-        private void MoveToParagraph(Paragraph paragraph, bool end)
+        private void MoveToParagraph(Paragraph paragraph, bool end) =>
+            MoveTo(paragraph == null ? null : end ? paragraph.Inlines.Last : paragraph.Inlines.First, paragraph);
+
+        /// <summary>The moves end here, which raises PositionChanged.</summary>
+        private void MoveTo(Inline inline, Paragraph paragraph)
         {
+            m_inline = inline;
             m_paragraph = paragraph;
-            m_inline = paragraph == null ? null : end ? paragraph.Inlines.Last : paragraph.Inlines.First;
+            PositionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private Paragraph CurrentParagraph => m_paragraph ?? GetCurrentInline()?.GetParentOfType<Paragraph>();
 
+        internal TableCell CurrentCell => CurrentParagraph?.GetParentOfType<TableCell>();
+
         public ParagraphLayoutBox GetCurrentParagraphBox() =>
-            CurrentParagraph == null ? null : new ParagraphLayoutBox(CurrentParagraph);
+            CurrentParagraph is Paragraph paragraph ? new ParagraphLayoutBox(paragraph) : null;
 
-        public TableLayoutBox GetCurrentTableBox()
-        {
-            Table table = CurrentParagraph?.GetParentOfType<Table>();
-            return table == null ? null : new TableLayoutBox(table);
-        }
+        public TableLayoutBox GetCurrentTableBox() =>
+            CurrentParagraph?.GetParentOfType<Table>() is Table table ? new TableLayoutBox(table) : null;
 
-        public TableRowLayoutBox GetCurrentTableRowBox()
-        {
-            TableRow row = CurrentParagraph?.GetParentOfType<TableRow>();
-            return row == null ? null : new TableRowLayoutBox(row);
-        }
+        public TableRowLayoutBox GetCurrentTableRowBox() =>
+            CurrentParagraph?.GetParentOfType<TableRow>() is TableRow row ? new TableRowLayoutBox(row) : null;
 
-        public TableCellLayoutBox GetCurrentTableCellBox()
-        {
-            TableCell cell = CurrentParagraph?.GetParentOfType<TableCell>();
-            return cell == null ? null : new TableCellLayoutBox(cell);
-        }
+        public TableCellLayoutBox GetCurrentTableCellBox() => CurrentCell is TableCell cell ? new TableCellLayoutBox(cell) : null;
     }
 
     [AttributeUsage(AttributeTargets.Property)]
