@@ -189,8 +189,6 @@ namespace Telerik.Windows.Documents.Model
 
         public void AddRange(IEnumerable<T> elements) => m_children.AddRange(elements);
 
-        public void Insert(int index, T element) => m_children.Insert(index, element);
-
         public bool Remove(T element) => m_children.Remove(element);
 
         public void Clear() => m_children.Clear();

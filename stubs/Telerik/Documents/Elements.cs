@@ -36,12 +36,15 @@ namespace Telerik.Windows.Documents.Model
 
         public StyleRepository StyleRepository { get; }
 
-        /// <summary>Nesting depth of Begin/EndUpdate; layout is not rebuilt, so nothing waits on it.</summary>
-        public int UpdateNesting { get; private set; }
+        /// <summary>Layout is not rebuilt, so nothing waits for updates to end: this does nothing.</summary>
+        public void BeginUpdate()
+        {
+        }
 
-        public void BeginUpdate() => UpdateNesting++;
-
-        public void EndUpdate() => UpdateNesting = Math.Max(UpdateNesting - 1, 0);
+        /// <summary>Layout is not rebuilt: this does nothing.</summary>
+        public void EndUpdate()
+        {
+        }
 
         /// <summary>Layout is not rebuilt: this does nothing.</summary>
         public void UpdateLayout()
@@ -141,6 +144,8 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
+    /// <summary>A picture in the text. Pictures are drawn only by layout and written only by
+    /// document formats, neither of which is rebuilt: the stand-in keeps nothing of the picture.</summary>
     public partial class ImageInline : Inline
     {
         public ImageInline()
@@ -149,35 +154,10 @@ namespace Telerik.Windows.Documents.Model
 
         public ImageInline(Uri uriSource)
         {
-            UriSource = uriSource;
         }
 
-        /// <summary>Keeps a copy of the image bytes, its size and its extension.</summary>
         public ImageInline(Stream stream, Size size, string extension)
         {
-            var bytes = new MemoryStream();
-            stream.Position = 0;
-            stream.CopyTo(bytes);
-            RawData = bytes.ToArray();
-            Size = size;
-            Extension = extension;
-        }
-
-        public Uri UriSource { get; set; }
-
-        public byte[] RawData { get; private set; }
-
-        public Size Size { get; set; }
-
-        public string Extension { get; set; }
-
-        protected override void CopyContentFrom(DocumentElement fromElement)
-        {
-            var from = (ImageInline)fromElement;
-            UriSource = from.UriSource;
-            RawData = from.RawData;
-            Size = from.Size;
-            Extension = from.Extension;
         }
     }
 
@@ -306,18 +286,12 @@ namespace Telerik.Windows.Documents.Model
 
         public TableLook(TableLook other)
         {
-            ApplyFirstRow = other.ApplyFirstRow;
             ApplyLastRow = other.ApplyLastRow;
-            ApplyFirstColumn = other.ApplyFirstColumn;
-            ApplyLastColumn = other.ApplyLastColumn;
             ApplyBandedRows = other.ApplyBandedRows;
             ApplyBandedColumns = other.ApplyBandedColumns;
         }
 
-        public bool ApplyFirstRow { get; set; }
         public bool ApplyLastRow { get; set; }
-        public bool ApplyFirstColumn { get; set; }
-        public bool ApplyLastColumn { get; set; }
         public bool ApplyBandedRows { get; set; }
         public bool ApplyBandedColumns { get; set; }
     }

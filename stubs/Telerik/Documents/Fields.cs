@@ -1,21 +1,13 @@
-// Stand-in for Telerik's code-based fields: a field keeps its properties and builds its code text
-// ("NAME argument").
+// Stand-in for Telerik's code-based fields: a field keeps its properties and its display mode.
+// Field codes are written and parsed only by document formats, which are not rebuilt, so the code
+// builder and the field factory keep nothing.
 using System;
-using System.Collections.Generic;
-using System.Text;
 using Telerik.Windows.Documents.Model.Fields.CodeExpressions;
 
 namespace Telerik.Windows.Documents.Model.Fields
 {
     public abstract partial class Field
     {
-        private string m_code;
-
-        protected Field()
-        {
-            CodeBuilder = new CodeBuilder();
-        }
-
         public FieldRangeStart FieldStart { get; internal set; }
 
         public RadDocument Document => FieldStart?.Document;
@@ -24,7 +16,7 @@ namespace Telerik.Windows.Documents.Model.Fields
 
         public FieldDisplayMode DisplayMode { get; set; }
 
-        protected CodeBuilder CodeBuilder { get; }
+        protected CodeBuilder CodeBuilder { get; } = new CodeBuilder();
 
         public abstract Field CreateInstance();
 
@@ -32,20 +24,9 @@ namespace Telerik.Windows.Documents.Model.Fields
         {
         }
 
-        internal string GetCode()
-        {
-            if (m_code == null)
-            {
-                CodeBuilder.Clear();
-                BuildCodeOverride();
-                m_code = CodeBuilder.ToString();
-            }
-            return m_code;
-        }
-
+        /// <summary>The field's code is not built (see CodeBuilder): there is nothing to forget.</summary>
         public void InvalidateCode()
         {
-            m_code = null;
         }
 
         protected internal abstract DocumentFragment GetResultFragment();
@@ -80,13 +61,7 @@ namespace Telerik.Windows.Documents.Model.Fields
 
         public FieldProperty(Field owner, FieldPropertyDefinition definition)
         {
-            Owner = owner;
-            Definition = definition;
         }
-
-        public Field Owner { get; }
-
-        public FieldPropertyDefinition Definition { get; }
 
         /// <summary>True when the value comes from a nested field rather than plain text.</summary>
         public bool IsNestedField { get; private set; }
@@ -112,33 +87,26 @@ namespace Telerik.Windows.Documents.Model.Fields
         }
     }
 
+    /// <summary>Field codes are written only by document formats, which are not rebuilt: the
+    /// builder keeps nothing.</summary>
     public sealed partial class CodeBuilder
     {
-        private readonly StringBuilder m_code = new StringBuilder();
-
-        public void Clear() => m_code.Clear();
-
-        public void SetFieldName(string name) => m_code.Append(name);
+        public void SetFieldName(string name)
+        {
+        }
 
         public void SetFieldArgument(FieldProperty property)
         {
-            m_code.Append(" \"").Append((property.GetValue() ?? "").Replace("\"", "\\\"")).Append('"');
         }
-
-        public override string ToString() => m_code.ToString();
     }
 
+    /// <summary>Field codes are parsed only by document formats, which are not rebuilt: the factory
+    /// keeps nothing.</summary>
     public static partial class CodeBasedFieldFactory
     {
-        private static readonly Dictionary<string, Func<CodeBasedField>> s_factories = new Dictionary<string, Func<CodeBasedField>>();
-
         public static void RegisterFieldType(string fieldTypeName, Func<CodeBasedField> factory)
         {
-            s_factories[fieldTypeName] = factory;
         }
-
-        public static CodeBasedField CreateField(string fieldTypeName) =>
-            s_factories.TryGetValue(fieldTypeName, out var factory) ? factory() : null;
     }
 }
 

@@ -1,6 +1,6 @@
 // Stand-in for Telerik's document format providers and their manager. The manager finds a provider
-// by its dotted extension (".docx") among those registered and those exported (MEF) by the types
-// in RadCompositionInitializer.Catalog. Document formats are not rebuilt: import and export throw.
+// by its dotted extension (".docx") among those exported (MEF) by the types in
+// RadCompositionInitializer.Catalog. Document formats are not rebuilt: import and export throw.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
@@ -19,10 +19,6 @@ namespace Telerik.Windows.Documents.FormatProviders
 
         IEnumerable<string> SupportedExtensions { get; }
 
-        bool CanImport { get; }
-
-        bool CanExport { get; }
-
         RadDocument Import(Stream input);
 
         void Export(RadDocument document, Stream output);
@@ -34,10 +30,6 @@ namespace Telerik.Windows.Documents.FormatProviders
 
         public abstract IEnumerable<string> SupportedExtensions { get; }
 
-        public virtual bool CanImport => true;
-
-        public virtual bool CanExport => true;
-
         public virtual RadDocument Import(Stream input) => throw Stand.In("document formats (" + Name + ")");
 
         public virtual void Export(RadDocument document, Stream output) => throw Stand.In("document formats (" + Name + ")");
@@ -45,14 +37,8 @@ namespace Telerik.Windows.Documents.FormatProviders
 
     public static partial class DocumentFormatProvidersManager
     {
-        private static readonly List<IDocumentFormatProvider> s_registered = new List<IDocumentFormatProvider>();
         private static ComposablePartCatalog s_catalog;
         private static List<IDocumentFormatProvider> s_composed = new List<IDocumentFormatProvider>();
-
-        public static void RegisterFormatProvider(IDocumentFormatProvider provider)
-        {
-            s_registered.Add(provider);
-        }
 
         public static IEnumerable<IDocumentFormatProvider> FormatProviders
         {
@@ -66,7 +52,7 @@ namespace Telerik.Windows.Documents.FormatProviders
                         : new CompositionContainer(catalog).GetExportedValues<IDocumentFormatProvider>().ToList();
                     s_catalog = catalog;
                 }
-                return s_registered.Concat(s_composed);
+                return s_composed;
             }
         }
 
@@ -121,8 +107,6 @@ namespace Telerik.Windows.Documents.FormatProviders.Pdf
         public override string Name => "PdfFormatProvider";
 
         public override IEnumerable<string> SupportedExtensions => new[] { ".pdf" };
-
-        public override bool CanImport => false;
     }
 }
 

@@ -2,12 +2,11 @@
 // presenter's layer stack, the decoration layer base, the update context), the inline layout boxes
 // they walk and text measuring by font. The stack keeps the layers it is given; the default
 // layers, the viewport, layout and text measuring are not rebuilt: the builder adds no default
-// layer, and asking for layout boxes or measures throws.
+// layer, a decoration layer keeps no element, and asking for layout boxes or measures throws.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Media;
 using Telerik.Windows.Documents.Layout;
 using Telerik.Windows.Documents.Model;
@@ -72,18 +71,19 @@ namespace Telerik.Windows.Documents.UI.Layers
         public IEnumerable<T> GetVisibleLayoutBoxes<T>(Func<T, bool> filter) where T : LayoutBox => throw Stand.In("layout");
     }
 
-    /// <summary>A layer that draws the elements it is given on its own canvas.</summary>
+    /// <summary>A layer that draws the elements it is given; they are placed by layout, which is
+    /// not rebuilt, so the stand-in keeps none.</summary>
     public abstract partial class DecorationUILayerBase : IUILayer
     {
-        private readonly Canvas m_decorationCanvas = new Canvas();
-
         public abstract string Name { get; }
 
         public virtual void UpdateUIViewPortOverride(UILayerUpdateContext context)
         {
         }
 
-        protected void AddDecorationElement(UIElement element) => m_decorationCanvas.Children.Add(element);
+        protected void AddDecorationElement(UIElement element)
+        {
+        }
     }
 }
 

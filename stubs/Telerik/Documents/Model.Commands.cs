@@ -109,12 +109,8 @@ namespace Telerik.Windows.Documents.Model
 
     public partial class ImageInline
     {
-        /// <summary>Keeps a copy of the image bytes; their size needs decoding, which is not rebuilt.</summary>
         public ImageInline(Stream stream)
         {
-            var bytes = new MemoryStream();
-            stream.CopyTo(bytes);
-            RawData = bytes.ToArray();
         }
     }
 

@@ -34,7 +34,12 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
             get { return false; }
         }
 
-        public event EventHandler CanExecuteChanged;
+        /// <summary>Whether a command can run is asked each time: no change is announced.</summary>
+        public event EventHandler CanExecuteChanged
+        {
+            add { }
+            remove { }
+        }
 
         public bool CanExecute(object parameter)
         {
@@ -65,11 +70,6 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         }
 
         protected abstract void ExecuteOverride(object parameter);
-
-        protected void OnCanExecuteChanged()
-        {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     public partial class CommandExecutingEventArgs : CancelEventArgs

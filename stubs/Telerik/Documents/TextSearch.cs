@@ -9,13 +9,8 @@ namespace Telerik.Windows.Documents.TextSearch
 {
     public partial class DocumentTextSearch
     {
-        private readonly RadDocument m_document;
-        private readonly RegexOptions m_options;
-
         public DocumentTextSearch(RadDocument document, RegexOptions options)
         {
-            m_document = document;
-            m_options = options;
         }
 
         public IEnumerable<TextRange> FindAll(string regex) => throw Stand.In("text search");
