@@ -178,15 +178,8 @@ namespace Telerik.Windows.Documents.Model
             m_all ? m_document.Sections.SelectMany(s => s.Blocks) : m_cells.SelectMany(c => c.Blocks);
 
         /// <summary>Copies of the selected blocks, in a document of their own.</summary>
-        public DocumentFragment CopySelectedDocumentElements(bool includeAnnotationMarkers)
-        {
-            var section = new Section();
-            foreach (Block block in SelectedBlocks.ToList())
-                section.Blocks.Add((Block)block.CreateDeepCopy());
-            var document = new RadDocument();
-            document.Sections.Add(section);
-            return new DocumentFragment(document);
-        }
+        public DocumentFragment CopySelectedDocumentElements(bool includeAnnotationMarkers) =>
+            new DocumentFragment(SelectedBlocks.Select(b => (Block)b.CreateDeepCopy()));
 
         /// <summary>The text of the selected spans, a line for each paragraph.</summary>
         public string GetSelectedText()

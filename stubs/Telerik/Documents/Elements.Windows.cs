@@ -197,12 +197,7 @@ namespace Telerik.Windows.Documents.Model
         public void ChangeParagraphFlowDirection(FlowDirection flowDirection) => EnsureParagraph().FlowDirection = flowDirection;
 
         /// <summary>Adds the text as a span at the end of the caret's paragraph.</summary>
-        public void Insert(string text)
-        {
-            var span = new Span(text);
-            EnsureParagraph().Inlines.Add(span);
-            Document.CaretPosition.MoveToInline(span);
-        }
+        public void Insert(string text) => InsertInline(new Span(text));
 
         /// <summary>Adds a table of empty paragraphs as InsertTable(Table) does.</summary>
         public void InsertTable(int rows, int columns)
@@ -212,11 +207,7 @@ namespace Telerik.Windows.Documents.Model
             {
                 var row = new TableRow();
                 for (int c = 0; c < columns; c++)
-                {
-                    var cell = new TableCell();
-                    cell.Blocks.Add(new Paragraph());
-                    row.Cells.Add(cell);
-                }
+                    row.Cells.Add(CreateEmptyCell(1));
                 table.Rows.Add(row);
             }
             InsertTable(table);
@@ -242,12 +233,16 @@ namespace Telerik.Windows.Documents.Model
                 return;
             var row = new TableRow();
             foreach (TableCell cell in current.Cells)
-            {
-                var newCell = new TableCell { ColumnSpan = cell.ColumnSpan };
-                newCell.Blocks.Add(new Paragraph());
-                row.Cells.Add(newCell);
-            }
+                row.Cells.Add(CreateEmptyCell(cell.ColumnSpan));
             current.Table.Rows.AddAfter(current, row);
+        }
+
+        /// <summary>A cell holding one empty paragraph.</summary>
+        private static TableCell CreateEmptyCell(int columnSpan)
+        {
+            var cell = new TableCell { ColumnSpan = columnSpan };
+            cell.Blocks.Add(new Paragraph());
+            return cell;
         }
 
         private Section EnsureSection()
@@ -270,13 +265,10 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    /// <summary>The editor interface's changes that the stand-in makes on any document.</summary>
-    public static partial class DocumentEditorExtensions
+    public partial interface IDocumentEditor
     {
-        public static void ChangeParagraphFlowDirection(this IDocumentEditor editor, FlowDirection flowDirection) =>
-            new RadDocumentEditor(editor.Document).ChangeParagraphFlowDirection(flowDirection);
+        void ChangeParagraphFlowDirection(FlowDirection flowDirection);
 
-        public static void InsertTableRow(this IDocumentEditor editor) =>
-            new RadDocumentEditor(editor.Document).InsertTableRow();
+        void InsertTableRow();
     }
 }

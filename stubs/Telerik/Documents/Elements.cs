@@ -299,22 +299,20 @@ namespace Telerik.Windows.Documents.Model
     /// <summary>A piece of a document: its blocks, held in a document of their own.</summary>
     public partial class DocumentFragment
     {
-        private readonly RadDocument m_document;
+        private readonly RadDocument m_document = new RadDocument();
 
-        public DocumentFragment(RadDocument document)
+        internal DocumentFragment(IEnumerable<Block> blocks)
         {
-            m_document = document;
+            var section = new Section();
+            section.Blocks.AddRange(blocks);
+            m_document.Sections.Add(section);
         }
 
         public static DocumentFragment CreateFromInline(Inline inline)
         {
             var paragraph = new Paragraph();
             paragraph.Inlines.Add(inline);
-            var section = new Section();
-            section.Blocks.Add(paragraph);
-            var document = new RadDocument();
-            document.Sections.Add(section);
-            return new DocumentFragment(document);
+            return new DocumentFragment(new[] { paragraph });
         }
 
         public IEnumerable<T> EnumerateChildrenOfType<T>() where T : DocumentElement => m_document.EnumerateChildrenOfType<T>();
