@@ -76,7 +76,7 @@ namespace Telerik.Windows.Documents.Layout
         public TableCell AssociatedTableCell { get; }
     }
 
-    public struct RectangleF
+    public partial struct RectangleF
     {
         public RectangleF(float x, float y, float width, float height)
         {
@@ -96,7 +96,7 @@ namespace Telerik.Windows.Documents.Layout
         public float Bottom => Y + Height;
     }
 
-    public struct SizeF
+    public partial struct SizeF
     {
         public SizeF(float width, float height)
         {

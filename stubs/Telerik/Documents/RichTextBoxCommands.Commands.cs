@@ -23,16 +23,10 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         }
 
         /// <summary>The rich text box the command works on.</summary>
-        public virtual RadRichTextBox AssociatedRichTextBox
-        {
-            get { return m_richTextBox; }
-        }
+        public virtual RadRichTextBox AssociatedRichTextBox => m_richTextBox;
 
         /// <summary>Whether the command may run while the box is read-only.</summary>
-        protected virtual bool CanExecuteInReadOnlyMode
-        {
-            get { return false; }
-        }
+        protected virtual bool CanExecuteInReadOnlyMode => false;
 
         /// <summary>Whether a command can run is asked each time: no change is announced.</summary>
         public event EventHandler CanExecuteChanged
