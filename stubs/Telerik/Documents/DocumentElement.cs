@@ -1,5 +1,6 @@
 // Stand-in for Telerik's document model: elements keep what they are given (their properties,
-// their parent and children) and return it plainly. Layout is not rebuilt.
+// their parent and children) and return it plainly; a deep copy shares nothing that changes in
+// place with the original. Layout is not rebuilt.
 using System;
 using System.Collections;
 using System.Collections.Generic;

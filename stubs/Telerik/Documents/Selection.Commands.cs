@@ -1,7 +1,7 @@
 // Stand-in for Telerik's selection ranges as the window commands read them: each selected table
 // cell is a range from its start to its end (a whole-document selection is one range); the
-// position-to-box lookups and ChildIndex of row and cell boxes name the element's place in its
-// parent, which needs no layout. Updates are not batched: BeginUpdate/EndUpdate do nothing.
+// ChildIndex of row and cell boxes names the element's place in its parent, which needs no layout.
+// Updates are not batched: BeginUpdate/EndUpdate do nothing.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in for Telerik's document units: conversions between device-independent pixels (1/96 inch)
-// and the other units.
+// and the other units; also the document layout modes and the border styles.
 namespace Telerik.Windows.Documents.Model
 {
     public enum UnitTypes
