@@ -1,8 +1,10 @@
 // Stand-in for the RadRichTextBox members the project's windows use: its switches, UI layers
 // builder, dialogs, context menu and ruler, the editing context at the caret, its events, and the
-// changes it hands to the document editor (fields' display mode, tables, watermark, header and
-// footer margins). The editor's key-down notice is raised from WPF's; the other events are the
-// editor's own and are not raised, since nothing is typed, laid out or printed. Rendering,
+// changes it hands to the document editor (every field's display mode, tables, watermark, header
+// and footer margins). The key-down notice is raised from WPF's; the document and active editor
+// changes by the Document and IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes
+// by the text and field changes (RichTextBox.Dialogs.cs). The command, page and print events are
+// not raised, since commands report nothing and nothing is laid out or printed. Rendering,
 // printing and the dialogs themselves are not rebuilt.
 using System;
 using System.Collections.Generic;

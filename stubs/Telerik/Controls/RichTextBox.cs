@@ -1,6 +1,8 @@
 // Stand-in for Telerik's RadRichTextBox as the table settings editor reaches it: it keeps its
-// document and hands out an editor for it (or for the header or footer being edited); it lays out
-// and draws nothing. Also the table styles gallery and the ParentOfType tree walk.
+// document and hands out an editor for it (or for the header or footer being edited), telling when
+// either changes; it lays out and draws nothing. Also the table styles gallery and the ParentOfType
+// tree walk.
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -26,10 +28,34 @@ namespace Telerik.Windows.Controls
     public partial class RadRichTextBox : Control, IDocumentEditorPresenterContainer
     {
         private readonly HeaderFooterUIContext m_headerFooterContext = new HeaderFooterUIContext();
+        private RadDocument m_document = new RadDocument();
+        private bool m_isInHeaderFooterEditMode;
 
-        public RadDocument Document { get; set; } = new RadDocument();
+        /// <summary>Replacing the document raises DocumentChanging before and DocumentChanged after.</summary>
+        public RadDocument Document
+        {
+            get => m_document;
+            set
+            {
+                DocumentChanging?.Invoke(this, EventArgs.Empty);
+                m_document = value;
+                DocumentChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
 
-        public bool IsInHeaderFooterEditMode { get; set; }
+        /// <summary>Setting it raises ActiveDocumentEditorChanged with the editor now active: the
+        /// header or footer (as HeaderFooterUIContext.IsHeaderFocused says), else the main one.</summary>
+        public bool IsInHeaderFooterEditMode
+        {
+            get => m_isInHeaderFooterEditMode;
+            set
+            {
+                m_isInHeaderFooterEditMode = value;
+                DocumentEditorType type = !value ? DocumentEditorType.Main
+                    : m_headerFooterContext.IsHeaderFocused ? DocumentEditorType.Header : DocumentEditorType.Footer;
+                ActiveDocumentEditorChanged?.Invoke(this, new ActiveDocumentEditorChangedEventArgs(type));
+            }
+        }
 
         public bool IsReadOnly { get; set; }
 
