@@ -31,7 +31,7 @@ namespace Telerik.Windows.Controls
 
         public void Insert(string text)
         {
-            new RadDocumentEditor(ActiveDocumentEditor.Document).Insert(text);
+            ActiveRadDocumentEditor.Insert(text);
             DocumentContentChanged?.Invoke(this, EventArgs.Empty);
         }
 

@@ -94,8 +94,6 @@ namespace Telerik.Windows.Controls
             PreviewEditorKeyDown?.Invoke(this, new PreviewEditorKeyEventArgs(e));
         }
 
-        public void UpdateEditorLayout() => UpdateEditorLayout(true);
-
         /// <summary>Sets how every field of the document shows.</summary>
         public void UpdateAllFields(FieldDisplayMode displayMode)
         {
@@ -104,7 +102,7 @@ namespace Telerik.Windows.Controls
                     start.Field.DisplayMode = displayMode;
         }
 
-        public void InsertTable(int rows, int columns) => new RadDocumentEditor(ActiveDocumentEditor.Document).InsertTable(rows, columns);
+        public void InsertTable(int rows, int columns) => ActiveRadDocumentEditor.InsertTable(rows, columns);
 
         public void SetWatermark(DocumentWatermarkSettings settings) => new RadDocumentEditor(Document).SetWatermark(settings);
 

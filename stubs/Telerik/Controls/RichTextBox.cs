@@ -65,9 +65,11 @@ namespace Telerik.Windows.Controls
 
         HeaderFooterUIContext IDocumentEditorPresenterContainer.HeaderFooterUIContext => m_headerFooterContext;
 
+        public IDocumentEditor ActiveDocumentEditor => ActiveRadDocumentEditor;
+
         /// <summary>The editor of the document being edited: the first section's default header or
         /// footer in header/footer edit mode, else the document.</summary>
-        public IDocumentEditor ActiveDocumentEditor
+        private RadDocumentEditor ActiveRadDocumentEditor
         {
             get
             {
@@ -79,11 +81,6 @@ namespace Telerik.Windows.Controls
                 }
                 return new RadDocumentEditor(active);
             }
-        }
-
-        /// <summary>Layout is not rebuilt: this does nothing.</summary>
-        public void UpdateEditorLayout(bool focusCaret)
-        {
         }
     }
 
