@@ -192,14 +192,30 @@ namespace Telerik.Windows.Controls
 
         public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
 
-        /// <summary>Raised on a double click inside the panel bar.</summary>
+        /// <summary>Raised on a double click on an item.</summary>
         public event RadRoutedEventHandler ItemDoubleClick;
 
         protected override void OnMouseDoubleClick(MouseButtonEventArgs e)
         {
             base.OnMouseDoubleClick(e);
-            ItemDoubleClick?.Invoke(this, new RadRoutedEventArgs(e.RoutedEvent, e.OriginalSource));
+            if (e.OriginalSource is DependencyObject source && (source as RadPanelBarItem ?? source.ParentOfType<RadPanelBarItem>()) != null)
+                ItemDoubleClick?.Invoke(this, new RadRoutedEventArgs(e.RoutedEvent, e.OriginalSource));
         }
+
+        // Each item (and, through the hierarchical item template, each child) is shown in a RadPanelBarItem.
+        protected override DependencyObject GetContainerForItemOverride() => new RadPanelBarItem();
+
+        protected override bool IsItemItsOwnContainerOverride(object item) => item is RadPanelBarItem;
+    }
+
+    public partial class RadPanelBarItem
+    {
+        /// <summary>The item this container shows.</summary>
+        public object Item => DataContext;
+
+        protected override DependencyObject GetContainerForItemOverride() => new RadPanelBarItem();
+
+        protected override bool IsItemItsOwnContainerOverride(object item) => item is RadPanelBarItem;
     }
 
     public partial class RadGridView

@@ -122,7 +122,6 @@ namespace Telerik.Windows.Controls
 
     public partial class RadPanelBarItem : HeaderedItemsControl
     {
-        public object Item { get; set; }
     }
 
     [ContentProperty(nameof(Items))]
