@@ -34,10 +34,14 @@ namespace Telerik.Windows.Controls
 {
     public partial class RadSelectionChangedEventArgs : SelectionChangedEventArgs
     {
-        public RadSelectionChangedEventArgs(RoutedEvent routedEvent, System.Collections.IList removedItems, System.Collections.IList addedItems)
-            : base(routedEvent, removedItems, addedItems)
+        /// <summary>The change of a selected item: the old one removed, the new one added.</summary>
+        internal RadSelectionChangedEventArgs(DependencyPropertyChangedEventArgs e)
+            : base(Selector.SelectionChangedEvent, Items(e.OldValue), Items(e.NewValue))
         {
         }
+
+        /// <summary>The item alone, or nothing for null.</summary>
+        internal static object[] Items(object item) => item == null ? new object[0] : new[] { item };
     }
 
     public delegate void RadSelectionChangedEventHandler(object sender, RadSelectionChangedEventArgs e);
@@ -68,8 +72,7 @@ namespace Telerik.Windows.Controls
             if (e.NewValue is RadRibbonTab newTab)
                 newTab.IsSelected = true;
 
-            SelectionChanged?.Invoke(this, new RadSelectionChangedEventArgs(Selector.SelectionChangedEvent,
-                e.OldValue == null ? new object[0] : new[] { e.OldValue }, e.NewValue == null ? new object[0] : new[] { e.NewValue }));
+            SelectionChanged?.Invoke(this, new RadSelectionChangedEventArgs(e));
         }
     }
 
@@ -90,8 +93,7 @@ namespace Telerik.Windows.Controls
             if (e.NewValue is RadRibbonBackstageItem newItem)
                 newItem.IsSelected = true;
 
-            SelectionChanged?.Invoke(this, new RadSelectionChangedEventArgs(Selector.SelectionChangedEvent,
-                e.OldValue == null ? new object[0] : new[] { e.OldValue }, e.NewValue == null ? new object[0] : new[] { e.NewValue }));
+            SelectionChanged?.Invoke(this, new RadSelectionChangedEventArgs(e));
         }
     }
 
@@ -101,10 +103,9 @@ namespace Telerik.Windows.Controls
             new FrameworkPropertyMetadata(false, (d, e) =>
             {
                 // Selecting an item makes it the backstage's selected item.
-                if ((bool)e.NewValue && ItemsControl.ItemsControlFromItemContainer(d) is RadRibbonBackstage backstage)
+                var backstage = ItemsControl.ItemsControlFromItemContainer(d) as RadRibbonBackstage ?? LogicalTreeHelper.GetParent(d) as RadRibbonBackstage;
+                if (backstage != null && (bool)e.NewValue)
                     backstage.SelectedItem = d;
-                else if ((bool)e.NewValue && LogicalTreeHelper.GetParent(d) is RadRibbonBackstage parent)
-                    parent.SelectedItem = d;
             }));
 
         public bool IsSelected { get => (bool)GetValue(IsSelectedProperty); set => SetValue(IsSelectedProperty, value); }
@@ -243,17 +244,17 @@ namespace Telerik.Windows.Controls
 
         private void OnSelectedItemChanged(DependencyPropertyChangedEventArgs e)
         {
-            SelectionChanged?.Invoke(this, new SelectionChangeEventArgs(
-                e.OldValue == null ? new object[0] : new[] { e.OldValue }, e.NewValue == null ? new object[0] : new[] { e.NewValue }));
+            SelectionChanged?.Invoke(this, new SelectionChangeEventArgs(e));
         }
     }
 
     public partial class SelectionChangeEventArgs : EventArgs
     {
-        public SelectionChangeEventArgs(IList<object> removedItems, IList<object> addedItems)
+        /// <summary>The change of a selected item: the old one removed, the new one added.</summary>
+        internal SelectionChangeEventArgs(DependencyPropertyChangedEventArgs e)
         {
-            RemovedItems = removedItems;
-            AddedItems = addedItems;
+            RemovedItems = RadSelectionChangedEventArgs.Items(e.OldValue);
+            AddedItems = RadSelectionChangedEventArgs.Items(e.NewValue);
         }
 
         public IList<object> RemovedItems { get; }
