@@ -63,8 +63,8 @@ namespace Telerik.Windows.Controls
 
         public WatermarkSettingsDialog WatermarkSettingsDialog { get => m_watermarkSettingsDialog ??= new WatermarkSettingsDialog(); set => m_watermarkSettingsDialog = value; }
 
-        /// <summary>No presenter lays out pages in the stand-in.</summary>
-        public DocumentPresenterBase ActiveEditorPresenter => null;
+        /// <summary>No presenter lays out pages in the stand-in: asking for one throws.</summary>
+        public DocumentPresenterBase ActiveEditorPresenter => throw Stand.In("layout");
 
         public RichTextBoxEditingContext CurrentEditingContext => m_editingContext ??= new RichTextBoxEditingContext(this);
 
