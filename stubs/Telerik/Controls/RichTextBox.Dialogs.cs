@@ -1,9 +1,10 @@
 // Stand-in for the RadRichTextBox and document-model members the project's dialogs, behaviours and
 // helpers use: the box's text and field changes (handed to the document editor, acting on the
 // model), its zoom and scroll values (kept as given), the presenter's caret and the page
-// presenter's canvas, the document statistics, the caret moves, the page margin presets and the
-// paragraph properties of a style. Deleting text other than a selected field, and finding a
-// position from a view point, need text offsets and layout, which are not rebuilt: they throw.
+// presenter's canvas, the document statistics, the caret moves, the page margin presets, the
+// paragraph properties of a style and the default styles (a heading's linked to its character
+// style). Deleting text other than a selected field, and finding a position from a view point,
+// need text offsets and layout, which are not rebuilt: they throw.
 using System;
 using System.Linq;
 using System.Windows;
@@ -161,13 +162,18 @@ namespace Telerik.Windows.Documents.Model.Styles
 
     public partial class StyleRepository
     {
-        /// <summary>The style of that name; Telerik's default styles are made when first asked for.</summary>
+        /// <summary>The style of that name; Telerik's default styles are made when first asked for,
+        /// a heading's linked to its character style.</summary>
         public StyleDefinition this[string styleName]
         {
             get
             {
                 if (!m_styles.TryGetValue(styleName, out StyleDefinition style))
+                {
                     Add(style = new StyleDefinition { Name = styleName });
+                    if (Enumerable.Range(1, 9).Any(i => styleName == RadDocumentDefaultStyles.GetHeadingStyleNameByIndex(i)))
+                        style.LinkedStyle = new StyleDefinition(StyleType.Character) { Name = styleName + "Char" };
+                }
                 return style;
             }
         }
