@@ -10,8 +10,7 @@ namespace Telerik.Windows.Zip
     public enum ZipArchiveMode
     {
         Read,
-        Create,
-        Update
+        Create
     }
 
     public partial class ZipArchive : IDisposable

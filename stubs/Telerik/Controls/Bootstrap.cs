@@ -7,11 +7,9 @@ namespace Telerik.Windows.Controls
 {
     public partial class LocalizationManager
     {
-        public static LocalizationManager Manager { get; set; } = new LocalizationManager();
+        public static LocalizationManager Manager { get; } = new LocalizationManager();
 
         public ResourceManager ResourceManager { get; set; }
-
-        public string GetStringOverride(string key) => ResourceManager?.GetString(key);
     }
 }
 

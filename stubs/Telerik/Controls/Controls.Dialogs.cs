@@ -3,7 +3,6 @@
 // colour picker. They keep what they are given; the grid's own editing (its template) is not
 // rebuilt, so it raises none of its events itself. The wizard's navigation is in Wizard.Join.cs.
 using System;
-using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;

@@ -326,14 +326,9 @@ namespace Telerik.Windows.Controls
             DarkGray
         }
 
-        public static Office2013Palette Palette { get; } = new Office2013Palette();
-
-        public ColorVariation Variation { get; private set; }
-
-        /// <summary>Keeps the preset; the theme's brushes are not rebuilt.</summary>
+        /// <summary>The theme's brushes are not rebuilt: this does nothing.</summary>
         public static void LoadPreset(ColorVariation preset)
         {
-            Palette.Variation = preset;
         }
     }
 }

@@ -60,8 +60,6 @@ namespace Telerik.Windows.Controls
 
         public double Minimum { get; set; } = double.MinValue;
 
-        public double Maximum { get; set; } = double.MaxValue;
-
         public int NumberDecimalDigits { get; set; }
 
         public string CustomUnit { get; set; }
@@ -178,8 +176,6 @@ namespace Telerik.Windows.Controls
     public partial class RadRibbonToggleButton : RadToggleButton
     {
         public string Text { get; set; }
-
-        public ButtonSize Size { get; set; }
     }
 
     public partial class RadRibbonDropDownButton : RadButton

@@ -114,9 +114,10 @@ namespace Telerik.Windows.DragDrop
         {
         }
 
-        public Cursor Cursor { get; private set; }
-
-        public void SetCursor(Cursor cursor) => Cursor = cursor;
+        /// <summary>No drag is shown: this does nothing.</summary>
+        public void SetCursor(Cursor cursor)
+        {
+        }
     }
 
     public partial class DragEventArgs : RoutedEventArgs

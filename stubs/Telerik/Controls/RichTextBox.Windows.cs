@@ -55,13 +55,13 @@ namespace Telerik.Windows.Controls
         public Collection<ICommand> RegisteredApplicationCommands { get; } = new Collection<ICommand>();
 
         // The dialogs are windows, made when first asked for.
-        public InsertTableDialog InsertTableDialog { get => m_insertTableDialog ??= new InsertTableDialog(); set => m_insertTableDialog = value; }
+        public InsertTableDialog InsertTableDialog => m_insertTableDialog ??= new InsertTableDialog();
 
-        public TablePropertiesDialog TablePropertiesDialog { get => m_tablePropertiesDialog ??= new TablePropertiesDialog(); set => m_tablePropertiesDialog = value; }
+        public TablePropertiesDialog TablePropertiesDialog => m_tablePropertiesDialog ??= new TablePropertiesDialog();
 
-        public ImageEditorDialog ImageEditorDialog { get => m_imageEditorDialog ??= new ImageEditorDialog(); set => m_imageEditorDialog = value; }
+        public ImageEditorDialog ImageEditorDialog => m_imageEditorDialog ??= new ImageEditorDialog();
 
-        public WatermarkSettingsDialog WatermarkSettingsDialog { get => m_watermarkSettingsDialog ??= new WatermarkSettingsDialog(); set => m_watermarkSettingsDialog = value; }
+        public WatermarkSettingsDialog WatermarkSettingsDialog => m_watermarkSettingsDialog ??= new WatermarkSettingsDialog();
 
         /// <summary>No presenter lays out pages in the stand-in: asking for one throws.</summary>
         public DocumentPresenterBase ActiveEditorPresenter => throw Stand.In("layout");
@@ -288,15 +288,10 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
 {
     public partial class InsertTableDialogContext
     {
+        /// <summary>The dialog is not rebuilt, so nothing reads what it is given.</summary>
         public InsertTableDialogContext(Action<int, int, bool> insertTableCallback, Telerik.Windows.Controls.RadRichTextBox owner)
         {
-            InsertTableCallback = insertTableCallback;
-            Owner = owner;
         }
-
-        public Action<int, int, bool> InsertTableCallback { get; }
-
-        public Telerik.Windows.Controls.RadRichTextBox Owner { get; }
     }
 
     public partial class InsertTableDialog : Window
@@ -306,12 +301,10 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
 
     public partial class TablePropertiesEditor
     {
+        /// <summary>The dialog is not rebuilt, so nothing reads what it is given.</summary>
         public TablePropertiesEditor(Telerik.Windows.Controls.RadRichTextBox editor)
         {
-            Editor = editor;
         }
-
-        public Telerik.Windows.Controls.RadRichTextBox Editor { get; }
     }
 
     public partial class TablePropertiesDialog : Window
