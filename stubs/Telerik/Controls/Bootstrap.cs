@@ -1,6 +1,8 @@
-// Stand-in for the Telerik editor parts the module registers at start-up: the localization manager
-// (keeps the resource manager it is given), the mini tool bars, the context menu and the dialogs.
-// The parts are plain classes: the stand-in editor shows no tool bars, menus or dialogs.
+// Stand-in for the Telerik editor parts the module only registers at start-up: the localization
+// manager (keeps the resource manager it is given), the mini tool bars and the dialogs the designer
+// never opens. They are plain classes: the stand-in editor shows no tool bars or dialogs. The
+// registered context menu and the dialogs the designer opens are with the box (RichTextBox.Windows.cs,
+// RichTextBox.Commands.cs).
 using System.Resources;
 
 namespace Telerik.Windows.Controls
@@ -22,10 +24,6 @@ namespace Telerik.Windows.Controls.RichTextBoxUI
     public partial class ImageMiniToolBar
     {
     }
-
-    public partial class ContextMenu
-    {
-    }
 }
 
 namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
@@ -38,15 +36,7 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
     {
     }
 
-    public partial class ImageEditorDialog
-    {
-    }
-
     public partial class InsertDateTimeDialog
-    {
-    }
-
-    public partial class InsertTableDialog
     {
     }
 
@@ -59,10 +49,6 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
     }
 
     public partial class RadInsertHyperlinkDialog
-    {
-    }
-
-    public partial class RadInsertSymbolDialog
     {
     }
 
@@ -82,15 +68,7 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
     {
     }
 
-    public partial class TablePropertiesDialog
-    {
-    }
-
     public partial class TabStopsPropertiesDialog
-    {
-    }
-
-    public partial class WatermarkSettingsDialog
     {
     }
 }

@@ -123,7 +123,6 @@ namespace Telerik.Windows.Controls
     {
     }
 
-    [ContentProperty(nameof(Items))]
     public partial class RadRibbonView : ItemsControl
     {
         public static readonly DependencyProperty BackstageProperty = DependencyProperty.Register(nameof(Backstage), typeof(RadRibbonBackstage), typeof(RadRibbonView));

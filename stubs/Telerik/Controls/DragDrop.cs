@@ -22,7 +22,7 @@ namespace Telerik.Windows.DragDrop
         public static readonly RoutedEvent DragOverEvent = EventManager.RegisterRoutedEvent("DragOver", RoutingStrategy.Bubble, typeof(DragEventHandler), typeof(DragDropManager));
         public static readonly RoutedEvent DropEvent = EventManager.RegisterRoutedEvent("Drop", RoutingStrategy.Bubble, typeof(DragEventHandler), typeof(DragDropManager));
 
-        public static bool IsDragInProgress { get; private set; }
+        public static bool IsDragInProgress => false;
 
         public static void AddDragInitializeHandler(DependencyObject element, DragInitializeEventHandler handler) => Add(element, DragInitializeEvent, handler);
 
