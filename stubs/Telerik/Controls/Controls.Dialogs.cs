@@ -1,7 +1,8 @@
-// Stand-in for the parts of Telerik's controls that this project's dialogs use: the wizard's
-// navigation events and page buttons, the grid view's edit events with their row and cell, and the
-// colour picker. They keep what they are given; the grid's own editing (its template) is not
-// rebuilt, so it raises none of its events itself. The wizard's navigation is in Wizard.Join.cs.
+// Stand-in for the parts of Telerik's controls that the import wizard, the document manager and
+// MoreColorsBehavior use: the wizard's navigation events and page buttons, the grid view's edit
+// events with their row and cell, and the colour picker the behaviour adds its button to. They keep
+// what they are given; the grid's own editing (its template) is not rebuilt, so it raises none of
+// its events itself. The wizard's navigation is in Wizard.Join.cs.
 using System;
 using System.Windows;
 using System.Windows.Controls;
