@@ -118,11 +118,7 @@ namespace Telerik.Windows.Documents.Model
 {
     public partial class DocumentPosition
     {
-        public void MoveToPosition(DocumentPosition position)
-        {
-            m_inline = position.m_inline;
-            m_paragraph = position.m_paragraph;
-        }
+        public void MoveToPosition(DocumentPosition position) => MoveTo(position.m_inline, position.m_paragraph);
 
         /// <summary>Moves to the inline before the current one in the document, if there is one.</summary>
         public void MoveToPreviousInline()
