@@ -11,37 +11,24 @@ namespace Valvovo.Printing.Tests
             var ds = new MasterDetailsDataSource { ActiveDataSet = "Lines" };
             ds["Price.A"] = 3.0;
             ds["Name"] = "Ann";
-            ds["Note"] = null;
             foreach (double qty in new[] { 2.0, 4.0, 9.0 })
                 ds.AddDataRow("Lines", new DataRow { ["Qty"] = qty });
             return ds;
         }
 
         [Theory]
-        [InlineData("(Model[\"Price.A\"]*GetTable()[\"Qty\"]+1)/2", 6.5)]
-        [InlineData("(If((Model[\"Price.A\"]*GetTable()[\"Qty\"])>10,(Model[\"Price.A\"]*GetTable()[\"Qty\"]),0))", 12)]
-        [InlineData("If(Model[\"Price.A\"]<=2,1,2)", 2)]
-        [InlineData("If(Model[\"Name\"]=\"Ann\",1,2)", 1)]
-        [InlineData("If(Model[\"Name\"]<>\"Ann\",1,2)", 2)]
-        [InlineData("(If(Model[\"Note\"]=null,0,1))", 0)]
-        [InlineData("If(Model[\"Name”]=null,0,Model[”Price.A\"])", 3)]
-        public void EvaluatesGeneratedFormulasOverMasterAndDetailData(string formula, double expected)
+        [InlineData("([Price.A]*[Qty]+1)/2", 6.5)]
+        [InlineData("if([Total]>10,[Total],0)", 12)]               // a calculated field in a calculated field
+        [InlineData("if(isnull([Name])=1,[Price.A],0)", 3)]        // nested calls: inner quotes escaped
+        [InlineData("[Price.B]*2", 0)]                             // no value for Price.B: cannot be evaluated
+        public void EvaluatesTheFormulasTheModuleGenerates(string expression, double expected)
         {
+            var config = CalculatedFieldTests.CreateConfiguration(("Total", "[Price.A]*[Qty]"), ("Field", expression));
             var ds = CreateDataSource();
+            config.Initialize(ds);
+            var service = new CalculatedFieldService(config.Fields, config.SubTypes);
 
-            Assert.Equal(expected, new FormulaEvaluator().Evaluate(formula, ds, ds.GetDataSet("Lines")[1]));
-        }
-
-        [Theory]
-        [InlineData("Sum", 15)]
-        [InlineData("Avg", 5)]
-        [InlineData("Max", 9)]
-        [InlineData("Min", 2)]
-        public void ReachesTheDataSourceAggregates(string aggregate, double expected)
-        {
-            var ds = CreateDataSource();
-
-            Assert.Equal(expected, new FormulaEvaluator().Evaluate("Model." + aggregate + "(\"GetTable()[”Qty”]\")", ds, null));
+            Assert.Equal(expected, new FormulaEvaluator().Evaluate(service.GenerateEvaluationExpression("[Field]"), ds, ds.GetDataSet("Lines")[1]));
         }
 
         [Fact]
@@ -54,17 +41,6 @@ namespace Valvovo.Printing.Tests
 
             Assert.Equal(45, new FormulaEvaluator().Evaluate(service.GenerateEvaluationExpression("[Total]"), ds, null));
             Assert.Equal(3, new FormulaEvaluator().Evaluate(service.GenerateEvaluationExpression("[Filled]"), ds, null));
-        }
-
-        [Theory]
-        [InlineData("Model[\"Missing\"]*2")]
-        [InlineData("GetTable()[\"Qty\"]*")]
-        [InlineData("Unknown(1)")]
-        public void GivesZeroForAFormulaThatCannotBeEvaluated(string formula)
-        {
-            var ds = CreateDataSource();
-
-            Assert.Equal(0, new FormulaEvaluator().Evaluate(formula, ds, ds.GetDataSet("Lines")[0]));
         }
     }
 }

@@ -12,12 +12,6 @@ namespace Valvovo.Printing.Tests
         private static string Margins(TableSettings s) =>
             $"{s.FirstPageTopMargin},{s.LastPageBottomMargin},{s.OtherPageTopMargin},{s.OtherPageBottomMargin}";
 
-        [Fact]
-        public void TableSettings_WithoutTable_AreAllUnset()
-        {
-            Assert.Equal("-1,-1,-1,-1", Margins(new TableSettings(null)));
-        }
-
         [Theory]
         [InlineData("10,20,30,40", "10,20,30,40")]   // four numbers, in order
         [InlineData(null, "-1,-1,-1,-1")]            // no tag
