@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -12,8 +13,9 @@ using Valvovo.Printing.UI;
 namespace Valvovo.Printing.Example
 {
     /// <summary>
-    /// The shortest host of the module. With no argument it opens DocumentManager; with a document
-    /// id, PreviewWindow; with "print" and an id, PrintingWindow.
+    /// The shortest host of the module. With no argument it opens DocumentManager; with "design",
+    /// DesignerWindow on a new document; with a document id, PreviewWindow; with "print" and an id,
+    /// PrintingWindow.
     /// </summary>
     internal static class Program
     {
@@ -27,7 +29,7 @@ namespace Valvovo.Printing.Example
         {
             if (args.Length == 1 && args[0] == "print")
             {
-                MessageBox.Show("Usage: Valvovo.Printing.Example [<document id> | print <document id>]", "Valvovo.Printing.Example");
+                MessageBox.Show("Usage: Valvovo.Printing.Example [design | <document id> | print <document id>]", "Valvovo.Printing.Example");
                 return;
             }
 
@@ -54,6 +56,10 @@ namespace Valvovo.Printing.Example
             {
                 window = new DocumentManager(config, data);
             }
+            else if (args[0] == "design")
+            {
+                window = new DesignerWindow(config, data);
+            }
             else if (args[0] == "print")
             {
                 window = new PrintingWindow(config, data) { DocumentId = Guid.Parse(args[1]) };
@@ -74,8 +80,9 @@ namespace Valvovo.Printing.Example
         }
 
         /// <summary>
-        /// Master fields (text, number, a price with sub-types), a detail data set, and a detail
-        /// field listing a related set.
+        /// Master fields (text, number, a price with sub-types, the F_NAME field the blank document's
+        /// footer holds), a detail data set, and a detail field listing a related set; templates
+        /// are read from the Templates folder beside the program.
         /// </summary>
         private static DesignerConfiguration CreateConfiguration()
         {
@@ -85,7 +92,8 @@ namespace Valvovo.Printing.Example
                 Title = "Invoice",
                 CanAddDocument = true,
                 CanEditDocument = true,
-                PricePrecision = 2
+                PricePrecision = 2,
+                TemplatesPath = Directory.CreateDirectory(Path.Combine(AppContext.BaseDirectory, "Templates")).FullName
             };
 
             config.SubTypes.Add(new FieldSubType
@@ -110,6 +118,7 @@ namespace Valvovo.Printing.Example
             var total = new FieldDefinition { Name = "Total", Title = "Total", Type = FieldType.Price, InsertionSite = FieldInsertionSite.Inherited };
             total.SubTypes.Add("Amount");
             master.Fields.Add(total);
+            master.Fields.Add(new FieldDefinition { Name = "F_NAME", Title = "Company name", InsertionSite = FieldInsertionSite.Inherited });
             config.Fields.Add(master);
 
             var lines = new FieldDefinition { Name = "Lines", Title = "Lines", DataSetName = "Lines", InsertionSite = FieldInsertionSite.Table };
@@ -133,6 +142,7 @@ namespace Valvovo.Printing.Example
             data["InvoiceNumber"] = 1001d;
             data["Total.Net"] = 150d;
             data["Total.Gross"] = 180d;
+            data["F_NAME"] = "Example Trading";
 
             var paper = new DataRow { ["Item"] = "Paper", ["Quantity"] = 10d, ["Price"] = 5d };
             paper.AddRelatedDataRow("Serials", new DataRow { ["Serial"] = "P-001" });
