@@ -1,23 +1,30 @@
 // Stand-in for the host framework's Valvovo.Net.Interop.ValvovoApi. The host's number-to-words
-// service cannot be had here: NumberToText writes the number in figures, not in words. The
-// host's activity log is not rebuilt: events are written to the debug output.
+// service cannot be had here: NumberToText hands on to Humanizer's ToWords in the language asked
+// for and leaves out the currency. The host's activity log is not rebuilt: events are written to
+// the debug output.
 using System;
 using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using Humanizer;
 
 namespace Valvovo.Net.Interop
 {
     public static class ValvovoApi
     {
         /// <summary>
-        /// Appends the amount to text. The host spells it out in the language and currency given;
-        /// this stand-in appends it in figures and ignores the currency, language and mode.
+        /// Appends the amount to text in words, in the language given (the host's when none): the
+        /// whole amount, then its hundredths when there are any. The host also names the currency
+        /// given; this stand-in ignores the currency and mode.
         /// </summary>
         public static void NumberToText(double number, string currencyGuid, StringBuilder text, string lang, bool auto)
         {
-            text.Append(number.ToString(CultureInfo.InvariantCulture));
+            var culture = new CultureInfo(lang ?? App.Language);
+            long hundredths = (long)Math.Round(number * 100);
+            text.Append((hundredths / 100).ToWords(culture));
+            if (hundredths % 100 != 0)
+                text.Append(' ').Append((hundredths % 100).ToWords(culture));
         }
 
         /// <summary>The running host instance: none can be had here, so null.</summary>
