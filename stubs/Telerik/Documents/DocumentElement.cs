@@ -1,6 +1,6 @@
 // Stand-in for Telerik's document model: elements keep what they are given (their properties,
 // their parent and children) and return it plainly; a deep copy shares nothing that changes in
-// place with the original. Layout is not rebuilt.
+// place with the original. Layout is not rebuilt: an element has one plain layout box.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -32,9 +32,11 @@ namespace Telerik.Windows.Documents.Model
 
         public virtual RadDocument Document => Parent?.Document;
 
-        public LayoutBox FirstLayoutBox => throw Stand.In("layout");
+        public LayoutBox FirstLayoutBox => GetAssociatedLayoutBoxes().First();
 
-        public IEnumerable<LayoutBox> GetAssociatedLayoutBoxes() => throw Stand.In("layout");
+        /// <summary>Layout is not rebuilt: each section lays out as one page, so an element has
+        /// one box, and a section's is the page.</summary>
+        public IEnumerable<LayoutBox> GetAssociatedLayoutBoxes() => new[] { this is Section section ? new SectionLayoutBox(section) : new LayoutBox() };
 
         public IEnumerable<T> EnumerateChildrenOfType<T>() where T : DocumentElement
         {

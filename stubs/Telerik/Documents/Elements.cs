@@ -75,9 +75,11 @@ namespace Telerik.Windows.Documents.Model
 
         public Padding PageMargin { get => GetProperty(nameof(PageMargin), Defaults.SectionDefaultPageMargin); set => SetProperty(nameof(PageMargin), value); }
 
-        public double GetHeaderHeight(int pageNumber) => throw Stand.In("layout");
+        /// <summary>Layout is not rebuilt: a header takes only its top margin.</summary>
+        public double GetHeaderHeight(int pageNumber) => HeaderTopMargin;
 
-        public double GetFooterHeight(int pageNumber) => throw Stand.In("layout");
+        /// <summary>Layout is not rebuilt: a footer takes only its bottom margin.</summary>
+        public double GetFooterHeight(int pageNumber) => FooterBottomMargin;
     }
 
     public abstract partial class Block : DocumentElement

@@ -1,10 +1,13 @@
 // Stand-in for Telerik's UI layers (Telerik.Windows.Documents.UI.Layers: the builder that fills a
 // presenter's layer stack, the decoration layer base, the update context), the inline layout boxes
 // they walk and text measuring by font. The stack keeps the layers it is given; the default
-// layers, the viewport, layout and text measuring are not rebuilt: the builder adds no default
-// layer, a decoration layer keeps no element, and asking for layout boxes or measures throws.
+// layers, the viewport and layout are not rebuilt: the builder adds no default layer, a decoration
+// layer keeps no element, and asking for the visible boxes, a box's place in the control or its
+// sibling boxes throws (no viewport is updated, so nothing asks). Text is measured in one line by
+// WPF's text formatting.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media;
@@ -119,6 +122,12 @@ namespace Telerik.Windows.Documents.Layout
 
     public static partial class RadTextMeasurer
     {
-        public static TextMeasurementInfo Measure(string text, double fontSize, FontFamily fontFamily) => throw Stand.In("layout");
+        /// <summary>The text's size in one line, in the system's message font when no family is given.</summary>
+        public static TextMeasurementInfo Measure(string text, double fontSize, FontFamily fontFamily)
+        {
+            var typeface = new Typeface(fontFamily ?? SystemFonts.MessageFontFamily, FontStyles.Normal, FontWeights.Normal, FontStretches.Normal);
+            var formatted = new FormattedText(text, CultureInfo.CurrentCulture, FlowDirection.LeftToRight, typeface, fontSize, Brushes.Black, 1.0);
+            return new TextMeasurementInfo { Size = new SizeF((float)formatted.WidthIncludingTrailingWhitespace, (float)formatted.Height) };
+        }
     }
 }

@@ -1,5 +1,9 @@
-// Stand-in for Telerik's layout types. Layout is not rebuilt: an element has no layout boxes here,
-// and a box's measures throw; the boxes a document position hands out only name their element.
+// Stand-in for Telerik's layout types. Layout is not rebuilt: each section lays out as one page, on
+// which an element has one box, empty at the page's top left, and a section's (or the document's)
+// box is the page, of the section's page size; the boxes a document position hands out only name
+// their element. Which page or section box holds a box is not known: asking throws. Text is
+// measured in one line by WPF's text formatting.
+using System.Windows;
 using Telerik.Windows.Documents.Model;
 
 namespace Telerik.Windows.Documents.Layout
@@ -22,17 +26,34 @@ namespace Telerik.Windows.Documents.Layout
         public int Vertical => Top + Bottom;
     }
 
+    /// <summary>A box on the page: empty, unless it is a page's.</summary>
     public partial class LayoutBox
     {
-        public RectangleF BoundingRectangle => throw Stand.In("layout");
+        private readonly SizeF m_size;
 
-        public RectangleF LocalBoundingRectangle => throw Stand.In("layout");
+        public LayoutBox()
+        {
+        }
+
+        /// <summary>A page's box, which takes the page's size.</summary>
+        protected LayoutBox(Size pageSize)
+        {
+            m_size = new SizeF((float)pageSize.Width, (float)pageSize.Height);
+        }
+
+        public RectangleF BoundingRectangle => new RectangleF(0, 0, m_size.Width, m_size.Height);
+
+        public RectangleF LocalBoundingRectangle => BoundingRectangle;
 
         public SectionLayoutBox GetCurrentSectionBox() => throw Stand.In("layout");
     }
 
     public partial class SectionLayoutBox : LayoutBox
     {
+        public SectionLayoutBox(Section section) : base(section.PageSize)
+        {
+        }
+
         public int PageNumber => throw Stand.In("layout");
     }
 
@@ -113,9 +134,8 @@ namespace Telerik.Windows.Documents.Layout
         public SizeF Size { get; set; }
     }
 
-    /// <summary>Measuring text needs font layout, which is not rebuilt.</summary>
     public static partial class RadTextMeasurer
     {
-        public static TextMeasurementInfo Measure(string text, Span span) => throw Stand.In("layout");
+        public static TextMeasurementInfo Measure(string text, Span span) => Measure(text, span.FontSize, span.FontFamily);
     }
 }

@@ -5,7 +5,7 @@
 // properties, header/footer linking, the watermark image size, floating image wrapping, a picture
 // from a stream, and the image codec registry (no custom decoders). All act on the model directly;
 // there is no undo history (undo groups do nothing) and nothing is laid out: a document's layout
-// box throws.
+// box is its first page, of the first section's page size.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -73,7 +73,7 @@ namespace Telerik.Windows.Documents.Model
 
         public Padding SectionDefaultPageMargin { get => GetProperty(nameof(SectionDefaultPageMargin), new Padding(96)); set => SetProperty(nameof(SectionDefaultPageMargin), value); }
 
-        public DocumentLayoutBox DocumentLayoutBox => throw Stand.In("layout");
+        public DocumentLayoutBox DocumentLayoutBox => new DocumentLayoutBox(this);
     }
 
     public abstract partial class HeaderFooterBase
@@ -235,6 +235,9 @@ namespace Telerik.Windows.Documents.Layout
 {
     public partial class DocumentLayoutBox : LayoutBox
     {
+        public DocumentLayoutBox(Model.RadDocument document) : base(document.Sections.First?.PageSize ?? document.SectionDefaultPageSize)
+        {
+        }
     }
 }
 
