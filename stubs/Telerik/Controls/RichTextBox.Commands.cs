@@ -1,8 +1,8 @@
 // Stand-in for the RadRichTextBox members Telerik's command base and the project's window commands
 // use: the box's editor commands, the CommandExecuting notice, the symbol dialog (a window with an
 // empty symbols table), the FindChildByType tree walk, the table and header/footer changes (handed
-// to the model), and undo groups and layout updates, which do nothing (there is no undo history
-// and nothing is laid out).
+// to the model), undo groups, which do nothing (there is no undo history), and layout updates,
+// which only size the box's one page presenter, a logical child that draws nothing.
 using System;
 using System.Collections.Generic;
 using System.Windows;
@@ -118,9 +118,17 @@ namespace Telerik.Windows.Controls
 {
     public partial class RadRichTextBox
     {
-        /// <summary>Layout is not rebuilt: this does nothing.</summary>
+        private readonly Documents.UI.DocumentPagePresenter m_pagePresenter = new Documents.UI.DocumentPagePresenter();
+
+        protected override System.Collections.IEnumerator LogicalChildren => new object[] { m_pagePresenter }.GetEnumerator();
+
+        /// <summary>Layout is not rebuilt: the page's canvas only takes the page's size at the box's zoom.</summary>
         public void UpdateEditorLayout(bool focusCaret = true, bool updateCaretSize = true, bool updatePageNumbers = true)
         {
+            Documents.Layout.RectangleF page = Document.DocumentLayoutBox.BoundingRectangle;
+            var size = new Size(page.Width * ScaleFactor.Width, page.Height * ScaleFactor.Height);
+            m_pagePresenter.PageCanvas.Measure(size);
+            m_pagePresenter.PageCanvas.Arrange(new Rect(size));
         }
 
         /// <summary>There is no undo history: this does nothing.</summary>

@@ -3,8 +3,8 @@
 // model), its zoom and scroll values (kept as given), the presenter's caret and the page
 // presenter's canvas, the document statistics, the caret moves, the page margin presets, the
 // paragraph properties of a style and the default styles (a heading's linked to its character
-// style). Deleting text other than a selected field, and finding a position from a view point,
-// need text offsets and layout, which are not rebuilt: they throw.
+// style). Deleting text other than a selected field needs text offsets, which are not rebuilt: it
+// throws. Layout is not rebuilt either: a view point finds the caret's position.
 using System;
 using System.Linq;
 using System.Windows;
@@ -94,7 +94,16 @@ namespace Telerik.Windows.Documents.UI
 {
     public partial class DocumentPresenterBase
     {
-        public DocumentPosition GetDocumentPositionFromViewPoint(Point viewPoint) => throw Stand.In("layout");
+        private readonly Telerik.Windows.Controls.RadRichTextBox m_owner;
+
+        public DocumentPresenterBase(Telerik.Windows.Controls.RadRichTextBox owner)
+        {
+            m_owner = owner;
+        }
+
+        /// <summary>Nothing is laid out where a point could fall: the position is the caret's, in
+        /// the document being edited.</summary>
+        public DocumentPosition GetDocumentPositionFromViewPoint(Point viewPoint) => new DocumentPosition(m_owner.ActiveDocumentEditor.Document.CaretPosition);
 
         /// <summary>No caret is drawn: this does nothing.</summary>
         public void HideCaret()

@@ -5,7 +5,8 @@
 // changes by the Document and IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes
 // by the text and field changes (RichTextBox.Dialogs.cs). The command, page and print events are
 // not raised, since commands report nothing and nothing is laid out or printed. Rendering,
-// printing and the dialogs themselves are not rebuilt.
+// printing and the dialogs themselves are not rebuilt: the active presenter shows the document as
+// one page.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -31,6 +32,7 @@ namespace Telerik.Windows.Controls
         private TablePropertiesDialog m_tablePropertiesDialog;
         private ImageEditorDialog m_imageEditorDialog;
         private WatermarkSettingsDialog m_watermarkSettingsDialog;
+        private DocumentPresenterBase m_presenter;
 
         public RadRichTextBox()
         {
@@ -63,8 +65,7 @@ namespace Telerik.Windows.Controls
 
         public WatermarkSettingsDialog WatermarkSettingsDialog => m_watermarkSettingsDialog ??= new WatermarkSettingsDialog();
 
-        /// <summary>No presenter lays out pages in the stand-in: asking for one throws.</summary>
-        public DocumentPresenterBase ActiveEditorPresenter => throw Stand.In("layout");
+        public DocumentPresenterBase ActiveEditorPresenter => m_presenter ??= new DocumentPresenterBase(this);
 
         public RichTextBoxEditingContext CurrentEditingContext => m_editingContext ??= new RichTextBoxEditingContext(this);
 
@@ -182,7 +183,8 @@ namespace Telerik.Windows.Documents.UI
 
     public partial class DocumentPresenterBase : Control
     {
-        public int GetCurrentPage() => throw Stand.In("layout");
+        /// <summary>The document is one page, so the page shown is the first.</summary>
+        public int GetCurrentPage() => 1;
     }
 }
 
