@@ -3,10 +3,10 @@
 // changes it hands to the document editor (every field's display mode, tables, watermark, header
 // and footer margins). The key-down notice is raised from WPF's; the document and active editor
 // changes by the Document and IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes
-// by the text and field changes (RichTextBox.Dialogs.cs). The command, page and print events are
-// not raised, since commands report nothing and nothing is laid out or printed. Rendering,
-// printing and the dialogs themselves are not rebuilt: the active presenter shows the document as
-// one page.
+// by the text and field changes (RichTextBox.Dialogs.cs); the print notices by Print, which drives
+// no printer. The command and page events are not raised, since commands report nothing and
+// nothing is laid out. Rendering and the dialogs themselves are not rebuilt: the active presenter
+// shows the document as one page.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -111,7 +111,12 @@ namespace Telerik.Windows.Controls
 
         public void ChangeSectionFooterBottomMargin(double margin) => new RadDocumentEditor(Document).ChangeSectionFooterBottomMargin(margin);
 
-        public void Print(PrintDialog printDialog, PrintSettings settings) => throw Stand.In("printing");
+        /// <summary>No printer is driven: the print starts and completes at once, printing nothing.</summary>
+        public void Print(PrintDialog printDialog, PrintSettings settings)
+        {
+            PrintStarted?.Invoke(this, EventArgs.Empty);
+            PrintCompleted?.Invoke(this, new PrintCompletedEventArgs());
+        }
     }
 
     /// <summary>The editor's key-down notice: setting SuppressDefaultAction keeps the box from
