@@ -146,8 +146,9 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    /// <summary>A picture in the text. Pictures are drawn only by layout and written only by
-    /// document formats, neither of which is rebuilt: the stand-in keeps nothing of the picture.</summary>
+    /// <summary>A picture in the text: it keeps the picture's bytes, so that a stored picture comes
+    /// back. Pictures are drawn only by layout, which is not rebuilt, so its size is not kept, nor
+    /// is anything of a picture given by a URI (the composer's broken-image mark).</summary>
     public partial class ImageInline : Inline
     {
         public ImageInline()
@@ -159,8 +160,11 @@ namespace Telerik.Windows.Documents.Model
         }
 
         public ImageInline(Stream stream, Size size, string extension)
+            : this(stream)
         {
         }
+
+        internal byte[] RawData { get => GetProperty<byte[]>(nameof(RawData)); set => SetProperty(nameof(RawData), value); }
     }
 
     public enum BreakType

@@ -110,8 +110,15 @@ namespace Telerik.Windows.Documents.Model
 
     public partial class ImageInline
     {
+        /// <summary>Keeps the whole stream's bytes, from its start: the module hands on a stream it
+        /// has just read the picture's size from, or written the picture to.</summary>
         public ImageInline(Stream stream)
         {
+            var bytes = new MemoryStream();
+            if (stream.CanSeek)
+                stream.Position = 0;
+            stream.CopyTo(bytes);
+            RawData = bytes.ToArray();
         }
     }
 
