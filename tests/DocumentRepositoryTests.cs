@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Telerik.Windows.Documents.FormatProviders.Xaml;
+using Telerik.Windows.Documents.Model;
 using Valvovo.Net.Data;
 using Valvovo.Net.Model;
 using Valvovo.Printing.Data;
@@ -24,9 +26,9 @@ namespace Valvovo.Printing.Tests
             return user.Id;
         }
 
-        private static Document AddDocument(Guid configId, Guid userId, string name, bool isShared = false, int daysAgo = 0)
+        private static Document AddDocument(Guid configId, Guid userId, string name, bool isShared = false, int daysAgo = 0, string content = "<c/>")
         {
-            var doc = new Document { ConfigurationId = configId, UserId = userId, Name = name, IsShared = isShared, Content = "<c/>", Thumbnail = new byte[] { 1, 2 } };
+            var doc = new Document { ConfigurationId = configId, UserId = userId, Name = name, IsShared = isShared, Content = content, Thumbnail = new byte[] { 1, 2 } };
             doc.ModifiedDate = DateTime.Now.AddDays(-daysAgo);
             using (var repo = new DocumentRepository())
                 repo.Add(doc);
@@ -86,6 +88,38 @@ namespace Valvovo.Printing.Tests
             Assert.Equal(new[] { "Mine new", "Shared", "Mine old" }, list.Select(i => i.Name));
             Assert.Equal(new[] { "me", "other", "me" }, list.Select(i => i.UserName));
             Assert.All(list, i => Assert.True(i.IsReady));
+        }
+
+        private static void AddField(Paragraph paragraph, string name)
+        {
+            var start = new FieldRangeStart { Field = new DataField { Info = new FieldInfo { Name = name, Title = name } } };
+            paragraph.Inlines.Add(start);
+            paragraph.Inlines.Add(new Span(name));
+            paragraph.Inlines.Add(new FieldRangeEnd { FieldRangeStart = start });
+        }
+
+        [Fact]
+        public void ATemplateStoredAsXamlComesBackWithItsFields()
+        {
+            var page = new Paragraph();
+            AddField(page, "Customer");
+            var cellParagraph = new Paragraph();
+            AddField(cellParagraph, "Amount");
+            var cell = new TableCell();
+            cell.Blocks.Add(cellParagraph);
+            var row = new TableRow();
+            row.Cells.Add(cell);
+            var table = new Table();
+            table.Rows.Add(row);
+            var section = new Section();
+            section.Blocks.Add(page);
+            section.Blocks.Add(table);
+            var template = new RadDocument();
+            template.Sections.Add(section);
+
+            var doc = AddDocument(Guid.NewGuid(), AddUser("dee"), "Invoice", content: new XamlFormatProvider().Export(template));
+
+            Assert.Equal(new[] { "Customer", "Amount" }, DocumentService.GetDocumentFields(doc.Id));
         }
 
         [Fact]

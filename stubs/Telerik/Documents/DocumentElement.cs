@@ -58,7 +58,7 @@ namespace Telerik.Windows.Documents.Model
         }
 
         /// <summary>Takes the element's properties; a value changed in place (a table's look or
-        /// grid) is copied, so that the two elements do not share it.</summary>
+        /// grid, a section's headers and footers) is copied, so that the two elements do not share it.</summary>
         public virtual void CopyPropertiesFrom(DocumentElement fromElement)
         {
             foreach (var p in fromElement.m_properties)
@@ -66,6 +66,8 @@ namespace Telerik.Windows.Documents.Model
                 {
                     TableLook look => new TableLook(look),
                     TableGrid grid => grid.CreateCopy(),
+                    Headers headers => headers.CreateDeepCopy(),
+                    Footers footers => footers.CreateDeepCopy(),
                     _ => p.Value
                 };
         }
@@ -98,6 +100,9 @@ namespace Telerik.Windows.Documents.Model
         protected virtual void CopyContentFrom(DocumentElement fromElement)
         {
         }
+
+        /// <summary>The properties the element holds, as the storage format writes them.</summary>
+        internal IEnumerable<KeyValuePair<string, object>> Properties => m_properties;
 
         protected T GetProperty<T>(string name, T defaultValue = default)
         {

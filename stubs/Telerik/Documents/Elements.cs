@@ -57,21 +57,13 @@ namespace Telerik.Windows.Documents.Model
         public Section()
         {
             Blocks = new DocumentElementCollection<Block>(this);
-            Headers = new Headers();
-            Footers = new Footers();
         }
 
         public DocumentElementCollection<Block> Blocks { get; }
 
-        public Headers Headers { get; private set; }
+        public Headers Headers { get => GetOrAddProperty(nameof(Headers), () => new Headers()); private set => SetProperty(nameof(Headers), value); }
 
-        public Footers Footers { get; private set; }
-
-        protected override void CopyContentFrom(DocumentElement fromElement)
-        {
-            Headers = ((Section)fromElement).Headers.CreateDeepCopy();
-            Footers = ((Section)fromElement).Footers.CreateDeepCopy();
-        }
+        public Footers Footers { get => GetOrAddProperty(nameof(Footers), () => new Footers()); private set => SetProperty(nameof(Footers), value); }
 
         public Padding PageMargin { get => GetProperty(nameof(PageMargin), Defaults.SectionDefaultPageMargin); set => SetProperty(nameof(PageMargin), value); }
 
@@ -130,6 +122,7 @@ namespace Telerik.Windows.Documents.Model
             Text = text;
         }
 
+        [XamlSerializable]
         public string Text { get; set; }
 
         public string Tag { get => GetProperty<string>(nameof(Tag)); set => SetProperty(nameof(Tag), value); }
@@ -203,6 +196,7 @@ namespace Telerik.Windows.Documents.Model
     {
         private Field m_field;
 
+        [XamlSerializable]
         public Field Field
         {
             get => m_field;

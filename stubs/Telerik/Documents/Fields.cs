@@ -1,6 +1,7 @@
 // Stand-in for Telerik's code-based fields: a field keeps its properties and its display mode.
-// Field codes are written and parsed only by document formats, which are not rebuilt, so the code
-// builder and the field factory keep nothing.
+// Field codes are written and parsed only by the RTF and Word formats, whose import and field
+// codes are not rebuilt (the XAML format stores a field by its [XamlSerializable] properties), so
+// the code builder and the field factory keep nothing.
 using System;
 using Telerik.Windows.Documents.Model.Fields.CodeExpressions;
 
@@ -87,8 +88,8 @@ namespace Telerik.Windows.Documents.Model.Fields
         }
     }
 
-    /// <summary>Field codes are written only by document formats, which are not rebuilt: the
-    /// builder keeps nothing.</summary>
+    /// <summary>Field codes are written only by formats that are not rebuilt: the builder keeps
+    /// nothing.</summary>
     public sealed partial class CodeBuilder
     {
         public void SetFieldName(string name)
@@ -100,8 +101,8 @@ namespace Telerik.Windows.Documents.Model.Fields
         }
     }
 
-    /// <summary>Field codes are parsed only by document formats, which are not rebuilt: the factory
-    /// keeps nothing.</summary>
+    /// <summary>Field codes are parsed only by formats that are not rebuilt: the factory keeps
+    /// nothing.</summary>
     public static partial class CodeBasedFieldFactory
     {
         public static void RegisterFieldType(string fieldTypeName, Func<CodeBasedField> factory)

@@ -1,14 +1,20 @@
 // Stand-in for Telerik's document format providers and their manager. The manager finds a provider
 // by its dotted extension (".docx") among those exported (MEF) by the types in
-// RadCompositionInitializer.Catalog. Document formats are not rebuilt: import and export throw.
+// RadCompositionInitializer.Catalog. The XAML storage format imports and exports the element tree;
+// the other document formats are not rebuilt: their import and export throw.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
 using Telerik.Windows.Documents.Model;
+using Telerik.Windows.Documents.Model.Fields;
 using Telerik.Windows.Documents.UI.Extensibility;
 
 namespace Telerik.Windows.Documents.FormatProviders
@@ -64,16 +70,141 @@ namespace Telerik.Windows.Documents.FormatProviders
 
 namespace Telerik.Windows.Documents.FormatProviders.Xaml
 {
+    /// <summary>Stores a document as XML in the manner of XAML: each object is an element named by
+    /// its type (its XML namespace names the CLR namespace and assembly); a value its type converter
+    /// reads from text (bytes as base64) is an attribute, any other value a property element
+    /// holding the value's own element (a list's items); a document element's children follow
+    /// inside it. What is written of an object: a document element's properties and those marked
+    /// [XamlSerializable] (a span's text, a field start's field), a field's [XamlSerializable]
+    /// properties, and any other object's properties that have a setter (private ones too) or hold
+    /// a list. A document element that stands in the same document is written as its index among
+    /// that document's elements (a field end's start).</summary>
     [Export(typeof(IDocumentFormatProvider))]
     public partial class XamlFormatProvider : DocumentFormatProviderBase
     {
+        private const BindingFlags AllInstance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        private const string ClrNamespace = "clr-namespace:";
+        private const string AssemblyPart = ";assembly=";
+
         public override string Name => "XamlFormatProvider";
 
         public override IEnumerable<string> SupportedExtensions => new[] { ".xaml" };
 
-        public RadDocument Import(string input) => throw Stand.In("document formats (" + Name + ")");
+        public RadDocument Import(string input) => Read(XElement.Parse(input));
 
-        public string Export(RadDocument document) => throw Stand.In("document formats (" + Name + ")");
+        public override RadDocument Import(Stream input) => Read(XElement.Load(input));
+
+        public string Export(RadDocument document) => Write(document).ToString();
+
+        public override void Export(RadDocument document, Stream output) => Write(document).Save(output);
+
+        private static RadDocument Read(XElement root)
+        {
+            var references = new List<Action>();
+            var document = (RadDocument)Read(root, references);
+            references.ForEach(resolve => resolve());
+            return document;
+        }
+
+        private static XName NameOf(Type type) =>
+            XNamespace.Get(ClrNamespace + type.Namespace + AssemblyPart + type.Assembly.GetName().Name) + type.Name;
+
+        private static Type TypeOf(XName name)
+        {
+            string[] parts = name.NamespaceName.Substring(ClrNamespace.Length).Split(AssemblyPart);
+            return Type.GetType(parts[0] + "." + name.LocalName + ", " + parts[1], true);
+        }
+
+        /// <summary>The property as its declaring type sees it, so that a private setter is found.</summary>
+        private static PropertyInfo Property(Type type, string name) =>
+            type.GetProperty(name, AllInstance).DeclaringType.GetProperty(name, AllInstance);
+
+        private static bool IsText(Type type) => type == typeof(byte[]) || TypeDescriptor.GetConverter(type).CanConvertFrom(typeof(string));
+
+        private static string ToText(Type type, object value) =>
+            value is byte[] bytes ? Convert.ToBase64String(bytes) : TypeDescriptor.GetConverter(type).ConvertToInvariantString(value);
+
+        private static object FromText(Type type, string text) =>
+            type == typeof(byte[]) ? Convert.FromBase64String(text) : TypeDescriptor.GetConverter(type).ConvertFromInvariantString(text);
+
+        private static List<DocumentElement> ElementsOf(RadDocument document) => document.EnumerateChildrenOfType<DocumentElement>().ToList();
+
+        private static bool IsReference(object owner, object value) =>
+            value is DocumentElement element && element.Parent != null && element.Document != null
+            && element.Document == (owner as DocumentElement)?.Document;
+
+        private static IEnumerable<PropertyInfo> Members(object value)
+        {
+            Type type = value.GetType();
+            IEnumerable<PropertyInfo> serializable = type.GetProperties(AllInstance).Where(p => p.IsDefined(typeof(XamlSerializableAttribute), false));
+            if (value is DocumentElement element)
+                return element.Properties.Select(p => Property(type, p.Key)).Concat(serializable);
+            if (value is Field)
+                return serializable;
+            return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.GetIndexParameters().Length == 0)
+                .Select(p => Property(type, p.Name))
+                .Where(p => p.SetMethod != null || typeof(IList).IsAssignableFrom(p.PropertyType));
+        }
+
+        private static XElement Write(object value)
+        {
+            XName name = NameOf(value.GetType());
+            var element = new XElement(name);
+            foreach (PropertyInfo property in Members(value))
+            {
+                object member = property.GetValue(value);
+                if (member == null)
+                    continue;
+                if (IsReference(value, member))
+                    element.Add(new XAttribute(property.Name, ElementsOf(((DocumentElement)member).Document).IndexOf((DocumentElement)member)));
+                else if (IsText(property.PropertyType))
+                    element.Add(new XAttribute(property.Name, ToText(property.PropertyType, member)));
+                else
+                    element.Add(new XElement(name.Namespace + (name.LocalName + "." + property.Name), member is IList list ? list.Cast<object>().Select(Write) : new[] { Write(member) }));
+            }
+            if (value is DocumentElement documentElement)
+                element.Add(documentElement.Children.Select(Write));
+            return element;
+        }
+
+        /// <summary>Reads an object; references to document elements are set by the actions it adds,
+        /// once the whole document is read.</summary>
+        private static object Read(XElement element, List<Action> references)
+        {
+            Type type = TypeOf(element.Name);
+            object value = Activator.CreateInstance(type, true);
+            foreach (XAttribute attribute in element.Attributes().Where(a => !a.IsNamespaceDeclaration))
+            {
+                PropertyInfo property = Property(type, attribute.Name.LocalName);
+                if (typeof(DocumentElement).IsAssignableFrom(property.PropertyType))
+                {
+                    var owner = (DocumentElement)value;
+                    int index = int.Parse(attribute.Value);
+                    references.Add(() => property.SetValue(owner, ElementsOf(owner.Document)[index]));
+                }
+                else
+                {
+                    property.SetValue(value, FromText(property.PropertyType, attribute.Value));
+                }
+            }
+            foreach (XElement child in element.Elements())
+            {
+                int dot = child.Name.LocalName.IndexOf('.');
+                if (dot < 0)
+                {
+                    ((DocumentElement)value).Children.Add((DocumentElement)Read(child, references));
+                    continue;
+                }
+                PropertyInfo property = Property(type, child.Name.LocalName.Substring(dot + 1));
+                if (property.SetMethod == null)
+                    foreach (XElement item in child.Elements())
+                        ((IList)property.GetValue(value)).Add(Read(item, references));
+                else
+                    property.SetValue(value, Read(child.Elements().Single(), references));
+            }
+            return value;
+        }
     }
 }
 

@@ -18,10 +18,10 @@ namespace Telerik.Windows.Documents.Layout
             Bottom = bottom;
         }
 
-        public int Left { get; }
-        public int Top { get; }
-        public int Right { get; }
-        public int Bottom { get; }
+        public int Left { get; private set; }
+        public int Top { get; private set; }
+        public int Right { get; private set; }
+        public int Bottom { get; private set; }
         public int Horizontal => Left + Right;
         public int Vertical => Top + Bottom;
     }

@@ -1,5 +1,5 @@
 // Stand-in for Telerik's table borders, grid and widths: plain values that keep what they are given.
-using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Windows.Media;
 
 namespace Telerik.Windows.Documents.Model
@@ -24,9 +24,9 @@ namespace Telerik.Windows.Documents.Model
             Color = color;
         }
 
-        public float Thickness { get; }
-        public BorderStyle Style { get; }
-        public Color Color { get; }
+        public float Thickness { get; private set; }
+        public BorderStyle Style { get; private set; }
+        public Color Color { get; private set; }
     }
 
     /// <summary>Borders are values: each Set method returns a changed copy.</summary>
@@ -94,6 +94,11 @@ namespace Telerik.Windows.Documents.Model
 
     public partial class TableWidthUnit
     {
+        /// <summary>For the storage format, which sets the type and value.</summary>
+        private TableWidthUnit()
+        {
+        }
+
         public TableWidthUnit(double value)
         {
             Type = TableWidthUnitType.Fixed;
@@ -111,8 +116,8 @@ namespace Telerik.Windows.Documents.Model
             Value = value;
         }
 
-        public TableWidthUnitType Type { get; }
-        public double Value { get; }
+        public TableWidthUnitType Type { get; private set; }
+        public double Value { get; private set; }
     }
 
     public partial class TableGridColumn
@@ -135,19 +140,15 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public partial class TableGridColumnCollection
+    public partial class TableGridColumnCollection : Collection<TableGridColumn>
     {
-        private readonly List<TableGridColumn> m_columns = new List<TableGridColumn>();
-
-        public int Count => m_columns.Count;
-
-        public TableGridColumn this[int index]
+        public new TableGridColumn this[int index]
         {
             get
             {
-                while (m_columns.Count <= index)
-                    m_columns.Add(new TableGridColumn());
-                return m_columns[index];
+                while (Count <= index)
+                    Add(new TableGridColumn());
+                return base[index];
             }
         }
     }
