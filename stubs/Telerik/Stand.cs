@@ -1,5 +1,5 @@
-// The Telerik stand-in: what it does not rebuild and gives no plain value for throws this
-// exception.
+// The Telerik stand-in: what it does not rebuild and gives no plain value for (the RTF and PDF
+// formats, importing the export formats) throws this exception.
 using System;
 
 namespace Telerik.Windows

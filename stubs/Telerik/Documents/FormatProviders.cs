@@ -1,7 +1,8 @@
 // Stand-in for Telerik's document format providers and their manager. The manager finds a provider
 // by its dotted extension (".docx") among those exported (MEF) by the types in
 // RadCompositionInitializer.Catalog. The XAML storage format imports and exports the element tree;
-// the other document formats are not rebuilt: their import and export throw.
+// text, HTML and Word (docx) export the body's paragraphs and tables plainly. RTF, PDF and importing
+// the export formats are not rebuilt: they throw.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,8 +11,10 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Xml.Linq;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.Model.Fields;
@@ -39,6 +42,18 @@ namespace Telerik.Windows.Documents.FormatProviders
         public virtual RadDocument Import(Stream input) => throw Stand.In("document formats (" + Name + ")");
 
         public virtual void Export(RadDocument document, Stream output) => throw Stand.In("document formats (" + Name + ")");
+
+        /// <summary>The text of a paragraph's spans.</summary>
+        internal static string TextOf(Paragraph paragraph) => string.Concat(paragraph.Inlines.OfType<Span>().Select(s => s.Text));
+
+        /// <summary>A document's body as markup: each paragraph as the given function writes it, each
+        /// table as the given function wraps its rows, each row and cell an element of that name
+        /// holding its cells or blocks.</summary>
+        internal static IEnumerable<XElement> BodyElements(IEnumerable<Block> blocks, Func<Paragraph, XElement> paragraph,
+            Func<Table, IEnumerable<XElement>, XElement> table, XName row, XName cell) =>
+            blocks.Select(block => block is Table t
+                ? table(t, t.Rows.Select(r => new XElement(row, r.Cells.Select(c => new XElement(cell, BodyElements(c.Blocks, paragraph, table, row, cell))))))
+                : paragraph((Paragraph)block));
     }
 
     public static partial class DocumentFormatProvidersManager
@@ -224,9 +239,53 @@ namespace Telerik.Windows.Documents.FormatProviders.OpenXml.Docx
     [Export(typeof(IDocumentFormatProvider))]
     public partial class DocxFormatProvider : DocumentFormatProviderBase
     {
+        private static readonly XNamespace s_w = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
+        private static readonly XNamespace s_types = "http://schemas.openxmlformats.org/package/2006/content-types";
+        private static readonly XNamespace s_relationships = "http://schemas.openxmlformats.org/package/2006/relationships";
+
         public override string Name => "DocxFormatProvider";
 
         public override IEnumerable<string> SupportedExtensions => new[] { ".docx" };
+
+        /// <summary>Writes a minimal WordprocessingML package: the body's paragraphs (a run for each
+        /// span) and tables.</summary>
+        public override void Export(RadDocument document, Stream output)
+        {
+            var parts = new Dictionary<string, XElement>
+            {
+                ["[Content_Types].xml"] = new XElement(s_types + "Types",
+                    new XElement(s_types + "Default",
+                        new XAttribute("Extension", "rels"),
+                        new XAttribute("ContentType", "application/vnd.openxmlformats-package.relationships+xml")),
+                    new XElement(s_types + "Override",
+                        new XAttribute("PartName", "/word/document.xml"),
+                        new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml"))),
+                ["_rels/.rels"] = new XElement(s_relationships + "Relationships",
+                    new XElement(s_relationships + "Relationship",
+                        new XAttribute("Id", "rId1"),
+                        new XAttribute("Type", "http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument"),
+                        new XAttribute("Target", "word/document.xml"))),
+                ["word/document.xml"] = new XElement(s_w + "document",
+                    new XAttribute(XNamespace.Xmlns + "w", s_w),
+                    new XElement(s_w + "body", BodyElements(document.Sections.SelectMany(s => s.Blocks), WriteParagraph, WriteTable, s_w + "tr", s_w + "tc")))
+            };
+            using (var package = new ZipArchive(output, ZipArchiveMode.Create, true))
+                foreach (KeyValuePair<string, XElement> part in parts)
+                    using (Stream entry = package.CreateEntry(part.Key).Open())
+                        part.Value.Save(entry);
+        }
+
+        private static XElement WriteParagraph(Paragraph paragraph) =>
+            new XElement(s_w + "p", paragraph.Inlines.OfType<Span>().Select(s =>
+                new XElement(s_w + "r", new XElement(s_w + "t", new XAttribute(XNamespace.Xml + "space", "preserve"), s.Text))));
+
+        /// <summary>A table with the properties and column grid that Word asks for.</summary>
+        private static XElement WriteTable(Table table, IEnumerable<XElement> rows) =>
+            new XElement(s_w + "tbl",
+                new XElement(s_w + "tblPr"),
+                new XElement(s_w + "tblGrid", Enumerable.Range(0, table.Rows.Select(r => r.Cells.Count).DefaultIfEmpty().Max())
+                    .Select(_ => new XElement(s_w + "gridCol"))),
+                rows);
     }
 }
 
@@ -249,6 +308,17 @@ namespace Telerik.Windows.Documents.FormatProviders.Html
         public override string Name => "HtmlFormatProvider";
 
         public override IEnumerable<string> SupportedExtensions => new[] { ".html", ".htm" };
+
+        /// <summary>Writes the body's paragraphs and tables as an HTML page, the text encoded.</summary>
+        public override void Export(RadDocument document, Stream output)
+        {
+            var html = new XElement("html",
+                new XElement("head", new XElement("meta", new XAttribute("charset", "utf-8"))),
+                new XElement("body", BodyElements(document.Sections.SelectMany(s => s.Blocks),
+                    p => new XElement("p", TextOf(p)), (t, rows) => new XElement("table", rows), "tr", "td")));
+            using (var writer = new StreamWriter(output, new UTF8Encoding(false), 1024, true))
+                writer.Write("<!DOCTYPE html>" + Environment.NewLine + html);
+        }
     }
 }
 
@@ -260,6 +330,14 @@ namespace Telerik.Windows.Documents.FormatProviders.Txt
         public override string Name => "TxtFormatProvider";
 
         public override IEnumerable<string> SupportedExtensions => new[] { ".txt" };
+
+        /// <summary>Writes the body's text, a line for each paragraph (a table's cell by cell).</summary>
+        public override void Export(RadDocument document, Stream output)
+        {
+            using (var writer = new StreamWriter(output, Encoding.UTF8, 1024, true))
+                foreach (Paragraph paragraph in document.EnumerateChildrenOfType<Paragraph>())
+                    writer.WriteLine(TextOf(paragraph));
+        }
     }
 }
 
