@@ -371,9 +371,7 @@ namespace Valvovo.Printing.Services
                     {
                         if (info.NumberAsText)
                         {
-                            // Expression fields always use the document currency here, not the
-                            // currency passed in for the row.
-                            return FormatAsText(value, m_settings.Currency, info);
+                            return FormatAsText(value, currency, info);
                         }
                         else
                         {
