@@ -46,7 +46,8 @@ namespace Valvovo.Printing.Tests
         [Fact]
         public void InitializeAcceptsAConfigurationAndExpandsCalculatedFields()
         {
-            var config = CreateConfiguration(("Total", "[Price.A]*[Qty]"), ("Big", "if([Total]>10,[Total],0)"), ("HasName", "isnull([Name])"), ("Plain", "[Qty]+1"));
+            var config = CreateConfiguration(("Total", "[Price.A]*[Qty]"), ("Big", "if([Total]>10,[Total],0)"), ("HasName", "isnull([Name])"), ("Plain", "[Qty]+1"),
+                ("Nested", "([Price.A]+[Plain])*2"));
             var ds = new MasterDetailsDataSource();
 
             config.Initialize(ds);
@@ -90,6 +91,10 @@ namespace Valvovo.Printing.Tests
             var invalid = Assert.Throws<InvalidExpressionException>(() => new CalculatedFieldService(config.Fields, config.SubTypes).ValidateExpressions());
             Assert.Equal("Open", invalid.FieldName);
             Assert.Equal("The parentheses are not balanced.", invalid.Error);
+
+            config = CreateConfiguration(("Call", "([Qty]+round([Qty]))"));
+            invalid = Assert.Throws<InvalidExpressionException>(() => new CalculatedFieldService(config.Fields, config.SubTypes).ValidateExpressions());
+            Assert.Equal("Unknown function \"round\".", invalid.Error);
         }
 
         [Fact]

@@ -115,11 +115,10 @@ namespace Valvovo.Printing.Services
 			{
 				string expression = GenerateValidationExpression(kvp.Value);
 
-				// The text after an opening bracket that runs to another opening bracket without
-				// closing is a name applied as a function, e.g. "(1+max(2)" yields "1+max". By this
-				// point isnull is reduced to a bare bracket and if is the evaluator's If, which is
-				// not taken for such a name.
-				Match invalidFunctionMatch = Regex.Match(expression, @"(?<=\()(?!If\()[^\)]+(?=\()");
+				// A name right before an opening bracket is a function call, e.g. "round(2)" yields
+				// "round". By this point isnull is reduced to a bare bracket and if is the
+				// evaluator's If, which is not taken for such a name.
+				Match invalidFunctionMatch = Regex.Match(expression, @"(?<!\w)(?!If\()[A-Za-z_]\w*(?=\s*\()");
 
 				// Braces are checked on the expanded text because the validation text has already
 				// turned them into brackets.
