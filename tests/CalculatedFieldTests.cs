@@ -47,7 +47,7 @@ namespace Valvovo.Printing.Tests
         public void InitializeAcceptsAConfigurationAndExpandsCalculatedFields()
         {
             var config = CreateConfiguration(("Total", "[Price.A]*[Qty]"), ("Big", "if([Total]>10,[Total],0)"), ("HasName", "isnull([Name])"), ("Plain", "[Qty]+1"),
-                ("Nested", "([Price.A]+[Plain])*2"));
+                ("Nested", "([Price.A]+[Plain])*2"), ("Counted", "[Qty]*isnull([Qty])"));
             var ds = new MasterDetailsDataSource();
 
             config.Initialize(ds);
@@ -58,6 +58,7 @@ namespace Valvovo.Printing.Tests
             Assert.Equal("(If((Model[\"Price.A\"]*GetTable()[\"Qty\"])>10,(Model[\"Price.A\"]*GetTable()[\"Qty\"]),0))",
                 service.GenerateEvaluationExpression("[Big]"));
             Assert.Equal("(If(Model[\"Name\"]=null,0,1))", service.GenerateEvaluationExpression("[HasName]"));
+            Assert.Equal(2, new FormulaEvaluator().Evaluate(service.GenerateEvaluationExpression("[Counted]"), ds, new DataRow { ["Qty"] = 2.0 }));
         }
 
         [Theory]

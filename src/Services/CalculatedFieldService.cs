@@ -22,11 +22,11 @@ namespace Valvovo.Printing.Services
 		private AdjacencyGraph<string, Edge<string>> m_graph;
 
 		/// <summary>
-		/// An if or isnull call after an operator, a bracket or a space: group 2 is that prefix,
-		/// group 3 the name, group 4 a lone field argument with its closing bracket and group 5
-		/// that field.
+		/// An if or isnull call after an operator, a bracket, a comma or a space: group 2 is that
+		/// prefix, group 3 the name, group 4 a lone field argument with its closing bracket and
+		/// group 5 that field.
 		/// </summary>
-		private const string FunctionPattern = @"((^|=|>|<|<=|>=|<>|\(|\s+)(?-i:(?!If))(if|isnull)\s*\()((\[[^\]]+\])\))?";
+		private const string FunctionPattern = @"((^|=|>|<|<=|>=|<>|[-+*/,]|\(|\s+)(?-i:(?!If))(if|isnull)\s*\()((\[[^\]]+\])\))?";
 
 		/// <summary>
 		/// An aggregate call not written after a dot or a name: group 1 is the aggregate, group 2 its
