@@ -986,10 +986,11 @@ namespace Valvovo.Printing.Services
         /// <param name="dr">The current data row</param>
         protected void SubstituteFieldValue(FieldInfo info, Span sp, DataRow dr = null)
         {
-            // If this is a related set field then use appropriate helper to handle substituion...
+            // If this is a related set field then use appropriate helper to handle substituion;
+            // without a row, the master data source holds the related rows...
             if (!string.IsNullOrEmpty(info.RelatedSetName))
             {
-                SubstituteFieldRelatedValue(info, sp, dr);
+                SubstituteFieldRelatedValue(info, sp, dr ?? m_ds);
                 return;
             }
 
