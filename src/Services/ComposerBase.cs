@@ -68,7 +68,7 @@ namespace Valvovo.Printing.Services
         /// <summary>
         /// For caching related fields...
         /// </summary>
-        private Dictionary<string, FieldDefinition> m_relatedFieldCache;
+        private Dictionary<(string, string), FieldDefinition> m_relatedFieldCache;
 
         /// <summary>
         /// For caching evaluation expressions...
@@ -98,7 +98,7 @@ namespace Valvovo.Printing.Services
 
             // Init caching...
             m_fieldCache = new Dictionary<string, FieldDefinition>();
-            m_relatedFieldCache = new Dictionary<string, FieldDefinition>();
+            m_relatedFieldCache = new Dictionary<(string, string), FieldDefinition>();
             m_formulaCache = new Dictionary<string, string>();
         }
 
@@ -152,15 +152,14 @@ namespace Valvovo.Printing.Services
             RelatedSet rs = m_settings.RelatedSets.Find(setName);
             if (rs != null)
             {
-                // This cache is keyed by field name alone, not by set name, so the first set to
-                // resolve a name wins for every later set that uses the same name. Misses are not
-                // cached, so unknown names are looked up again each time.
-                if (!m_relatedFieldCache.TryGetValue(name, out field))
+                // This cache is keyed by set and field name. Misses are not cached, so unknown
+                // names are looked up again each time.
+                if (!m_relatedFieldCache.TryGetValue((setName, name), out field))
                 {
                     field = rs.Fields.Find(name);
                     if (field != null)
                     {
-                        m_relatedFieldCache.Add(name, field);
+                        m_relatedFieldCache.Add((setName, name), field);
                     }
                 }
             }
