@@ -70,6 +70,7 @@ namespace Valvovo.Printing.UI.Commands
                     document.Content = GetDocumentContent();
                     document.Thumbnail = EditorHelper.CreateDocumentThumbnail(Window.Editor);
                     repo.Update(document);
+                    Window.DocumentName = name;
                     Designer.IsSaved = true;
                     Designer.IsDirty = false;
                 }
