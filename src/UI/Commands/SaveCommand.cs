@@ -19,9 +19,11 @@ namespace Valvovo.Printing.UI.Commands
         }
         protected override void ExecuteOverride(object parameter)
         {
-            // The edit right is checked first, so a user who may add but not edit can never save,
-            // even a new document.
-            if (!Designer.Configuration.CanEditDocument)
+            // Nothing is stored until the end, so a refused save counts as canceled.
+            IsCanceled = true;
+            // The edit right is needed to write over a saved document; a new one goes through
+            // the add right and Save As.
+            if (Designer.IsSaved && !Designer.Configuration.CanEditDocument)
             {
                 ValvovoMessageBox.WarnOk(Localizer.GetString("DocNoEditAccess"), null, Window.ApplicationName);
                 return;
