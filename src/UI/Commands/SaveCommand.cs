@@ -38,10 +38,11 @@ namespace Valvovo.Printing.UI.Commands
             if (Designer.IsSaved)
             {
                 var repo = new DocumentRepository();
-                // This lookup is by configuration and name only, not by user. Saving takes
-                // ownership of whatever match it finds.
-                var document = repo.Find(Window.Configuration.Id, Window.DocumentName);
+                // The user's own document of that name comes first; only without one is the name
+                // looked up by configuration alone. Saving takes ownership of the match it finds.
                 var user = ValvovoDb.GetCurrentUser();
+                var document = repo.Find(Window.Configuration.Id, user.Id, Window.DocumentName)
+                    ?? repo.Find(Window.Configuration.Id, Window.DocumentName);
                 // If the stored document has been deleted, nothing is written and the document
                 // counts as unsaved, so it goes through Save As below.
                 if (document != null)
