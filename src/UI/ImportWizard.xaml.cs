@@ -169,6 +169,10 @@ namespace Valvovo.Printing.UI
             if (!m_importCalculatedFieldsOnly)
             {
                 m_designer.Editor.Document = doc;
+                // The settings are read from the imported document, and a later change to them
+                // marks it dirty, as for a new or opened document.
+                m_designer.DocumentSettings = new DocumentSettings(doc);
+                m_designer.DocumentSettings.PropertyChanged += (s, args) => m_designer.IsDirty = true;
                 m_designer.Editor.UpdateAllFields(Telerik.Windows.Documents.Model.FieldDisplayMode.Result);
                 m_designer.Commands.InitializeDocumentCommand.Execute();
                 m_designer.IsDirty = true;
