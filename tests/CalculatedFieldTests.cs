@@ -1,7 +1,11 @@
 using System;
+using System.Linq;
+using Telerik.Windows.Documents.Model;
 using Valvovo.Printing.Configuration;
 using Valvovo.Printing.Data;
+using Valvovo.Printing.Model;
 using Valvovo.Printing.Services;
+using Valvovo.Printing.UI.Extensions;
 using Xunit;
 
 namespace Valvovo.Printing.Tests
@@ -96,6 +100,23 @@ namespace Valvovo.Printing.Tests
             config = CreateConfiguration(("Call", "([Qty]+round([Qty]))"));
             invalid = Assert.Throws<InvalidExpressionException>(() => new CalculatedFieldService(config.Fields, config.SubTypes).ValidateExpressions());
             Assert.Equal("Unknown function \"round\".", invalid.Error);
+        }
+
+        [Fact]
+        public void ImportRetitlesAndRenamesEveryUseOfAField()
+        {
+            var paragraph = new Paragraph();
+            for (int i = 0; i < 2; i++)
+                paragraph.Inlines.Add(new FieldRangeStart { Field = new DataField { Info = new FieldInfo { Name = "Cost", Title = "Cost" } } });
+            var document = new RadDocument();
+            document.Sections.Add(new Section());
+            document.Sections.First.Blocks.Add(paragraph);
+
+            document.UpdateFieldTitle("Cost", "Net cost");
+            document.ReplaceField("Cost", "Total");
+
+            var fields = paragraph.Inlines.OfType<FieldRangeStart>().Select(r => ((DataField)r.Field).Info).ToList();
+            Assert.Equal(new[] { ("Total", "Net cost"), ("Total", "Net cost") }, fields.Select(f => (f.Name, f.Title)));
         }
 
         [Fact]

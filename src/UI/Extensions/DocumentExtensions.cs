@@ -40,17 +40,16 @@ namespace Valvovo.Printing.UI.Extensions
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void UpdateFieldTitle(this RadDocument doc, string name, string title)
         {
-            // Only the first matching field gets the new title. Other ranges with the same name
-            // keep their old title.
-            var field = doc
+            // Every field with the name gets the new title.
+            var fields = doc
                 .EnumerateChildrenOfType<FieldRangeStart>()
                 .Select(range => new { range, f = range.Field as DataField })
                 .Where(b=>b.f.Info.Name==name)
                 .Select(b=>b.f)
-                .FirstOrDefault();
+                .ToList();
 
 
-            if(field != null)
+            foreach (var field in fields)
             {
                 field.Title = title;
             }
@@ -59,17 +58,16 @@ namespace Valvovo.Printing.UI.Extensions
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void ReplaceField(this RadDocument doc, string oldName, string newName)
         {
-            // Only the first field named oldName is renamed. Later occurrences of the same field
-            // keep the old name.
-            var field = doc
+            // Every field named oldName is renamed.
+            var fields = doc
                 .EnumerateChildrenOfType<FieldRangeStart>()
                 .Select(range => new { range, f = range.Field as DataField })
                 .Where(b => b.f.Info.Name == oldName)
                 .Select(b => b.f)
-                .FirstOrDefault();
+                .ToList();
 
 
-            if (field != null)
+            foreach (var field in fields)
             {
                 field.Name = newName;
             }
