@@ -1,3 +1,4 @@
+using System.Globalization;
 using Valvovo.Printing.Model;
 
 namespace Valvovo.Printing.UI.Commands
@@ -20,9 +21,9 @@ namespace Valvovo.Printing.UI.Commands
         /// <param name="parameter">The parameter.</param>
         protected override void ExecuteOverride(object parameter)
         {
-            // double.Parse uses the current culture, so "1.5" fails under a culture that uses a
-            // comma decimal separator. A null or non-numeric parameter throws.
-            this.AssociatedRichTextBox.ActiveDocumentEditor.ChangeParagraphLineSpacing(double.Parse((string)parameter));
+            // The XAML's parameters are invariant literals such as "1.15". A null or non-numeric
+            // parameter throws.
+            this.AssociatedRichTextBox.ActiveDocumentEditor.ChangeParagraphLineSpacing(double.Parse((string)parameter, CultureInfo.InvariantCulture));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Windows;
 
 namespace Valvovo.Printing.UI.Commands
@@ -23,10 +24,9 @@ namespace Valvovo.Printing.UI.Commands
 		{
 			double zoom;
 			// A null parameter leaves TryParse false, so nothing happens. A non-string parameter
-			// throws on the cast. Parsing uses the current culture, so "1,5" and "1.5" are read
-			// differently depending on locale. A text that fails to parse leaves the zoom
-			// unchanged.
-			if(double.TryParse((string)parameter, out zoom))
+			// throws on the cast. The XAML's parameters are invariant literals such as "0.5". A
+			// text that fails to parse leaves the zoom unchanged.
+			if(double.TryParse((string)parameter, NumberStyles.Float, CultureInfo.InvariantCulture, out zoom))
 			{
 				// The same factor is used for both axes to keep the page's proportions. For
 				// example, "0.75" shows the page at 75%.
