@@ -230,9 +230,7 @@ namespace Valvovo.Printing.UI
 
         public override void Refresh()
         {
-            // Only the preview is composed again; in design mode the editor holds the template.
-            if (DesignerMode == DesignerMode.Preview)
-                Commands.GeneratePreviewCommand.Execute();
+            Commands.GeneratePreviewCommand.Execute();
         }
 
         public override void CancelRefresh()
@@ -513,8 +511,8 @@ namespace Valvovo.Printing.UI
 
             PreviewEditor.CurrentVisiblePageChanged += OnPreviewCurrentVisiblePageChanged;
 
-            // The base OnLoaded runs before these editors exist; a print from either is reported.
-            DesignEditor.PrintCompleted += OnPrintCompleted;
+            // The base OnLoaded runs before these editors exist, so the preview editor is hooked
+            // here; a print of the template is not a print of the document.
             PreviewEditor.PrintCompleted += OnPrintCompleted;
 
             fieldList.ItemDoubleClick += OnFieldListItemDoubleClick;
