@@ -135,23 +135,23 @@ namespace Valvovo.Printing.Configuration
 			    {
 			        case FieldType.Integer:
 			        case FieldType.Number:
-			            str = "Number";
+			            str = "number";
 			            break;
 			        case FieldType.Picture:
 			        case FieldType.PictureLink:
-			            str = "Picture";
+			            str = "image";
 			            break;
 			        case FieldType.Expression:
-			            str = "Calculated";
+			            str = "expression";
 			            break;
 			        case FieldType.DocumentName:
-			            str = "Text";
+			            str = "document";
 			            break;
 			        default:
 			            str = this.Type.ToString();
 			            break;
 			    }
-			    return string.Format("/PrintingCore;component/Images/Fields/{0}.png", str);
+			    return string.Format("/GraphicsLibrary;component/Images/PrintBox/{0}.png", str);
 			}
 		}
 		/// <summary>

@@ -843,7 +843,7 @@ namespace Valvovo.Printing.UI
                     menuItem.Icon = new System.Windows.Controls.Image
                     {
                         Stretch = System.Windows.Media.Stretch.None,
-                        Source = new BitmapImage(new Uri(field.Icon, UriKind.Relative))
+                        Source = new BitmapImage(new Uri(GetFieldIcon(field.Type), UriKind.Relative))
                     };
                 }
                 else
