@@ -1,3 +1,4 @@
+using System.Globalization;
 using Telerik.Windows.Documents.Model;
 using Valvovo.Printing.Model;
 using Xunit;
@@ -29,6 +30,24 @@ namespace Valvovo.Printing.Tests
             var table = new Table();
             new TableSettings(table).OtherPageTopMargin = 15;
             Assert.Equal("-1,-1,15,-1", table.Tag);
+        }
+
+        [Fact]
+        public void TableSettings_TagIsWrittenAndReadInvariantly()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                var table = new Table();
+                new TableSettings(table).FirstPageTopMargin = 12.5;
+                Assert.Equal("12.5,-1,-1,-1", table.Tag);
+                Assert.Equal(12.5, new TableSettings(table).FirstPageTopMargin);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Theory]

@@ -1,11 +1,12 @@
 using System;
+using System.Globalization;
 using Telerik.Windows.Documents.Model;
 
 namespace Valvovo.Printing.Model
 {
 	/// <summary>
-	/// Per-table row margins persisted in Table.Tag as four comma-separated numbers; -1 means not
-	/// set.
+	/// Per-table row margins persisted in Table.Tag as four comma-separated invariant numbers; -1
+	/// means not set.
 	/// </summary>
 	public sealed class TableSettings
 	{
@@ -66,13 +67,13 @@ namespace Valvovo.Printing.Model
 				double value;
 				// Each assignment goes through the setter, so the tag is rewritten in normalized
 				// form while reading.
-				if(double.TryParse(parts[0], out value))
+				if(double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out value))
 					FirstPageTopMargin = value;
-				if(double.TryParse(parts[1], out value))
+				if(double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out value))
 					LastPageBottomMargin = value;
-				if(double.TryParse(parts[2], out value))
+				if(double.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out value))
 					OtherPageTopMargin = value;
-				if(double.TryParse(parts[3], out value))
+				if(double.TryParse(parts[3], NumberStyles.Float, CultureInfo.InvariantCulture, out value))
 					OtherPageBottomMargin = value;
 			}
 		}
@@ -83,7 +84,7 @@ namespace Valvovo.Printing.Model
 		private void WriteSettings()
 		{
 			if(Table != null)
-				Table.Tag = string.Format("{0},{1},{2},{3}", FirstPageTopMargin, LastPageBottomMargin, OtherPageTopMargin, OtherPageBottomMargin);
+				Table.Tag = string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3}", FirstPageTopMargin, LastPageBottomMargin, OtherPageTopMargin, OtherPageBottomMargin);
 		}
 
 		/// <summary>
