@@ -152,6 +152,7 @@ namespace Valvovo.Printing.UI
 
                 m_lastSearchText = SearchText;
                 m_results = new List<TextRange>(textSearch.FindAll(pattern));
+                m_resultIndex = 0;
             }
 
             SelectResult();
