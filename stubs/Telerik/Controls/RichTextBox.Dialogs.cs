@@ -3,8 +3,7 @@
 // model), its zoom and scroll values (kept as given), the presenter's caret and the page
 // presenter's canvas, the document statistics, the caret moves, the page margin presets, the
 // paragraph properties of a style and the default styles (a heading's linked to its character
-// style). Deleting text other than a selected field needs text offsets, which are not rebuilt: it
-// throws. Layout is not rebuilt either: a view point finds the caret's position.
+// style). Layout is not rebuilt: a view point finds the caret's position.
 using System;
 using System.Linq;
 using System.Windows;
@@ -42,21 +41,17 @@ namespace Telerik.Windows.Controls
             DocumentContentChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Fields show what their properties give when asked; there is no cached result to refresh.</summary>
+        /// <summary>Puts the field's result between its markers again.</summary>
         public void UpdateField(FieldRangeStart fieldStart)
         {
+            RadDocumentEditor.UpdateResult(fieldStart);
             DocumentContentChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Deletes the selected field range.</summary>
+        /// <summary>Deletes what is selected in the active document.</summary>
         public void Delete(bool deletePrevious)
         {
-            RadDocument document = ActiveDocumentEditor.Document;
-            FieldRangeStart field = document.Selection.AnnotationRangeStart;
-            if (field == null)
-                throw Stand.In("deleting text");
-            ActiveDocumentEditor.DeleteAnnotationRange(field);
-            document.Selection.Clear();
+            ActiveDocumentEditor.Delete(deletePrevious);
             DocumentContentChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -127,7 +122,7 @@ namespace Telerik.Windows.Documents.Model
 {
     public partial class DocumentPosition
     {
-        public void MoveToPosition(DocumentPosition position) => MoveTo(position.m_inline, position.m_paragraph);
+        public void MoveToPosition(DocumentPosition position) => MoveTo(position.m_inline, position.m_paragraph, position.m_offset);
 
         /// <summary>Moves to the inline before the current one in the document, if there is one.</summary>
         public void MoveToPreviousInline()

@@ -1,6 +1,6 @@
 // Stand-in for the RadRichTextBox members the project's windows use: its switches, UI layers
 // builder, dialogs, context menu and ruler, the editing context at the caret, its events, and the
-// changes it hands to the document editor (every field's display mode, tables, watermark, header
+// changes it hands to the document editor (every field's result, tables, watermark, header
 // and footer margins). The key-down notice is raised from WPF's; the document and active editor
 // changes by the Document and IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes
 // by the text and field changes (RichTextBox.Dialogs.cs); the print notices by Print, which drives
@@ -95,12 +95,13 @@ namespace Telerik.Windows.Controls
             PreviewEditorKeyDown?.Invoke(this, new PreviewEditorKeyEventArgs(e));
         }
 
-        /// <summary>Sets how every field of the document shows.</summary>
+        /// <summary>Puts every field's result between its markers again (a field shows its result
+        /// in every display mode).</summary>
         public void UpdateAllFields(FieldDisplayMode displayMode)
         {
-            foreach (FieldRangeStart start in Document.EnumerateChildrenOfType<FieldRangeStart>())
+            foreach (FieldRangeStart start in Document.EnumerateChildrenOfType<FieldRangeStart>().ToList())
                 if (start.Field != null)
-                    start.Field.DisplayMode = displayMode;
+                    RadDocumentEditor.UpdateResult(start);
         }
 
         public void InsertTable(int rows, int columns) => ActiveRadDocumentEditor.InsertTable(rows, columns);

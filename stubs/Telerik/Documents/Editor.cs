@@ -45,23 +45,30 @@ namespace Telerik.Windows.Documents.Model
 
         public RadDocument Document { get; }
 
-        /// <summary>Puts the field's start and end markers where the selected field range is (which
-        /// it replaces: what the old markers held stays between the new ones), or else before the
-        /// caret's inline, with nothing between them (a field's result needs layout).</summary>
+        /// <summary>Puts the field's start and end markers at the caret, in place of the selection,
+        /// with the field's result between them, and leaves the caret after the field.</summary>
         public void InsertField(Field field, FieldDisplayMode displayMode)
         {
-            FieldRangeStart selected = Document.Selection.AnnotationRangeStart;
-            Inline at = (Inline)selected ?? Document.CaretPosition.GetCurrentInline();
-            if (at?.Parent == null)
-                throw new InvalidOperationException("There is no position to insert the field at.");
-            field.DisplayMode = displayMode;
             var start = new FieldRangeStart { Field = field };
-            at.Parent.Children.AddBefore(at, start);
-            at.Parent.Children.AddAfter((Inline)selected?.End ?? start, new FieldRangeEnd { FieldRangeStart = start });
-            if (selected != null)
+            Put(start);
+            start.Parent.Children.AddAfter(start, new FieldRangeEnd { FieldRangeStart = start });
+            UpdateResult(start);
+            Document.CaretPosition.MoveToInline(start.End);
+        }
+
+        /// <summary>Puts the field's result (its result fragment's inlines) between its markers in
+        /// place of what they held; a span there before gives its formatting to the new spans.</summary>
+        internal static void UpdateResult(FieldRangeStart start)
+        {
+            var old = start.NextSibling as Span;
+            FieldRangeEnd end = start.End;
+            while (start.NextSibling != end)
+                start.Parent.Children.Remove(start.NextSibling);
+            foreach (Inline inline in start.Field.GetResultFragment().EnumerateChildrenOfType<Inline>().ToList())
             {
-                DeleteAnnotationRange(selected);
-                Document.Selection.Clear();
+                if (old != null && inline is Span span)
+                    span.CopyPropertiesFrom(old);
+                start.Parent.Children.AddBefore(end, inline);
             }
         }
 
@@ -148,6 +155,8 @@ namespace Telerik.Windows.Documents.Model
 
         public IEnumerable<TableCell> TableCells => m_cells;
 
+        internal bool IsAll => m_all;
+
         public void Clear()
         {
             AnnotationRangeStart = null;
@@ -191,13 +200,14 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    /// <summary>Inserts a page number where it stands; the number itself needs layout.</summary>
+    /// <summary>Inserts a page number where it stands. Layout is not rebuilt, so the document is
+    /// one page: the number is 1.</summary>
     public partial class PageField : CodeBasedField
     {
         public override string FieldTypeName => "PAGE";
 
         public override Field CreateInstance() => new PageField();
 
-        protected internal override DocumentFragment GetResultFragment() => throw Stand.In("layout");
+        protected internal override DocumentFragment GetResultFragment() => DocumentFragment.CreateFromInline(new Span("1"));
     }
 }

@@ -124,6 +124,7 @@ namespace Telerik.Windows.Documents.Model
             m_document = position.m_document;
             m_inline = position.m_inline;
             m_paragraph = position.m_paragraph;
+            m_offset = position.m_offset;
         }
 
         /// <summary>Raised after every move.</summary>
@@ -131,9 +132,16 @@ namespace Telerik.Windows.Documents.Model
 
         public bool IsPositionInsideTable => GetCurrentTableBox() != null;
 
-        public bool IsPositionAtTableCellStart => CurrentCell != null && GetCurrentInline() == CurrentCell.EnumerateChildrenOfType<Inline>().FirstOrDefault();
+        public bool IsPositionAtTableCellStart => CurrentCell != null && IsAtEdgeOf(CurrentCell, false);
 
-        public bool IsPositionAtTableCellEnd => CurrentCell != null && GetCurrentInline() == CurrentCell.EnumerateChildrenOfType<Inline>().LastOrDefault();
+        public bool IsPositionAtTableCellEnd => CurrentCell != null && IsAtEdgeOf(CurrentCell, true);
+
+        private bool IsAtEdgeOf(DocumentElement element, bool end)
+        {
+            var edge = new DocumentPosition(m_document);
+            edge.MoveToElement(element, end);
+            return Order().CompareTo(edge.Order()) == 0;
+        }
 
         public void MoveToStartOfDocumentElement(DocumentElement element) => MoveToElement(element, false);
 
@@ -147,7 +155,7 @@ namespace Telerik.Windows.Documents.Model
         {
             if (element is Inline inline)
             {
-                MoveToInline(inline);
+                MoveToInline(inline, end ? Length(inline) : 0);
             }
             else if (element != null)
             {
@@ -157,20 +165,20 @@ namespace Telerik.Windows.Documents.Model
         }
 
         /// <summary>Where the position stands in document order: the index, among the document's
-        /// elements, of its inline, or of its paragraph when that has none.</summary>
-        private int Order()
+        /// elements, of its inline, or of its paragraph when that has none; then its offset.</summary>
+        private (int, int) Order()
         {
             DocumentElement at = m_inline ?? (DocumentElement)m_paragraph ?? GetCurrentInline();
-            return m_document.EnumerateChildrenOfType<DocumentElement>().TakeWhile(e => e != at).Count();
+            return (m_document.EnumerateChildrenOfType<DocumentElement>().TakeWhile(e => e != at).Count(), m_offset);
         }
 
-        public static bool operator <(DocumentPosition a, DocumentPosition b) => a.Order() < b.Order();
+        public static bool operator <(DocumentPosition a, DocumentPosition b) => a.Order().CompareTo(b.Order()) < 0;
 
-        public static bool operator >(DocumentPosition a, DocumentPosition b) => a.Order() > b.Order();
+        public static bool operator >(DocumentPosition a, DocumentPosition b) => a.Order().CompareTo(b.Order()) > 0;
 
-        public static bool operator <=(DocumentPosition a, DocumentPosition b) => a.Order() <= b.Order();
+        public static bool operator <=(DocumentPosition a, DocumentPosition b) => a.Order().CompareTo(b.Order()) <= 0;
 
-        public static bool operator >=(DocumentPosition a, DocumentPosition b) => a.Order() >= b.Order();
+        public static bool operator >=(DocumentPosition a, DocumentPosition b) => a.Order().CompareTo(b.Order()) >= 0;
     }
 
     public partial class RadDocumentEditor
@@ -196,8 +204,14 @@ namespace Telerik.Windows.Documents.Model
 
         public void ChangeParagraphFlowDirection(FlowDirection flowDirection) => EnsureParagraph().FlowDirection = flowDirection;
 
-        /// <summary>Adds the text as a span at the end of the caret's paragraph.</summary>
-        public void Insert(string text) => InsertInline(new Span(text));
+        /// <summary>Puts the text at the caret, in place of the selection: into the span the caret
+        /// stands in, else as a new span.</summary>
+        public void Insert(string text)
+        {
+            DeleteSelection();
+            if (!Document.CaretPosition.InsertText(text))
+                InsertInline(new Span(text));
+        }
 
         /// <summary>Adds a table of empty paragraphs as InsertTable(Table) does.</summary>
         public void InsertTable(int rows, int columns)
@@ -213,10 +227,12 @@ namespace Telerik.Windows.Documents.Model
             InsertTable(table);
         }
 
-        /// <summary>Adds the table after the caret's paragraph (or at the end of the document) and
-        /// puts the caret in its first cell.</summary>
+        /// <summary>Adds the table after the caret's paragraph (or at the end of the document), gives
+        /// each cell without content an empty paragraph, and puts the caret in its first cell.</summary>
         public void InsertTable(Table table)
         {
+            foreach (TableCell cell in table.EnumerateChildrenOfType<TableCell>().Where(c => c.Blocks.Count == 0))
+                cell.Blocks.Add(new Paragraph());
             Paragraph at = CurrentParagraph;
             if (at?.Parent != null)
                 at.Parent.Children.AddAfter(at, table);

@@ -318,13 +318,16 @@ namespace Telerik.Windows.Documents.Model
         public IEnumerable<T> EnumerateChildrenOfType<T>() where T : DocumentElement => m_document.EnumerateChildrenOfType<T>();
     }
 
-    /// <summary>A place in a document, held as the paragraph and the inline it stands at. The boxes
+    /// <summary>A place in a document, held as the paragraph and the inline it stands at, and the
+    /// offset in that inline: the characters of a span before the place, or 1 when it stands after
+    /// another inline (at a field's end marker it stands after the field with offset 0). The boxes
     /// it hands out name the elements there; their measures need layout, which is not rebuilt.</summary>
     public partial class DocumentPosition
     {
         private readonly RadDocument m_document;
         private Inline m_inline;
         private Paragraph m_paragraph;
+        private int m_offset;
 
         public DocumentPosition(RadDocument document)
         {
@@ -333,21 +336,65 @@ namespace Telerik.Windows.Documents.Model
 
         public Inline GetCurrentInline() => m_inline ?? m_document.EnumerateChildrenOfType<Inline>().FirstOrDefault();
 
-        public void MoveToInline(Inline inline) => MoveTo(inline, inline?.GetParentOfType<Paragraph>());
+        public void MoveToInline(Inline inline) => MoveToInline(inline, 0);
+
+        internal void MoveToInline(Inline inline, int offset) => MoveTo(inline, inline?.GetParentOfType<Paragraph>(), offset);
 
         public void MoveToFirstPositionInDocument() => MoveToParagraph(m_document.EnumerateChildrenOfType<Paragraph>().FirstOrDefault(), false);
 
         public void MoveToLastPositionInDocument() => MoveToParagraph(m_document.EnumerateChildrenOfType<Paragraph>().LastOrDefault(), true);
 
         private void MoveToParagraph(Paragraph paragraph, bool end) =>
-            MoveTo(paragraph == null ? null : end ? paragraph.Inlines.Last : paragraph.Inlines.First, paragraph);
+            MoveTo(paragraph == null ? null : end ? paragraph.Inlines.Last : paragraph.Inlines.First, paragraph, end ? Length(paragraph?.Inlines.Last) : 0);
 
         /// <summary>The moves end here, which raises PositionChanged.</summary>
-        private void MoveTo(Inline inline, Paragraph paragraph)
+        private void MoveTo(Inline inline, Paragraph paragraph, int offset)
         {
             m_inline = inline;
             m_paragraph = paragraph;
+            m_offset = offset;
             PositionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>The offset at the inline's end: a span's text length, 0 at an end marker (or
+        /// none), else 1.</summary>
+        internal static int Length(Inline inline) => inline is Span span ? span.Text?.Length ?? 0 : inline == null || inline is FieldRangeEnd ? 0 : 1;
+
+        /// <summary>Moves to the place before the inline in the paragraph (its end when null): the end
+        /// of the inline before, else the start of that inline.</summary>
+        internal void MoveBefore(Paragraph paragraph, Inline next)
+        {
+            var previous = (Inline)(next == null ? paragraph.Inlines.Last : next.PreviousSibling);
+            MoveTo(previous ?? next, paragraph, Length(previous));
+        }
+
+        /// <summary>The inline that an inline put here goes before (null: the end of the paragraph);
+        /// a span the position stands inside is split here.</summary>
+        internal Inline SplitHere()
+        {
+            Inline at = m_paragraph == null ? GetCurrentInline() : m_inline;
+            if (at?.Parent == null)
+                return null;
+            if (at is Span span && m_offset > 0 && m_offset < Length(span))
+            {
+                var rest = (Span)span.CreateDeepCopy();
+                rest.Text = span.Text.Substring(m_offset);
+                span.Text = span.Text.Substring(0, m_offset);
+                span.Parent.Children.AddAfter(span, rest);
+                return rest;
+            }
+            return m_offset > 0 || at is FieldRangeEnd ? (Inline)at.NextSibling : at;
+        }
+
+        /// <summary>Puts the text into the span the position stands in and moves past it; false when
+        /// it stands in none.</summary>
+        internal bool InsertText(string text)
+        {
+            if (!(m_inline is Span span) || span.Parent == null)
+                return false;
+            span.Text = (span.Text ?? "").Insert(m_offset, text);
+            MoveTo(span, m_paragraph, m_offset + text.Length);
+            return true;
         }
 
         private Paragraph CurrentParagraph => m_paragraph ?? GetCurrentInline()?.GetParentOfType<Paragraph>();

@@ -1,4 +1,4 @@
-// Stand-in for Telerik's code-based fields: a field keeps its properties and its display mode.
+// Stand-in for Telerik's code-based fields: a field keeps its properties.
 // Field codes are written and parsed only by the RTF and Word formats, whose import and field
 // codes are not rebuilt (the XAML format stores a field by its [XamlSerializable] properties), so
 // the code builder and the field factory keep nothing.
@@ -14,8 +14,6 @@ namespace Telerik.Windows.Documents.Model.Fields
         public RadDocument Document => FieldStart?.Document;
 
         public abstract string FieldTypeName { get; }
-
-        public FieldDisplayMode DisplayMode { get; set; }
 
         protected CodeBuilder CodeBuilder { get; } = new CodeBuilder();
 

@@ -1,6 +1,6 @@
 // Stand-in for the document-model and editor members the project's window commands use: paragraph
 // spacing and indent, cell borders, cell width and content alignment, a span's font size, deleting
-// a selected field range or the content of selected cells, inserting an inline, clearing a local
+// what is selected, inserting an inline at the caret, clearing a local
 // property, the section defaults of a document, the default style names, style span and padding
 // properties, header/footer linking, the watermark image size, floating image wrapping, a picture
 // from a stream, and the image codec registry (no custom decoders). All act on the model directly;
@@ -169,16 +169,27 @@ namespace Telerik.Windows.Documents.Model
         /// <summary>Gives every side of the selected cells this border.</summary>
         public void ChangeTableCellBorders(Border border) => ChangeTableCellBorders(new TableCellBorders(border));
 
-        /// <summary>Deletes the selected field range with what it holds, or the content of the
-        /// selected cells (each keeps an empty paragraph). Deleting text by character needs text
-        /// offsets, which are not rebuilt.</summary>
+        /// <summary>Deletes what is selected. Deleting by character, with nothing selected, is not
+        /// rebuilt: nothing in the project does it.</summary>
         public void Delete(bool deletePrevious)
         {
-            FieldRangeStart start = Document.Selection.AnnotationRangeStart;
-            List<TableCell> cells = Document.Selection.TableCells.ToList();
+            if (!DeleteSelection())
+                throw Stand.In("deleting by character");
+        }
+
+        /// <summary>Deletes the selected field range with what it holds, the content of the selected
+        /// cells (each keeps an empty paragraph), or of the whole document (its first paragraph stays,
+        /// emptied), and puts the caret where it was; false when nothing is selected.</summary>
+        private bool DeleteSelection()
+        {
+            DocumentSelection selection = Document.Selection;
+            FieldRangeStart start = selection.AnnotationRangeStart;
+            List<TableCell> cells = selection.TableCells.ToList();
             if (start != null)
             {
+                var paragraph = (Paragraph)start.Parent;
                 DocumentElement end = start.End;
+                var after = (Inline)end?.NextSibling;
                 DocumentElement element = start;
                 while (element != null)
                 {
@@ -186,6 +197,7 @@ namespace Telerik.Windows.Documents.Model
                     element.Parent?.Children.Remove(element);
                     element = next;
                 }
+                Document.CaretPosition.MoveBefore(paragraph, after);
             }
             else if (cells.Count > 0)
             {
@@ -194,19 +206,46 @@ namespace Telerik.Windows.Documents.Model
                     cell.Blocks.Clear();
                     cell.Blocks.Add(new Paragraph());
                 }
+                Document.CaretPosition.MoveToStartOfDocumentElement(cells[0]);
+            }
+            else if (selection.IsAll)
+            {
+                Paragraph first = Document.EnumerateChildrenOfType<Paragraph>().FirstOrDefault();
+                foreach (Section section in Document.Sections)
+                    section.Blocks.Clear();
+                if (first != null)
+                {
+                    first.Inlines.Clear();
+                    Document.Sections.First.Blocks.Add(first);
+                }
+                Document.CaretPosition.MoveToFirstPositionInDocument();
             }
             else
             {
-                throw Stand.In("deleting text");
+                return false;
             }
-            Document.Selection.Clear();
+            selection.Clear();
+            return true;
         }
 
-        /// <summary>Adds the inline at the end of the caret's paragraph.</summary>
+        /// <summary>Puts the inline at the caret, in place of the selection, and leaves the caret
+        /// after it.</summary>
         public void InsertInline(Inline inline)
         {
-            EnsureParagraph().Inlines.Add(inline);
-            Document.CaretPosition.MoveToInline(inline);
+            Put(inline);
+            Document.CaretPosition.MoveToEndOfDocumentElement(inline);
+        }
+
+        /// <summary>Puts the inline at the caret: before the inline there (a span it stands inside is
+        /// split), or else at the end of the caret's paragraph.</summary>
+        private void Put(Inline inline)
+        {
+            DeleteSelection();
+            Inline before = Document.CaretPosition.SplitHere();
+            if (before != null)
+                before.Parent.Children.AddBefore(before, inline);
+            else
+                EnsureParagraph().Inlines.Add(inline);
         }
     }
 
