@@ -139,11 +139,12 @@ namespace Telerik.Windows.Documents.Model
         public bool IsEnabled { get; set; } = true;
     }
 
-    /// <summary>What is selected: a field range, table cells, or the whole document.</summary>
+    /// <summary>What is selected: a field range, table cells, text in spans, or the whole document.</summary>
     public partial class DocumentSelection
     {
         private readonly RadDocument m_document;
         private readonly List<TableCell> m_cells = new List<TableCell>();
+        private readonly List<Selection.SelectionRange> m_textRanges = new List<Selection.SelectionRange>();
         private bool m_all;
 
         public DocumentSelection(RadDocument document)
@@ -157,10 +158,13 @@ namespace Telerik.Windows.Documents.Model
 
         internal bool IsAll => m_all;
 
+        internal IEnumerable<Selection.SelectionRange> TextRanges => m_textRanges;
+
         public void Clear()
         {
             AnnotationRangeStart = null;
             m_cells.Clear();
+            m_textRanges.Clear();
             m_all = false;
         }
 

@@ -96,13 +96,21 @@ namespace Telerik.Windows.Documents.Model
             m_selectionStart = new DocumentPosition(position);
         }
 
-        /// <summary>Ranges are held as whole cells: a start and end in one table cell select that
-        /// cell.</summary>
+        /// <summary>A start and end in one span select the text between them; else a start and end
+        /// in one table cell select that cell.</summary>
         public void AddSelectionEnd(DocumentPosition position)
         {
             TableCell cell = position.CurrentCell;
-            if (cell != null && m_selectionStart?.CurrentCell == cell)
+            if (m_selectionStart != null && m_selectionStart.IsInSpanOf(position))
+            {
+                AnnotationRangeStart = null;
+                m_all = false;
+                m_textRanges.Add(new Selection.SelectionRange(m_selectionStart, new DocumentPosition(position)));
+            }
+            else if (cell != null && m_selectionStart?.CurrentCell == cell)
+            {
                 AddTableCellToSelection(cell);
+            }
             m_selectionStart = null;
         }
 
@@ -166,10 +174,20 @@ namespace Telerik.Windows.Documents.Model
 
         /// <summary>Where the position stands in document order: the index, among the document's
         /// elements, of its inline, or of its paragraph when that has none; then its offset.</summary>
-        private (int, int) Order()
+        internal (int, int) Order()
         {
             DocumentElement at = m_inline ?? (DocumentElement)m_paragraph ?? GetCurrentInline();
             return (m_document.EnumerateChildrenOfType<DocumentElement>().TakeWhile(e => e != at).Count(), m_offset);
+        }
+
+        internal bool IsInSpanOf(DocumentPosition other) => m_inline is Span && m_inline == other.m_inline;
+
+        /// <summary>Removes the text of the position's span from here to the other position in it.</summary>
+        internal void DeleteTextTo(DocumentPosition end)
+        {
+            var span = (Span)m_inline;
+            int from = Math.Min(m_offset, Length(span));
+            span.Text = span.Text.Remove(from, Math.Min(end.m_offset, Length(span)) - from);
         }
 
         public static bool operator <(DocumentPosition a, DocumentPosition b) => a.Order().CompareTo(b.Order()) < 0;

@@ -347,12 +347,13 @@ namespace Telerik.Windows.Documents.Model
         private void MoveToParagraph(Paragraph paragraph, bool end) =>
             MoveTo(paragraph == null ? null : end ? paragraph.Inlines.Last : paragraph.Inlines.First, paragraph, end ? Length(paragraph?.Inlines.Last) : 0);
 
-        /// <summary>The moves end here, which raises PositionChanged.</summary>
+        /// <summary>The moves end here, which raises PositionChanged; the offset goes no further than
+        /// the inline's end (a span's text may have become shorter since the offset was taken).</summary>
         private void MoveTo(Inline inline, Paragraph paragraph, int offset)
         {
             m_inline = inline;
             m_paragraph = paragraph;
-            m_offset = offset;
+            m_offset = Math.Min(offset, Length(inline));
             PositionChanged?.Invoke(this, EventArgs.Empty);
         }
 

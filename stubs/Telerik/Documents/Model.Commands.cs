@@ -13,6 +13,7 @@ using System.Windows;
 using System.Windows.Media;
 using Telerik.Windows.Documents.Layout;
 using Telerik.Windows.Documents.Model.Styles;
+using Telerik.Windows.Documents.Selection;
 
 namespace Telerik.Windows.Documents.Model
 {
@@ -178,8 +179,9 @@ namespace Telerik.Windows.Documents.Model
         }
 
         /// <summary>Deletes the selected field range with what it holds, the content of the selected
-        /// cells (each keeps an empty paragraph), or of the whole document (its first paragraph stays,
-        /// emptied), and puts the caret where it was; false when nothing is selected.</summary>
+        /// cells (each keeps an empty paragraph), the selected text, or the content of the whole
+        /// document (its first paragraph stays, emptied), and puts the caret where it was; false when
+        /// nothing is selected.</summary>
         private bool DeleteSelection()
         {
             DocumentSelection selection = Document.Selection;
@@ -207,6 +209,13 @@ namespace Telerik.Windows.Documents.Model
                     cell.Blocks.Add(new Paragraph());
                 }
                 Document.CaretPosition.MoveToStartOfDocumentElement(cells[0]);
+            }
+            else if (selection.TextRanges.Any())
+            {
+                List<SelectionRange> ranges = selection.TextRanges.OrderBy(r => r.StartPosition.Order()).ToList();
+                for (int i = ranges.Count - 1; i >= 0; i--)
+                    ranges[i].StartPosition.DeleteTextTo(ranges[i].EndPosition);
+                Document.CaretPosition.MoveToPosition(ranges[0].StartPosition);
             }
             else if (selection.IsAll)
             {

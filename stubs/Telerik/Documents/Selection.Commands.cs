@@ -1,5 +1,6 @@
 // Stand-in for Telerik's selection ranges as the window commands read them: each selected table
-// cell is a range from its start to its end (a whole-document selection is one range); the
+// cell is a range from its start to its end, and so is each selected text (a whole-document
+// selection is one range); the
 // ChildIndex of row and cell boxes names the element's place in its parent, which needs no layout.
 // Updates are not batched: BeginUpdate/EndUpdate do nothing.
 using System.Collections;
@@ -48,14 +49,15 @@ namespace Telerik.Windows.Documents.Model
 {
     public partial class DocumentSelection
     {
-        /// <summary>The selected ranges: one for each selected cell, or one for the whole document.</summary>
+        /// <summary>The selected ranges: one for each selected cell and each selected text, or one for
+        /// the whole document.</summary>
         public SelectionRangeCollection Ranges
         {
             get
             {
                 IEnumerable<SelectionRange> ranges = m_all
                     ? new[] { Range(m_document.EnumerateChildrenOfType<Paragraph>().FirstOrDefault(), m_document.EnumerateChildrenOfType<Paragraph>().LastOrDefault()) }
-                    : m_cells.Select(c => Range(c.EnumerateChildrenOfType<Paragraph>().FirstOrDefault(), c.EnumerateChildrenOfType<Paragraph>().LastOrDefault()));
+                    : m_cells.Select(c => Range(c.EnumerateChildrenOfType<Paragraph>().FirstOrDefault(), c.EnumerateChildrenOfType<Paragraph>().LastOrDefault())).Concat(m_textRanges);
                 return new SelectionRangeCollection(ranges);
             }
         }

@@ -1,7 +1,8 @@
 // Stand-in for Telerik's document text search (Telerik.Windows.Documents.TextSearch) and its text
-// ranges. The stand-in's document positions do not mark places inside a span's text, so searching
-// is not rebuilt: FindAll throws.
+// ranges: the pattern is matched inside each span's text, and a match is the range from its first
+// character to the place after its last.
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Telerik.Windows.Documents.Model;
 
@@ -9,11 +10,27 @@ namespace Telerik.Windows.Documents.TextSearch
 {
     public partial class DocumentTextSearch
     {
+        private readonly RadDocument m_document;
+        private readonly RegexOptions m_options;
+
         public DocumentTextSearch(RadDocument document, RegexOptions options)
         {
+            m_document = document;
+            m_options = options;
         }
 
-        public IEnumerable<TextRange> FindAll(string regex) => throw Stand.In("text search");
+        public IEnumerable<TextRange> FindAll(string regex) =>
+            m_document.EnumerateChildrenOfType<Span>()
+                .SelectMany(span => Regex.Matches(span.Text ?? "", regex, m_options)
+                    .Select(match => new TextRange(At(span, match.Index), At(span, match.Index + match.Length))))
+                .ToList();
+
+        private DocumentPosition At(Span span, int offset)
+        {
+            var position = new DocumentPosition(m_document);
+            position.MoveToInline(span, offset);
+            return position;
+        }
     }
 
     public partial class TextRange
