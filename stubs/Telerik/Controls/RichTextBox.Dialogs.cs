@@ -29,17 +29,9 @@ namespace Telerik.Windows.Controls
 
         public void ScrollToVerticalOffset(double offset) => VerticalScrollBar.Value = offset;
 
-        public void Insert(string text)
-        {
-            ActiveRadDocumentEditor.Insert(text);
-            DocumentContentChanged?.Invoke(this, EventArgs.Empty);
-        }
+        public void Insert(string text) => ActiveRadDocumentEditor.Insert(text);
 
-        public void InsertField(Field field, FieldDisplayMode displayMode)
-        {
-            ActiveDocumentEditor.InsertField(field, displayMode);
-            DocumentContentChanged?.Invoke(this, EventArgs.Empty);
-        }
+        public void InsertField(Field field, FieldDisplayMode displayMode) => ActiveDocumentEditor.InsertField(field, displayMode);
 
         /// <summary>Puts the field's result between its markers again.</summary>
         public void UpdateField(FieldRangeStart fieldStart)
@@ -49,11 +41,7 @@ namespace Telerik.Windows.Controls
         }
 
         /// <summary>Deletes what is selected in the active document.</summary>
-        public void Delete(bool deletePrevious)
-        {
-            ActiveDocumentEditor.Delete(deletePrevious);
-            DocumentContentChanged?.Invoke(this, EventArgs.Empty);
-        }
+        public void Delete(bool deletePrevious) => ActiveDocumentEditor.Delete(deletePrevious);
 
         /// <summary>Colours the span at the caret.</summary>
         public void ChangeTextForeColor(Color color)
@@ -64,11 +52,11 @@ namespace Telerik.Windows.Controls
 
         public void ChangeParagraphFlowDirection(FlowDirection flowDirection) => ActiveDocumentEditor.ChangeParagraphFlowDirection(flowDirection);
 
-        public void ChangeSectionPageSize(Size size) => new RadDocumentEditor(Document).ChangeSectionPageSize(size);
+        public void ChangeSectionPageSize(Size size) => EditorOf(Document).ChangeSectionPageSize(size);
 
-        public void ChangeSectionPageOrientation(PageOrientation orientation) => new RadDocumentEditor(Document).ChangeSectionPageOrientation(orientation);
+        public void ChangeSectionPageOrientation(PageOrientation orientation) => EditorOf(Document).ChangeSectionPageOrientation(orientation);
 
-        public void ChangeSectionPageMargin(Telerik.Windows.Documents.Layout.Padding margin) => new RadDocumentEditor(Document).ChangeSectionPageMargin(margin);
+        public void ChangeSectionPageMargin(Telerik.Windows.Documents.Layout.Padding margin) => EditorOf(Document).ChangeSectionPageMargin(margin);
 
         public DocumentStatisticsInfo GetStatisticsInfo() =>
             new DocumentStatisticsInfo(Document.EnumerateChildrenOfType<Span>().Sum(s => s.Text?.Length ?? 0));

@@ -3,10 +3,11 @@
 // changes it hands to the document editor (every field's result, tables, watermark, header
 // and footer margins). The key-down notice is raised from WPF's; the document and active editor
 // changes by the Document and IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes
-// by the text and field changes (RichTextBox.Dialogs.cs); the print notices by Print, which drives
-// no printer. The command and page events are not raised, since commands report nothing and
-// nothing is laid out. Rendering and the dialogs themselves are not rebuilt: the active presenter
-// shows the document as one page.
+// by every change of the box's editors and after the document is replaced (RichTextBox.cs), and
+// by UpdateField (RichTextBox.Dialogs.cs); the print notices by Print, which drives no printer.
+// The command and page events are not raised, since commands report nothing and nothing is laid
+// out. Rendering and the dialogs themselves are not rebuilt: the active presenter shows the
+// document as one page.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -106,11 +107,11 @@ namespace Telerik.Windows.Controls
 
         public void InsertTable(int rows, int columns) => ActiveRadDocumentEditor.InsertTable(rows, columns);
 
-        public void SetWatermark(DocumentWatermarkSettings settings) => new RadDocumentEditor(Document).SetWatermark(settings);
+        public void SetWatermark(DocumentWatermarkSettings settings) => EditorOf(Document).SetWatermark(settings);
 
-        public void ChangeSectionHeaderTopMargin(double margin) => new RadDocumentEditor(Document).ChangeSectionHeaderTopMargin(margin);
+        public void ChangeSectionHeaderTopMargin(double margin) => EditorOf(Document).ChangeSectionHeaderTopMargin(margin);
 
-        public void ChangeSectionFooterBottomMargin(double margin) => new RadDocumentEditor(Document).ChangeSectionFooterBottomMargin(margin);
+        public void ChangeSectionFooterBottomMargin(double margin) => EditorOf(Document).ChangeSectionFooterBottomMargin(margin);
 
         /// <summary>No printer is driven: the print starts and completes at once, printing nothing.</summary>
         public void Print(PrintDialog printDialog, PrintSettings settings)

@@ -1,11 +1,12 @@
 // Stand-in for Telerik's RadRichTextBox as the table settings editor reaches it: it keeps its
 // document and hands out an editor for it (or for the header or footer being edited), telling when
-// either changes; it lays out and draws nothing. Also the table styles gallery and the ParentOfType
-// tree walk.
+// either changes and when the editor changes the content; it lays out and draws nothing. Also the
+// table styles gallery and the ParentOfType tree walk.
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
+using System.Windows.Threading;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.Model.Styles;
 using Telerik.Windows.Documents.UI;
@@ -31,7 +32,9 @@ namespace Telerik.Windows.Controls
         private RadDocument m_document = new RadDocument();
         private bool m_isInHeaderFooterEditMode;
 
-        /// <summary>Replacing the document raises DocumentChanging before and DocumentChanged after.</summary>
+        /// <summary>Replacing the document raises DocumentChanging before and DocumentChanged after,
+        /// and DocumentContentChanged once the dispatcher is done with the work at hand (as the box
+        /// does once it has laid the new document out).</summary>
         public RadDocument Document
         {
             get => m_document;
@@ -40,6 +43,7 @@ namespace Telerik.Windows.Controls
                 DocumentChanging?.Invoke(this, EventArgs.Empty);
                 m_document = value;
                 DocumentChanged?.Invoke(this, EventArgs.Empty);
+                Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new Action(() => DocumentContentChanged?.Invoke(this, EventArgs.Empty)));
             }
         }
 
@@ -79,9 +83,13 @@ namespace Telerik.Windows.Controls
                     Section section = Document.Sections.First;
                     active = (m_headerFooterContext.IsHeaderFocused ? section.Headers.Default.Body : section.Footers.Default.Body) ?? Document;
                 }
-                return new RadDocumentEditor(active);
+                return EditorOf(active);
             }
         }
+
+        /// <summary>An editor of the document whose every change raises DocumentContentChanged.</summary>
+        private RadDocumentEditor EditorOf(RadDocument document) =>
+            new RadDocumentEditor(document, () => DocumentContentChanged?.Invoke(this, EventArgs.Empty));
     }
 
     public static partial class ParentOfTypeExtensions

@@ -38,12 +38,29 @@ namespace Telerik.Windows.Documents.Model
 
     public partial class RadDocumentEditor : IDocumentEditor
     {
+        private readonly Action m_changed;
+
         public RadDocumentEditor(RadDocument document)
         {
             Document = document;
         }
 
+        /// <summary>An editor that calls back after each change it makes (a box's editor, whose box
+        /// then raises DocumentContentChanged).</summary>
+        internal RadDocumentEditor(RadDocument document, Action changed) : this(document)
+        {
+            m_changed = changed;
+        }
+
         public RadDocument Document { get; }
+
+        private void Changed() => m_changed?.Invoke();
+
+        private void Change(Action change)
+        {
+            change();
+            Changed();
+        }
 
         /// <summary>Puts the field's start and end markers at the caret, in place of the selection,
         /// with the field's result between them, and leaves the caret after the field.</summary>
@@ -54,6 +71,7 @@ namespace Telerik.Windows.Documents.Model
             start.Parent.Children.AddAfter(start, new FieldRangeEnd { FieldRangeStart = start });
             UpdateResult(start);
             Document.CaretPosition.MoveToInline(start.End);
+            Changed();
         }
 
         /// <summary>Puts the field's result (its result fragment's inlines) between its markers in
@@ -78,11 +96,13 @@ namespace Telerik.Windows.Documents.Model
             FieldRangeEnd end = rangeStart.End;
             end?.Parent.Children.Remove(end);
             rangeStart.Parent?.Children.Remove(rangeStart);
+            Changed();
         }
 
         public void DeleteTableRow(TableRow row)
         {
             row.Table?.Rows.Remove(row);
+            Changed();
         }
 
         /// <summary>Sets the watermark on every header of every section.</summary>
@@ -94,16 +114,19 @@ namespace Telerik.Windows.Documents.Model
                 section.Headers.First.WatermarkSettings = settings;
                 section.Headers.Even.WatermarkSettings = settings;
             }
+            Changed();
         }
 
         public void ChangeTableGridColumnWidth(Table table, int columnIndex, TableWidthUnit width)
         {
             table.Grid.Columns[columnIndex].PreferredWidth = width;
+            Changed();
         }
 
         public void ChangeTableRowHeight(TableRow row, double height)
         {
             row.Height = height;
+            Changed();
         }
 
         /// <summary>Colours the selected cells, or else the cell at the caret.</summary>
@@ -111,6 +134,7 @@ namespace Telerik.Windows.Documents.Model
         {
             foreach (TableCell cell in SelectedOrCurrentTableCells())
                 cell.Background = color;
+            Changed();
         }
 
         /// <summary>Aligns the content of the selected cells, or else of the cell at the caret.</summary>
@@ -121,6 +145,7 @@ namespace Telerik.Windows.Documents.Model
                 cell.TextAlignment = textAlignment;
                 cell.VerticalAlignment = verticalAlignment;
             }
+            Changed();
         }
 
         /// <summary>The selected cells, or else the cell at the caret (none outside a table).</summary>

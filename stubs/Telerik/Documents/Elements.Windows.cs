@@ -208,26 +208,28 @@ namespace Telerik.Windows.Documents.Model
         private Paragraph CurrentParagraph =>
             Document.CaretPosition.GetCurrentParagraphBox()?.AssociatedParagraph ?? Document.EnumerateChildrenOfType<Paragraph>().LastOrDefault();
 
-        public void ChangeSectionPageSize(Size size) => EnsureSection().PageSize = size;
+        public void ChangeSectionPageSize(Size size) => Change(() => EnsureSection().PageSize = size);
 
-        public void ChangeSectionPageOrientation(PageOrientation orientation) => EnsureSection().PageOrientation = orientation;
+        public void ChangeSectionPageOrientation(PageOrientation orientation) => Change(() => EnsureSection().PageOrientation = orientation);
 
-        public void ChangeSectionPageMargin(Padding margin) => EnsureSection().PageMargin = margin;
+        public void ChangeSectionPageMargin(Padding margin) => Change(() => EnsureSection().PageMargin = margin);
 
-        public void ChangeSectionHeaderTopMargin(double margin) => EnsureSection().HeaderTopMargin = margin;
+        public void ChangeSectionHeaderTopMargin(double margin) => Change(() => EnsureSection().HeaderTopMargin = margin);
 
-        public void ChangeSectionFooterBottomMargin(double margin) => EnsureSection().FooterBottomMargin = margin;
+        public void ChangeSectionFooterBottomMargin(double margin) => Change(() => EnsureSection().FooterBottomMargin = margin);
 
-        public void ChangeParagraphTextAlignment(RadTextAlignment alignment) => EnsureParagraph().TextAlignment = alignment;
+        public void ChangeParagraphTextAlignment(RadTextAlignment alignment) => Change(() => EnsureParagraph().TextAlignment = alignment);
 
-        public void ChangeParagraphFlowDirection(FlowDirection flowDirection) => EnsureParagraph().FlowDirection = flowDirection;
+        public void ChangeParagraphFlowDirection(FlowDirection flowDirection) => Change(() => EnsureParagraph().FlowDirection = flowDirection);
 
         /// <summary>Puts the text at the caret, in place of the selection: into the span the caret
         /// stands in, else as a new span.</summary>
         public void Insert(string text)
         {
             DeleteSelection();
-            if (!Document.CaretPosition.InsertText(text))
+            if (Document.CaretPosition.InsertText(text))
+                Changed();
+            else
                 InsertInline(new Span(text));
         }
 
@@ -257,6 +259,7 @@ namespace Telerik.Windows.Documents.Model
             else
                 EnsureSection().Blocks.Add(table);
             Document.CaretPosition.MoveToStartOfDocumentElement(table);
+            Changed();
         }
 
         /// <summary>Adds a row of empty cells, shaped like the caret's row, below it.</summary>
@@ -269,6 +272,7 @@ namespace Telerik.Windows.Documents.Model
             foreach (TableCell cell in current.Cells)
                 row.Cells.Add(CreateEmptyCell(cell.ColumnSpan));
             current.Table.Rows.AddAfter(current, row);
+            Changed();
         }
 
         /// <summary>A cell holding one empty paragraph.</summary>

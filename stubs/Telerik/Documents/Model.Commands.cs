@@ -144,20 +144,21 @@ namespace Telerik.Windows.Documents.Model
         {
         }
 
-        public void ChangeParagraphSpacingBefore(double spacingBefore) => EnsureParagraph().SpacingBefore = spacingBefore;
+        public void ChangeParagraphSpacingBefore(double spacingBefore) => Change(() => EnsureParagraph().SpacingBefore = spacingBefore);
 
-        public void ChangeParagraphSpacingAfter(double spacingAfter) => EnsureParagraph().SpacingAfter = spacingAfter;
+        public void ChangeParagraphSpacingAfter(double spacingAfter) => Change(() => EnsureParagraph().SpacingAfter = spacingAfter);
 
-        public void ChangeParagraphLineSpacing(double lineSpacing) => EnsureParagraph().LineSpacing = lineSpacing;
+        public void ChangeParagraphLineSpacing(double lineSpacing) => Change(() => EnsureParagraph().LineSpacing = lineSpacing);
 
         /// <summary>Moves the caret's paragraph one tab stop (half an inch) right.</summary>
-        public void IncrementParagraphLeftIndent() => EnsureParagraph().LeftIndent += 48;
+        public void IncrementParagraphLeftIndent() => Change(() => EnsureParagraph().LeftIndent += 48);
 
         /// <summary>Moves the caret's paragraph one tab stop left, not past the margin.</summary>
         public void DecrementParagraphLeftIndent()
         {
             Paragraph paragraph = EnsureParagraph();
             paragraph.LeftIndent = System.Math.Max(0, paragraph.LeftIndent - 48);
+            Changed();
         }
 
         /// <summary>Gives the selected cells, or else the cell at the caret, these borders.</summary>
@@ -165,6 +166,7 @@ namespace Telerik.Windows.Documents.Model
         {
             foreach (TableCell cell in SelectedOrCurrentTableCells())
                 cell.Borders = borders;
+            Changed();
         }
 
         /// <summary>Gives every side of the selected cells this border.</summary>
@@ -176,6 +178,7 @@ namespace Telerik.Windows.Documents.Model
         {
             if (!DeleteSelection())
                 throw Stand.In("deleting by character");
+            Changed();
         }
 
         /// <summary>Deletes the selected field range with what it holds, the content of the selected
@@ -243,6 +246,7 @@ namespace Telerik.Windows.Documents.Model
         {
             Put(inline);
             Document.CaretPosition.MoveToEndOfDocumentElement(inline);
+            Changed();
         }
 
         /// <summary>Puts the inline at the caret: before the inline there (a span it stands inside is
