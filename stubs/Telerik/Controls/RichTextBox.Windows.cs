@@ -1,13 +1,13 @@
 // Stand-in for the RadRichTextBox members the project's windows use: its switches, UI layers
 // builder, dialogs, context menu and ruler, the editing context at the caret, its events, and the
 // changes it hands to the document editor (every field's result, tables, watermark, header
-// and footer margins). The key-down notice is raised from WPF's; the document and active editor
-// changes by the Document and IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes
-// by every change of the box's editors and after the document is replaced (RichTextBox.cs), and
-// by UpdateField (RichTextBox.Dialogs.cs); the print notices by Print, which drives no printer.
-// The command and page events are not raised, since commands report nothing and nothing is laid
-// out. Rendering and the dialogs themselves are not rebuilt: the active presenter shows the
-// document as one page.
+// and footer margins). The key-down notice is raised from WPF's, and typed text goes in through the
+// insert text command; the document and active editor changes by the Document and
+// IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes by every change of the box's
+// editors and after the document is replaced (RichTextBox.cs), and by UpdateField
+// (RichTextBox.Dialogs.cs); the print notices by Print, which drives no printer. The command and
+// page events are not raised, since commands report nothing and nothing is laid out. Rendering
+// and the dialogs themselves are not rebuilt: the active presenter shows the document as one page.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -94,6 +94,17 @@ namespace Telerik.Windows.Controls
         {
             base.OnPreviewKeyDown(e);
             PreviewEditorKeyDown?.Invoke(this, new PreviewEditorKeyEventArgs(e));
+        }
+
+        /// <summary>Typed text that no handler took goes in through the insert text command (which
+        /// CommandExecuting may cancel).</summary>
+        protected override void OnTextInput(TextCompositionEventArgs e)
+        {
+            base.OnTextInput(e);
+            if (e.Handled || e.Text.Length == 0 || char.IsControl(e.Text[0]))
+                return;
+            new InsertTextCommand(this).Execute(e.Text);
+            e.Handled = true;
         }
 
         /// <summary>Puts every field's result between its markers again (a field shows its result

@@ -2,8 +2,9 @@
 // this project uses: a command runs ExecuteOverride when it can execute, and not in a read-only box
 // unless it says so; the rich text box is told before each command runs (CommandExecuting) and may
 // cancel it. The header/footer commands switch the box's edit mode, the cell content alignment
-// command sets the cells' alignment through the document editor; the formatting and editing
-// commands are known only by their type here and do not rebuild text formatting.
+// command sets the cells' alignment through the document editor, the insert text command inserts
+// its text at the caret; the other formatting and editing commands are known only by their type
+// here and do not rebuild text formatting.
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -93,7 +94,6 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
     }
 
     public partial class DeleteCommand : StandInEditorCommand { public DeleteCommand(RadRichTextBox editor) : base(editor) { } }
-    public partial class InsertTextCommand : StandInEditorCommand { public InsertTextCommand(RadRichTextBox editor) : base(editor) { } }
     public partial class ToggleBoldCommand : StandInEditorCommand { public ToggleBoldCommand(RadRichTextBox editor) : base(editor) { } }
     public partial class ToggleItalicCommand : StandInEditorCommand { public ToggleItalicCommand(RadRichTextBox editor) : base(editor) { } }
     public partial class ToggleUnderlineCommand : StandInEditorCommand { public ToggleUnderlineCommand(RadRichTextBox editor) : base(editor) { } }
@@ -109,6 +109,19 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
     public partial class ChangeFontForeColorCommand : StandInEditorCommand { public ChangeFontForeColorCommand(RadRichTextBox editor) : base(editor) { } }
     public partial class ChangeTextAlignmentCommand : StandInEditorCommand { public ChangeTextAlignmentCommand(RadRichTextBox editor) : base(editor) { } }
     public partial class RemoveHyperlinkCommand : StandInEditorCommand { public RemoveHyperlinkCommand(RadRichTextBox editor) : base(editor) { } }
+
+    /// <summary>Inserts the text it is given at the caret of the box's active document.</summary>
+    public partial class InsertTextCommand : RichTextBoxCommandBase
+    {
+        public InsertTextCommand(RadRichTextBox editor) : base(editor)
+        {
+        }
+
+        protected override void ExecuteOverride(object parameter)
+        {
+            AssociatedRichTextBox.Insert((string)parameter);
+        }
+    }
 
     /// <summary>Shows the box's symbol dialog (the stand-in dialog shows nothing).</summary>
     public partial class ShowInsertSymbolWindowCommand : RichTextBoxCommandBase
