@@ -1,6 +1,7 @@
 // Stand-in for the Telerik control members the designer window's XAML joins: the context menu's
 // ItemClick (raised from the WPF menu items' Click) and the backstage item's button form
-// (IsSelectable, Command, CommandParameter, run on a click). Telerik's look is not rebuilt.
+// (IsSelectable, Command, CommandParameter, run on a click on its header). Telerik's look is not
+// rebuilt.
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -28,12 +29,17 @@ namespace Telerik.Windows.Controls
 
         public object CommandParameter { get => GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
 
-        /// <summary>A click runs the item's command, as a backstage button does.</summary>
-        protected override void OnMouseLeftButtonUp(MouseButtonEventArgs e)
+        /// <summary>A click on the header selects the item, if it can be selected, and runs its
+        /// command, as a backstage button does.</summary>
+        public RadRibbonBackstageItem()
         {
-            base.OnMouseLeftButtonUp(e);
-            if (Command != null && Command.CanExecute(CommandParameter))
-                Command.Execute(CommandParameter);
+            Stand.OnHeaderClick(this, () =>
+            {
+                if (IsSelectable)
+                    IsSelected = true;
+                if (Command != null && Command.CanExecute(CommandParameter))
+                    Command.Execute(CommandParameter);
+            });
         }
     }
 }

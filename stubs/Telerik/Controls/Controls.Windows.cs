@@ -2,14 +2,18 @@
 // document manager) use: the ribbon's backstage, tab selection and application name, menus, the
 // panel bar, the grid view's editing events, tab control, image editor, the routed event arguments
 // and the Office palettes. They keep what they are given and raise their events from the WPF
-// events they stand on; Telerik's look and behaviour are not rebuilt.
+// events they stand on. Telerik's look is not rebuilt: the ribbon has a plain template (a File
+// button that opens the backstage, the tab headers, the selected tab's groups), a contextual tab
+// shows while its group is active, and a drop-down button opens its content below it.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
+using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Media;
 using Telerik.Windows.Controls.GridView;
@@ -48,6 +52,33 @@ namespace Telerik.Windows.Controls
 
     public partial class RadRibbonView
     {
+        // While the backstage is open it takes the place of the tabs and groups; a ribbon with no
+        // backstage has no File button.
+        static RadRibbonView()
+        {
+            Stand.Template(typeof(RadRibbonView),
+                "<DockPanel Background='{DynamicResource {x:Static SystemColors.ControlBrushKey}}'>" +
+                "<StackPanel DockPanel.Dock='Top' Orientation='Horizontal'>" +
+                "<ToggleButton x:Name='file' Content='File' Padding='8,2' IsChecked='{Binding IsBackstageOpen, RelativeSource={RelativeSource TemplatedParent}}'/>" +
+                "<StackPanel x:Name='tabs' Orientation='Horizontal' IsItemsHost='True'/>" +
+                "</StackPanel>" +
+                "<Grid>" +
+                "<ItemsControl x:Name='groups' ItemsSource='{Binding SelectedTab.Items, RelativeSource={RelativeSource TemplatedParent}}'>" +
+                "<ItemsControl.ItemsPanel><ItemsPanelTemplate><StackPanel Orientation='Horizontal'/></ItemsPanelTemplate></ItemsControl.ItemsPanel>" +
+                "</ItemsControl>" +
+                "<ContentPresenter x:Name='backstage' Content='{TemplateBinding Backstage}' Visibility='Collapsed'/>" +
+                "</Grid>" +
+                "</DockPanel>" +
+                "<ControlTemplate.Triggers>" +
+                "<Trigger Property='IsBackstageOpen' Value='True'>" +
+                "<Setter TargetName='tabs' Property='Visibility' Value='Hidden'/>" +
+                "<Setter TargetName='groups' Property='Visibility' Value='Collapsed'/>" +
+                "<Setter TargetName='backstage' Property='Visibility' Value='Visible'/>" +
+                "</Trigger>" +
+                "<Trigger Property='Backstage' Value='{x:Null}'><Setter TargetName='file' Property='Visibility' Value='Collapsed'/></Trigger>" +
+                "</ControlTemplate.Triggers>");
+        }
+
         public static readonly DependencyProperty IsBackstageOpenProperty = DependencyProperty.Register(nameof(IsBackstageOpen), typeof(bool), typeof(RadRibbonView),
             new FrameworkPropertyMetadata(false, (d, e) => ((RadRibbonView)d).ApplicationMenuOpenStateChanged?.Invoke(d, new RadRoutedEventArgs())));
         public static readonly DependencyProperty SelectedTabProperty = DependencyProperty.Register(nameof(SelectedTab), typeof(RadRibbonTab), typeof(RadRibbonView),
@@ -65,6 +96,17 @@ namespace Telerik.Windows.Controls
         /// <summary>Raised when another tab is selected.</summary>
         public event RadSelectionChangedEventHandler SelectionChanged;
 
+        /// <summary>The tabs and contextual groups are in once the XAML has been read: the first tab
+        /// is shown unless one is chosen, and the groups, which are in no tree, take the ribbon's
+        /// data context for their bindings.</summary>
+        protected override void OnInitialized(EventArgs e)
+        {
+            base.OnInitialized(e);
+            SelectedTab ??= Items.OfType<RadRibbonTab>().FirstOrDefault();
+            foreach (RadRibbonContextualGroup group in ContextualGroups)
+                group.SetBinding(DataContextProperty, new Binding(nameof(DataContext)) { Source = this });
+        }
+
         private void OnSelectedTabChanged(DependencyPropertyChangedEventArgs e)
         {
             if (e.OldValue is RadRibbonTab oldTab)
@@ -78,6 +120,16 @@ namespace Telerik.Windows.Controls
 
     public partial class RadRibbonBackstage
     {
+        // The items' headers down the side, the selected item's content beside them.
+        static RadRibbonBackstage()
+        {
+            Stand.Template(typeof(RadRibbonBackstage),
+                "<DockPanel>" +
+                "<StackPanel DockPanel.Dock='Left' MinWidth='120' IsItemsHost='True'/>" +
+                "<ContentPresenter Margin='10' Content='{Binding SelectedItem.Content, RelativeSource={RelativeSource TemplatedParent}}'/>" +
+                "</DockPanel>");
+        }
+
         public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(RadRibbonBackstage),
             new FrameworkPropertyMetadata(null, (d, e) => ((RadRibbonBackstage)d).OnSelectedItemChanged(e)));
 
@@ -99,6 +151,19 @@ namespace Telerik.Windows.Controls
 
     public partial class RadRibbonBackstageItem
     {
+        // The item shows its header; the backstage shows the selected item's content.
+        static RadRibbonBackstageItem()
+        {
+            Stand.Template(typeof(RadRibbonBackstageItem), HeaderTemplate);
+        }
+
+        /// <summary>A header button, bold while its item is selected.</summary>
+        internal const string HeaderTemplate =
+            "<Button x:Name='header' Content='{TemplateBinding Header}' Padding='8,4' HorizontalContentAlignment='Left'/>" +
+            "<ControlTemplate.Triggers>" +
+            "<Trigger Property='IsSelected' Value='True'><Setter TargetName='header' Property='FontWeight' Value='Bold'/></Trigger>" +
+            "</ControlTemplate.Triggers>";
+
         public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register(nameof(IsSelected), typeof(bool), typeof(RadRibbonBackstageItem),
             new FrameworkPropertyMetadata(false, (d, e) =>
             {
@@ -113,6 +178,36 @@ namespace Telerik.Windows.Controls
 
     public partial class RadRibbonTab
     {
+        // The tab shows its header; the ribbon shows the selected tab's groups.
+        static RadRibbonTab()
+        {
+            Stand.Template(typeof(RadRibbonTab), RadRibbonBackstageItem.HeaderTemplate);
+        }
+
+        /// <summary>A click on the header selects the tab.</summary>
+        public RadRibbonTab()
+        {
+            Stand.OnHeaderClick(this, () => IsSelected = true);
+        }
+
+        /// <summary>A contextual tab's header shows only while its group is active; when the group
+        /// turns inactive while its tab is selected, the ribbon's first tab is selected.</summary>
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            var ribbon = ItemsControl.ItemsControlFromItemContainer(this) as RadRibbonView;
+            RadRibbonContextualGroup group = ribbon?.ContextualGroups.FirstOrDefault(g => g.Name == ContextualGroupName);
+            if (group != null && GetTemplateChild("header") is UIElement header)
+            {
+                BindingOperations.SetBinding(header, VisibilityProperty, new Binding(nameof(RadRibbonContextualGroup.IsActive)) { Source = group, Converter = new BooleanToVisibilityConverter() });
+                DependencyPropertyDescriptor.FromProperty(RadRibbonContextualGroup.IsActiveProperty, typeof(RadRibbonContextualGroup)).AddValueChanged(group, (s, e) =>
+                {
+                    if (IsSelected && !group.IsActive)
+                        ribbon.SelectedTab = ribbon.Items.OfType<RadRibbonTab>().FirstOrDefault();
+                });
+            }
+        }
+
         public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register(nameof(IsSelected), typeof(bool), typeof(RadRibbonTab),
             new FrameworkPropertyMetadata(false, (d, e) =>
             {
@@ -129,17 +224,49 @@ namespace Telerik.Windows.Controls
 
     public partial class RadRibbonGroup
     {
+        // The group's items in a row above its header.
+        static RadRibbonGroup()
+        {
+            Stand.Template(typeof(RadRibbonGroup),
+                "<Border BorderBrush='Gray' BorderThickness='0,0,1,0' Padding='4,2'>" +
+                "<DockPanel>" +
+                "<ContentPresenter DockPanel.Dock='Bottom' HorizontalAlignment='Center' ContentSource='Header'/>" +
+                "<StackPanel Orientation='Horizontal' IsItemsHost='True'/>" +
+                "</DockPanel>" +
+                "</Border>");
+        }
+
         public ImageSource Icon { get; set; }
     }
 
     public partial class RadRibbonDropDownButton
     {
-        /// <summary>Raised when the drop-down opens: the stand-in opens it on a click.</summary>
+        private Popup m_dropDown;
+
+        /// <summary>Raised when the drop-down opens.</summary>
         public event RoutedEventHandler DropDownOpened;
 
+        /// <summary>A click opens the drop-down below the button: a menu as itself, other content
+        /// in a popup that a click on a button inside closes.</summary>
         protected override void OnClick()
         {
             base.OnClick();
+            if (DropDownContent is ContextMenu menu)
+            {
+                menu.PlacementTarget = this;
+                menu.Placement = PlacementMode.Bottom;
+                menu.IsOpen = true;
+            }
+            else if (DropDownContent is UIElement content)
+            {
+                if (m_dropDown == null)
+                {
+                    var border = new Border { Background = SystemColors.ControlBrush, BorderBrush = Brushes.Gray, BorderThickness = new Thickness(1), Child = content };
+                    m_dropDown = new Popup { PlacementTarget = this, Placement = PlacementMode.Bottom, StaysOpen = false, Child = border };
+                    border.AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler((s, e) => m_dropDown.IsOpen = false));
+                }
+                m_dropDown.IsOpen = true;
+            }
             DropDownOpened?.Invoke(this, new RoutedEventArgs());
         }
     }

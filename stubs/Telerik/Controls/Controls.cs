@@ -167,21 +167,35 @@ namespace Telerik.Windows.Controls
 
     public partial class RadRibbonButton : RadButton
     {
-        public string Text { get; set; }
+        /// <summary>The text the button shows: its content.</summary>
+        public string Text { get => Content as string; set => Content = value; }
 
         public ButtonSize Size { get; set; }
     }
 
     public partial class RadRibbonToggleButton : RadToggleButton
     {
-        public string Text { get; set; }
+        /// <summary>The text the button shows: its content.</summary>
+        public string Text { get => Content as string; set => Content = value; }
     }
 
     public partial class RadRibbonDropDownButton : RadButton
     {
-        public string Text { get; set; }
+        private object m_dropDownContent;
 
-        public object DropDownContent { get; set; }
+        /// <summary>The text the button shows: its content.</summary>
+        public string Text { get => Content as string; set => Content = value; }
+
+        /// <summary>What the drop-down shows; its bindings resolve against the button's data context.</summary>
+        public object DropDownContent
+        {
+            get => m_dropDownContent;
+            set
+            {
+                m_dropDownContent = value;
+                (value as FrameworkElement)?.SetBinding(DataContextProperty, new Binding(nameof(DataContext)) { Source = this });
+            }
+        }
     }
 
     public partial class RadRibbonComboBox : RadComboBox
