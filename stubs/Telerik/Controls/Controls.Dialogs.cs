@@ -1,8 +1,9 @@
 // Stand-in for the parts of Telerik's controls that the import wizard, the document manager and
 // MoreColorsBehavior use: the wizard's navigation events and page buttons, the grid view's edit
-// events with their row and cell, and the colour picker the behaviour adds its button to. They keep
-// what they are given; the grid's own editing (its template) is not rebuilt, so it raises none of
-// its events itself. The wizard's navigation is in Wizard.Join.cs.
+// events with their row and cell (a cell stands for the row's item, as its data context, in a
+// column), and the colour picker the behaviour adds its button to. They keep what they are given.
+// The wizard's navigation is in Wizard.Join.cs; the grid raises its events from the data grid's
+// (Controls.Windows.cs).
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -97,7 +98,7 @@ namespace Telerik.Windows.Controls
 
     public partial class RadGridView
     {
-        public event EventHandler<GridViewBeginningEditRoutedEventArgs> BeginningEdit;
+        public new event EventHandler<GridViewBeginningEditRoutedEventArgs> BeginningEdit;
 
         public event EventHandler<GridViewCellEditEndedEventArgs> CellEditEnded;
     }

@@ -4,9 +4,9 @@
 // and the Office palettes. They keep what they are given and raise their events from the WPF
 // events they stand on. Telerik's look is not rebuilt: the ribbon has a plain template (a File
 // button that opens the backstage, the tab headers, the selected tab's groups), a contextual tab
-// shows while its group is active, and a drop-down button opens its content below it.
+// shows while its group is active, a drop-down button opens its content below it, and the grid
+// view raises its editing events from the data grid's.
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
@@ -45,7 +45,7 @@ namespace Telerik.Windows.Controls
         }
 
         /// <summary>The item alone, or nothing for null.</summary>
-        internal static object[] Items(object item) => item == null ? new object[0] : new[] { item };
+        private static object[] Items(object item) => item == null ? new object[0] : new[] { item };
     }
 
     public delegate void RadSelectionChangedEventHandler(object sender, RadSelectionChangedEventArgs e);
@@ -346,16 +346,19 @@ namespace Telerik.Windows.Controls
         protected override bool IsItemItsOwnContainerOverride(object item) => item is RadPanelBarItem;
     }
 
+    /// <summary>The data grid's selection, editing and deleting raised as the grid view's events:
+    /// a cell's commit is checked by CellValidating before it is written to the item, then
+    /// CellEditEnded follows; the Delete key asks Deleting before the grid removes the row.</summary>
     public partial class RadGridView
     {
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(RadGridView),
-            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (d, e) => ((RadGridView)d).OnSelectedItemChanged(e)));
+        /// <summary>The cell the grid edits next: its CurrentCell.</summary>
+        public GridViewCellInfo CurrentCellInfo
+        {
+            get => new GridViewCellInfo(CurrentCell.Item, CurrentCell.Column);
+            set => CurrentCell = new DataGridCellInfo(value.Item, value.Column);
+        }
 
-        public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
-
-        public GridViewCellInfo CurrentCellInfo { get; set; }
-
-        public event EventHandler<SelectionChangeEventArgs> SelectionChanged;
+        public new event EventHandler<SelectionChangeEventArgs> SelectionChanged;
 
         public event EventHandler<GridViewCellValidatingEventArgs> CellValidating;
 
@@ -363,35 +366,73 @@ namespace Telerik.Windows.Controls
 
         public event EventHandler<GridViewDeletingEventArgs> Deleting;
 
-        public event EventHandler<GridViewPreparingCellForEditEventArgs> PreparingCellForEdit;
+        public new event EventHandler<GridViewPreparingCellForEditEventArgs> PreparingCellForEdit;
 
-        /// <summary>In-place editing (cells, validation, commit) is not rebuilt: the grid shows no
-        /// editors, so this does nothing.</summary>
-        public bool BeginEdit() => false;
-
-        private void OnSelectedItemChanged(DependencyPropertyChangedEventArgs e)
+        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
         {
-            SelectionChanged?.Invoke(this, new SelectionChangeEventArgs(e));
+            base.OnSelectionChanged(e);
+            SelectionChanged?.Invoke(this, new SelectionChangeEventArgs());
+        }
+
+        protected override void OnBeginningEdit(DataGridBeginningEditEventArgs e)
+        {
+            base.OnBeginningEdit(e);
+            var args = new GridViewBeginningEditRoutedEventArgs(new GridViewRow { Item = e.Row.Item }, new GridViewCell { Column = e.Column as GridViewColumn, DataContext = e.Row.Item });
+            BeginningEdit?.Invoke(this, args);
+            e.Cancel |= args.Cancel;
+        }
+
+        protected override void OnPreparingCellForEdit(DataGridPreparingCellForEditEventArgs e)
+        {
+            base.OnPreparingCellForEdit(e);
+            PreparingCellForEdit?.Invoke(this, new GridViewPreparingCellForEditEventArgs { Column = e.Column as GridViewColumn, EditingElement = e.EditingElement });
+        }
+
+        protected override void OnRowEditEnding(DataGridRowEditEndingEventArgs e)
+        {
+            base.OnRowEditEnding(e);
+            RowEditEnded?.Invoke(this, new GridViewRowEditEndedEventArgs
+            {
+                EditAction = e.EditAction == DataGridEditAction.Commit ? GridViewEditAction.Commit : GridViewEditAction.Cancel,
+                EditedItem = e.Row.Item
+            });
+        }
+
+        protected override void OnExecutedDelete(ExecutedRoutedEventArgs e)
+        {
+            var args = new GridViewDeletingEventArgs();
+            Deleting?.Invoke(this, args);
+            if (!args.Cancel)
+                base.OnExecutedDelete(e);
+        }
+
+        /// <summary>A column's commit: refused (the editor keeps the cell, marked with the error)
+        /// when CellValidating finds the new value invalid, else written to the item.</summary>
+        internal bool CommitCell(GridViewColumn column, FrameworkElement editor, object newValue, BindingExpressionBase binding)
+        {
+            var cell = new GridViewCell { Column = column, DataContext = editor.DataContext };
+            var args = new GridViewCellValidatingEventArgs { Cell = cell, NewValue = newValue };
+            CellValidating?.Invoke(this, args);
+            if (!args.IsValid)
+            {
+                editor.ToolTip = args.ErrorMessage;
+                if (binding != null)
+                    Validation.MarkInvalid(binding, new ValidationError(new DataErrorValidationRule(), binding, args.ErrorMessage, null));
+                return false;
+            }
+            binding?.UpdateSource();
+            CellEditEnded?.Invoke(this, new GridViewCellEditEndedEventArgs(cell));
+            return true;
         }
     }
 
     public partial class SelectionChangeEventArgs : EventArgs
     {
-        /// <summary>The change of a selected item: the old one removed, the new one added.</summary>
-        internal SelectionChangeEventArgs(DependencyPropertyChangedEventArgs e)
-        {
-            RemovedItems = RadSelectionChangedEventArgs.Items(e.OldValue);
-            AddedItems = RadSelectionChangedEventArgs.Items(e.NewValue);
-        }
-
-        public IList<object> RemovedItems { get; }
-
-        public IList<object> AddedItems { get; }
     }
 
     public partial class GridViewCellInfo
     {
-        public GridViewCellInfo(object item, GridViewColumn column)
+        public GridViewCellInfo(object item, DataGridColumn column)
         {
             Item = item;
             Column = column;
@@ -399,7 +440,7 @@ namespace Telerik.Windows.Controls
 
         public object Item { get; }
 
-        public GridViewColumn Column { get; }
+        public DataGridColumn Column { get; }
     }
 
     public partial class GridViewCellValidatingEventArgs : RadRoutedEventArgs

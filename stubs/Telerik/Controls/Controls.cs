@@ -222,33 +222,64 @@ namespace Telerik.Windows.Controls
         public bool AllowFinish { get; set; }
     }
 
-    public partial class RadGridView : ItemsControl
+    public partial class RadGridView : DataGrid
     {
-        public ObservableCollection<GridViewColumn> Columns { get; } = new ObservableCollection<GridViewColumn>();
-
-        public bool AutoGenerateColumns { get; set; } = true;
-
         public bool ShowGroupPanel { get; set; } = true;
 
-        public bool CanUserDeleteRows { get; set; } = true;
-
-        public bool CanUserInsertRows { get; set; } = true;
-
-        public SelectionMode SelectionMode { get; set; }
+        /// <summary>Whether the grid offers a row to add an item: the data grid's CanUserAddRows.</summary>
+        public bool CanUserInsertRows { get => CanUserAddRows; set => CanUserAddRows = value; }
     }
 
-    public abstract partial class GridViewColumn : DependencyObject
+    /// <summary>A grid column known by its unique name, showing and editing its bound member.</summary>
+    public abstract partial class GridViewColumn : DataGridBoundColumn
     {
         public string UniqueName { get; set; }
-
-        public object Header { get; set; }
-
-        public bool IsReadOnly { get; set; }
     }
 
+    /// <summary>Shows the member in a text block and edits it in a text box; the check box and
+    /// combo box columns edit it in their own element and show that element, taking no clicks.
+    /// A commit is checked by the grid's CellValidating, then written to the member.</summary>
     public partial class GridViewBoundColumnBase : GridViewColumn
     {
-        public BindingBase DataMemberBinding { get; set; }
+        public BindingBase DataMemberBinding { get => Binding; set => Binding = value; }
+
+        /// <summary>The element that edits a cell.</summary>
+        internal virtual FrameworkElement CreateEditor() => new TextBox();
+
+        /// <summary>The editor's property bound to the member.</summary>
+        internal virtual DependencyProperty EditedProperty => TextBox.TextProperty;
+
+        protected override FrameworkElement GenerateElement(DataGridCell cell, object dataItem) => Bind(new TextBlock(), TextBlock.TextProperty);
+
+        protected override FrameworkElement GenerateEditingElement(DataGridCell cell, object dataItem) => Bind(CreateEditor(), EditedProperty);
+
+        /// <summary>The editor, not taking clicks, as a cell's display.</summary>
+        private protected FrameworkElement GenerateIdleEditor()
+        {
+            FrameworkElement editor = Bind(CreateEditor(), EditedProperty);
+            editor.IsHitTestVisible = false;
+            editor.Focusable = false;
+            return editor;
+        }
+
+        /// <summary>Focuses the editor and keeps the value it starts from.</summary>
+        protected override object PrepareCellForEdit(FrameworkElement editingElement, RoutedEventArgs editingEventArgs)
+        {
+            editingElement.Focus();
+            (editingElement as TextBox)?.SelectAll();
+            return editingElement.GetValue(EditedProperty);
+        }
+
+        protected override void CancelCellEdit(FrameworkElement editingElement, object uneditedValue) => editingElement.SetCurrentValue(EditedProperty, uneditedValue);
+
+        protected override bool CommitCellEdit(FrameworkElement editingElement) =>
+            ((RadGridView)DataGridOwner).CommitCell(this, editingElement, editingElement.GetValue(EditedProperty), BindingOperations.GetBindingExpressionBase(editingElement, EditedProperty));
+
+        private FrameworkElement Bind(FrameworkElement element, DependencyProperty property)
+        {
+            BindingOperations.SetBinding(element, property, Binding);
+            return element;
+        }
     }
 
     public partial class GridViewDataColumn : GridViewBoundColumnBase
@@ -257,6 +288,11 @@ namespace Telerik.Windows.Controls
 
     public partial class GridViewCheckBoxColumn : GridViewBoundColumnBase
     {
+        internal override FrameworkElement CreateEditor() => new CheckBox();
+
+        internal override DependencyProperty EditedProperty => ToggleButton.IsCheckedProperty;
+
+        protected override FrameworkElement GenerateElement(DataGridCell cell, object dataItem) => GenerateIdleEditor();
     }
 
     public partial class GridViewComboBoxColumn : GridViewBoundColumnBase
@@ -266,6 +302,13 @@ namespace Telerik.Windows.Controls
         public string SelectedValueMemberPath { get; set; }
 
         public System.Collections.IEnumerable ItemsSource { get; set; }
+
+        internal override FrameworkElement CreateEditor() =>
+            new ComboBox { ItemsSource = ItemsSource, DisplayMemberPath = DisplayMemberPath, SelectedValuePath = SelectedValueMemberPath };
+
+        internal override DependencyProperty EditedProperty => Selector.SelectedValueProperty;
+
+        protected override FrameworkElement GenerateElement(DataGridCell cell, object dataItem) => GenerateIdleEditor();
     }
 }
 
