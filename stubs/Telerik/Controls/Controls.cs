@@ -1,6 +1,9 @@
 // Stand-in for Telerik UI for WPF's controls: each derives from the matching WPF control and
 // carries the properties this project's XAML and code set, as dependency properties where the
-// XAML binds them. Their Telerik look and behaviour are not rebuilt.
+// XAML binds them. They have no Telerik look: a ribbon button shows its text, the numeric box is a
+// text box, the colour selector offers a few swatches and the colour editor a colour's text, and
+// the grid view is WPF's data grid with columns bound to their member (Controls.Windows.cs raises
+// its editing events); the ribbon and backstage templates are in Controls.Windows.cs.
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
@@ -53,6 +56,16 @@ namespace Telerik.Windows.Controls
 
     public partial class RadNumericUpDown : Control
     {
+        // A text box that edits the value, followed by the unit.
+        static RadNumericUpDown()
+        {
+            Stand.Template(typeof(RadNumericUpDown),
+                "<DockPanel>" +
+                "<TextBlock DockPanel.Dock='Right' Margin='3,0,0,0' VerticalAlignment='Center' Text='{Binding CustomUnit, RelativeSource={RelativeSource TemplatedParent}}'/>" +
+                "<TextBox MinWidth='50' Text='{Binding Value, RelativeSource={RelativeSource TemplatedParent}}'/>" +
+                "</DockPanel>");
+        }
+
         public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(nameof(Value), typeof(double?), typeof(RadNumericUpDown),
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
@@ -67,6 +80,22 @@ namespace Telerik.Windows.Controls
 
     public partial class RadColorSelector : Control
     {
+        private static readonly Color[] s_swatches =
+        {
+            Colors.Black, Colors.Gray, Colors.Silver, Colors.White, Colors.Red, Colors.Orange,
+            Colors.Yellow, Colors.Green, Colors.Teal, Colors.Blue, Colors.Navy, Colors.Purple
+        };
+
+        // The swatches above the additional content.
+        static RadColorSelector()
+        {
+            Stand.Template(typeof(RadColorSelector),
+                "<StackPanel>" +
+                "<UniformGrid x:Name='swatches' Columns='6' HorizontalAlignment='Left'/>" +
+                "<ContentPresenter Content='{Binding AdditionalContent, RelativeSource={RelativeSource TemplatedParent}}'/>" +
+                "</StackPanel>");
+        }
+
         public static readonly DependencyProperty SelectedColorProperty = DependencyProperty.Register(nameof(SelectedColor), typeof(Color), typeof(RadColorSelector),
             new FrameworkPropertyMetadata(Colors.Black, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
@@ -77,11 +106,45 @@ namespace Telerik.Windows.Controls
         public ICommand Command { get; set; }
 
         public object CommandParameter { get; set; }
+
+        /// <summary>A click on a swatch selects its colour and runs the command.</summary>
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            if (GetTemplateChild("swatches") is Panel swatches)
+            {
+                foreach (Color color in s_swatches)
+                {
+                    var swatch = new Button { Width = 16, Height = 16, Margin = new Thickness(1), Background = new SolidColorBrush(color), ToolTip = color.ToString() };
+                    swatch.Click += (s, e) =>
+                    {
+                        SelectedColor = color;
+                        if (Command != null && Command.CanExecute(CommandParameter))
+                            Command.Execute(CommandParameter);
+                    };
+                    swatches.Children.Add(swatch);
+                }
+            }
+        }
     }
 
     public partial class RadColorEditor : Control
     {
-        public static readonly DependencyProperty InitialColorProperty = DependencyProperty.Register(nameof(InitialColor), typeof(Color), typeof(RadColorEditor));
+        // The colour beside its text (#AARRGGBB or a colour's name), which edits it.
+        static RadColorEditor()
+        {
+            Stand.Template(typeof(RadColorEditor),
+                "<DockPanel>" +
+                "<Border DockPanel.Dock='Left' Width='60' Height='60' Margin='0,0,8,0' BorderBrush='Gray' BorderThickness='1' VerticalAlignment='Top'>" +
+                "<Border.Background><SolidColorBrush Color='{Binding SelectedColor, RelativeSource={RelativeSource TemplatedParent}}'/></Border.Background>" +
+                "</Border>" +
+                "<TextBox VerticalAlignment='Top' Text='{Binding SelectedColor, RelativeSource={RelativeSource TemplatedParent}, UpdateSourceTrigger=PropertyChanged}'/>" +
+                "</DockPanel>");
+        }
+
+        /// <summary>The editor starts from the initial colour.</summary>
+        public static readonly DependencyProperty InitialColorProperty = DependencyProperty.Register(nameof(InitialColor), typeof(Color), typeof(RadColorEditor),
+            new FrameworkPropertyMetadata(default(Color), (d, e) => ((RadColorEditor)d).SelectedColor = (Color)e.NewValue));
         public static readonly DependencyProperty SelectedColorProperty = DependencyProperty.Register(nameof(SelectedColor), typeof(Color), typeof(RadColorEditor),
             new FrameworkPropertyMetadata(Colors.Black, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
