@@ -1,8 +1,8 @@
 // Stand-in for the RadRichTextBox members Telerik's command base and the project's window commands
-// use: the box's editor commands, the CommandExecuting notice, the symbol dialog (a window with an
-// empty symbols table), the FindChildByType tree walk, the table and header/footer changes (handed
-// to the model), undo groups, which do nothing (there is no undo history), and layout updates,
-// which only size the box's one page presenter, a logical child that draws nothing.
+// use: the box's editor commands, the CommandExecuting notice, the symbol dialog (a window whose
+// symbols insert on a click), the FindChildByType tree walk, the table and header/footer changes
+// (handed to the model), undo groups, which do nothing (there is no undo history), and layout
+// updates, which only size the box's one page presenter, a logical child that draws nothing.
 using System;
 using System.Collections.Generic;
 using System.Windows;
@@ -29,7 +29,8 @@ namespace Telerik.Windows.Controls
             return !e.Cancel;
         }
 
-        public RadInsertSymbolDialog InsertSymbolWindow => m_insertSymbolWindow ??= new RadInsertSymbolDialog();
+        // A closed window cannot be shown again, so one not showing is made anew.
+        public RadInsertSymbolDialog InsertSymbolWindow => m_insertSymbolWindow = m_insertSymbolWindow?.IsVisible == true ? m_insertSymbolWindow : new RadInsertSymbolDialog();
 
         /// <summary>Shows the symbol dialog next to the box.</summary>
         public void ShowInsertSymbolWindow()
@@ -77,16 +78,22 @@ namespace Telerik.Windows.Controls
 
 namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
 {
-    /// <summary>The symbol dialog: a window holding the symbols table.</summary>
+    /// <summary>The symbol dialog: a window holding the symbols table, whose symbols insert
+    /// through the box it is shown for.</summary>
     public partial class RadInsertSymbolDialog : System.Windows.Window
     {
+        private RadRichTextBox m_owner;
+
         public RadInsertSymbolDialog()
         {
-            Content = new Symbols.SymbolsTable();
+            Title = "Symbol";
+            SizeToContent = System.Windows.SizeToContent.WidthAndHeight;
+            Content = new Symbols.SymbolsTable(symbol => m_owner?.Insert(symbol));
         }
 
         public void Show(RadRichTextBox owner)
         {
+            m_owner = owner;
             Owner = System.Windows.Window.GetWindow(owner);
             Show();
         }
@@ -95,14 +102,32 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
 
 namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs.Symbols
 {
-    /// <summary>The symbols grid: an outer grid whose first child is the grid of symbol cells (text
-    /// blocks). The stand-in lists no symbols.</summary>
+    /// <summary>The symbols grid: an outer grid whose first child is the grid of symbol cells,
+    /// buttons showing a symbol in a text block, a few common symbols in rows of eight; a click
+    /// on one chooses it.</summary>
     public partial class SymbolsTable : System.Windows.Controls.ContentControl
     {
-        public SymbolsTable()
+        private const string Symbols = "\u00A9\u00AE\u2122\u00B0\u00B1\u00D7\u00F7\u2030\u20AC\u00A3\u00A5\u00A7\u00B6\u2022\u2026\u2013" +
+            "\u2014\u2190\u2191\u2192\u2193\u2264\u2265\u2260\u2248\u221E\u221A\u2211\u03A9\u00B5\u2713\u2605";
+
+        internal SymbolsTable(Action<string> choose)
         {
+            var cells = new System.Windows.Controls.Grid();
+            for (int column = 0; column < 8; column++)
+                cells.ColumnDefinitions.Add(new System.Windows.Controls.ColumnDefinition());
+            for (int i = 0; i < Symbols.Length; i++)
+            {
+                if (i % 8 == 0)
+                    cells.RowDefinitions.Add(new System.Windows.Controls.RowDefinition());
+                string symbol = Symbols[i].ToString();
+                var cell = new System.Windows.Controls.Button { Content = new System.Windows.Controls.TextBlock { Text = symbol }, MinWidth = 32, MinHeight = 32 };
+                cell.Click += (s, e) => choose(symbol);
+                System.Windows.Controls.Grid.SetRow(cell, i / 8);
+                System.Windows.Controls.Grid.SetColumn(cell, i % 8);
+                cells.Children.Add(cell);
+            }
             var outer = new System.Windows.Controls.Grid();
-            outer.Children.Add(new System.Windows.Controls.Grid());
+            outer.Children.Add(cells);
             Content = outer;
         }
 

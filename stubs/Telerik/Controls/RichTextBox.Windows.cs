@@ -6,8 +6,9 @@
 // IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes by every change of the box's
 // editors and after the document is replaced (RichTextBox.cs), and by UpdateField
 // (RichTextBox.Dialogs.cs); the print notices by Print, which drives no printer. The command and
-// page events are not raised, since commands report nothing and nothing is laid out. Rendering
-// and the dialogs themselves are not rebuilt: the active presenter shows the document as one page.
+// page events are not raised, since commands report nothing and nothing is laid out. Rendering,
+// the context menu's default groups and the table and image dialogs are not rebuilt: the active
+// presenter shows the document as one page; the watermark dialog is a plain window.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -16,6 +17,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using System.Windows.Media;
+using System.Windows.Media.Imaging;
 using Telerik.Windows.Controls.RichTextBoxUI.Dialogs;
 using Telerik.Windows.Controls.RichTextBoxUI.Menus;
 using Telerik.Windows.Documents.Model;
@@ -64,7 +67,8 @@ namespace Telerik.Windows.Controls
 
         public ImageEditorDialog ImageEditorDialog => m_imageEditorDialog ??= new ImageEditorDialog();
 
-        public WatermarkSettingsDialog WatermarkSettingsDialog => m_watermarkSettingsDialog ??= new WatermarkSettingsDialog();
+        // A closed window cannot be shown again, so one not showing is made anew.
+        public WatermarkSettingsDialog WatermarkSettingsDialog => m_watermarkSettingsDialog = m_watermarkSettingsDialog?.IsVisible == true ? m_watermarkSettingsDialog : new WatermarkSettingsDialog();
 
         public DocumentPresenterBase ActiveEditorPresenter => m_presenter ??= new DocumentPresenterBase(this);
 
@@ -336,9 +340,47 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
     {
     }
 
+    /// <summary>A plain dialog: no watermark, a text, or a picture from a file. OK hands the
+    /// settings chosen to the callback; a text keeps the other text settings it had.</summary>
     public partial class WatermarkSettingsDialog : Window
     {
-        public void ShowDialog(DocumentWatermarkSettings settings, Action<DocumentWatermarkSettings> callback, Telerik.Windows.Controls.RadRichTextBox owner) =>
-            throw Stand.In("the watermark settings dialog");
+        public void ShowDialog(DocumentWatermarkSettings settings, Action<DocumentWatermarkSettings> callback, Telerik.Windows.Controls.RadRichTextBox owner)
+        {
+            BitmapSource picture = settings.ImageSettings?.ImageSource;
+            var none = new RadioButton { Content = "No watermark", IsChecked = settings.Type == WatermarkType.None };
+            var text = new RadioButton { Content = "Text", IsChecked = settings.Type == WatermarkType.Text };
+            var textBox = new TextBox { Text = settings.TextSettings?.Text, Margin = new Thickness(18, 2, 0, 6) };
+            var image = new RadioButton { Content = "Picture...", IsChecked = settings.Type == WatermarkType.Image };
+            var ok = new Button { Content = "OK", IsDefault = true, MinWidth = 75, Margin = new Thickness(0, 10, 0, 0), HorizontalAlignment = HorizontalAlignment.Right };
+            image.Click += (s, e) =>
+            {
+                var dialog = new Microsoft.Win32.OpenFileDialog { Filter = "Pictures|*.png;*.jpg;*.jpeg;*.bmp;*.gif" };
+                if (dialog.ShowDialog(this) == true)
+                    picture = BitmapFrame.Create(new Uri(dialog.FileName), BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
+            };
+            ok.Click += (s, e) => DialogResult = true;
+
+            Title = "Watermark";
+            SizeToContent = SizeToContent.WidthAndHeight;
+            Owner = GetWindow(owner);
+            Content = new StackPanel { Margin = new Thickness(10), MinWidth = 250, Children = { none, text, textBox, image, ok } };
+            if (ShowDialog() != true)
+                return;
+
+            var chosen = new DocumentWatermarkSettings
+            {
+                Type = text.IsChecked == true ? WatermarkType.Text : image.IsChecked == true && picture != null ? WatermarkType.Image : WatermarkType.None
+            };
+            if (chosen.Type == WatermarkType.Text)
+            {
+                chosen.TextSettings = settings.TextSettings?.CreateCopy() ?? new WatermarkTextSettings { Opacity = 1, ForegroundColor = Colors.Gray };
+                chosen.TextSettings.Text = textBox.Text;
+            }
+            else if (chosen.Type == WatermarkType.Image)
+            {
+                chosen.ImageSettings = new WatermarkImageSettings { ImageSource = picture, Size = new Size(picture.PixelWidth, picture.PixelHeight) };
+            }
+            callback(chosen);
+        }
     }
 }

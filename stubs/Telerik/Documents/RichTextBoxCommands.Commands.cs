@@ -123,7 +123,7 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         }
     }
 
-    /// <summary>Shows the box's symbol dialog (the stand-in dialog shows nothing).</summary>
+    /// <summary>Shows the box's symbol dialog.</summary>
     public partial class ShowInsertSymbolWindowCommand : RichTextBoxCommandBase
     {
         public ShowInsertSymbolWindowCommand(RadRichTextBox editor) : base(editor)
