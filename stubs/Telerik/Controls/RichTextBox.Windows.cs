@@ -6,9 +6,10 @@
 // IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes by every change of the box's
 // editors and after the document is replaced (RichTextBox.cs), and by UpdateField
 // (RichTextBox.Dialogs.cs); the print notices by Print, which drives no printer. The command and
-// page events are not raised, since commands report nothing and nothing is laid out. Rendering,
-// the context menu's default groups and the table and image dialogs are not rebuilt: the active
-// presenter shows the document as one page; the watermark dialog is a plain window.
+// page events are not raised, since commands report nothing and nothing is laid out. Rendering
+// and the table and image dialogs are not rebuilt: the active presenter shows the document as one
+// page; the context menu is built by its content builder when it opens, and the watermark dialog
+// is a plain window.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -109,6 +110,14 @@ namespace Telerik.Windows.Controls
                 return;
             new InsertTextCommand(this).Execute(e.Text);
             e.Handled = true;
+        }
+
+        /// <summary>The context menu is built for the caret as it opens; it stays shut when it is
+        /// switched off or would be empty.</summary>
+        protected override void OnContextMenuOpening(ContextMenuEventArgs e)
+        {
+            base.OnContextMenuOpening(e);
+            e.Handled = !IsContextMenuEnabled || !(ContextMenu is RichTextBoxUI.ContextMenu menu && menu.Build(this));
         }
 
         /// <summary>Puts every field's result between its markers again (a field shows its result
@@ -260,6 +269,17 @@ namespace Telerik.Windows.Controls.RichTextBoxUI
     public partial class ContextMenu : RadContextMenu
     {
         public ContextMenuContentBuilder ContentBuilder { get; set; }
+
+        /// <summary>Fills the menu with the content builder's groups for the box; false when it
+        /// holds nothing.</summary>
+        internal bool Build(Telerik.Windows.Controls.RadRichTextBox box)
+        {
+            Items.Clear();
+            foreach (ContextMenuGroup group in ContentBuilder?.Build(box) ?? Enumerable.Empty<ContextMenuGroup>())
+                foreach (RadMenuItem item in group)
+                    Items.Add(item);
+            return Items.Count > 0;
+        }
     }
 
     public partial class DocumentRulerBase : ContentControl
@@ -283,28 +303,40 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Menus
     {
     }
 
-    /// <summary>Builds the groups of the box's context menu; Telerik's own groups are not rebuilt.</summary>
+    /// <summary>Builds the groups of the box's context menu. Telerik's own items are not
+    /// rebuilt: each group starts empty.</summary>
     public partial class ContextMenuContentBuilder
     {
-        protected virtual ContextMenuGroup CreateTextEditCommands() => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateTextEditCommands() => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateHeaderFooterCommands(bool forHeader) => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateHeaderFooterCommands(bool forHeader) => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateTableCommands() => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateTableCommands() => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateFieldCommands() => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateFieldCommands() => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateClipboardCommands() => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateClipboardCommands() => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateImageCommands() => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateImageCommands() => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateHyperlinkCommands(bool forExistingHyperlink) => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateHyperlinkCommands(bool forExistingHyperlink) => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateCodeBlockCommands() => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateCodeBlockCommands() => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateFloatingBlockCommands() => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateFloatingBlockCommands() => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateTrackChangesCommands() => throw Stand.In("the editor's context menu");
+        protected virtual ContextMenuGroup CreateTrackChangesCommands() => new ContextMenuGroup();
+
+        /// <summary>The groups for the box's caret: the field group at a field (its start or end
+        /// marker, or just after its start). The groups made of Telerik's own items (text
+        /// editing, clipboard, table, image, header and footer), which a builder fills in from
+        /// the base group, are not asked for, since those items are not rebuilt.</summary>
+        internal IEnumerable<ContextMenuGroup> Build(Telerik.Windows.Controls.RadRichTextBox box)
+        {
+            Inline caret = box.ActiveDocumentEditor.Document.CaretPosition.GetCurrentInline();
+            if (caret is FieldRangeStart || caret is FieldRangeEnd || caret?.PreviousSibling is FieldRangeStart)
+                yield return CreateFieldCommands();
+        }
     }
 }
 

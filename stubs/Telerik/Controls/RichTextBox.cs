@@ -1,7 +1,8 @@
 // Stand-in for Telerik's RadRichTextBox as the table settings editor reaches it: it keeps its
 // document and hands out an editor for it (or for the header or footer being edited), telling when
-// either changes and when the editor changes the content; it lays out and draws nothing. Also the
-// table styles gallery and the ParentOfType tree walk.
+// either changes and when the editor changes the content; it lays out nothing and draws only its
+// background, which takes the mouse (the context menu, drops). Also the table styles gallery and
+// the ParentOfType tree walk.
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -68,6 +69,10 @@ namespace Telerik.Windows.Controls
         public DocumentLayoutMode LayoutMode { get; set; }
 
         HeaderFooterUIContext IDocumentEditorPresenterContainer.HeaderFooterUIContext => m_headerFooterContext;
+
+        /// <summary>Draws the background, white unless one is set.</summary>
+        protected override void OnRender(DrawingContext drawingContext) =>
+            drawingContext.DrawRectangle(Background ?? Brushes.White, null, new Rect(RenderSize));
 
         public IDocumentEditor ActiveDocumentEditor => ActiveRadDocumentEditor;
 
