@@ -1,7 +1,9 @@
 // Stand-in for Telerik's drag and drop (Telerik.Windows.DragDrop): the manager's routed events and
 // handler registration, the payload that keeps the data it is given, the drag visual and the
-// event arguments. The drag operation itself (mouse capture, the drag visual window, feedback) is
-// not rebuilt: no drag is ever started, so IsDragInProgress stays false.
+// event arguments. A drag starts when the mouse moves far enough with its left button down over an
+// element with a drag-initialize handler that gives data; WPF's drag and drop carries it, and its
+// drag-over and drop over an element with the manager's handlers are raised as the manager's.
+// The drag visual and the feedback are not rebuilt: WPF shows its own cursor.
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
@@ -22,27 +24,90 @@ namespace Telerik.Windows.DragDrop
         public static readonly RoutedEvent DragOverEvent = EventManager.RegisterRoutedEvent("DragOver", RoutingStrategy.Bubble, typeof(DragEventHandler), typeof(DragDropManager));
         public static readonly RoutedEvent DropEvent = EventManager.RegisterRoutedEvent("Drop", RoutingStrategy.Bubble, typeof(DragEventHandler), typeof(DragDropManager));
 
-        public static bool IsDragInProgress => false;
+        private static Point? s_pressedAt;
 
-        public static void AddDragInitializeHandler(DependencyObject element, DragInitializeEventHandler handler) => Add(element, DragInitializeEvent, handler);
+        public static bool IsDragInProgress { get; private set; }
 
-        public static void RemoveDragInitializeHandler(DependencyObject element, DragInitializeEventHandler handler) => Remove(element, DragInitializeEvent, handler);
+        public static void AddDragInitializeHandler(DependencyObject element, DragInitializeEventHandler handler) => Join(element, DragInitializeEvent, handler, true);
 
-        public static void AddGiveFeedbackHandler(DependencyObject element, GiveFeedbackEventHandler handler) => Add(element, GiveFeedbackEvent, handler);
+        public static void RemoveDragInitializeHandler(DependencyObject element, DragInitializeEventHandler handler) => Join(element, DragInitializeEvent, handler, false);
 
-        public static void RemoveGiveFeedbackHandler(DependencyObject element, GiveFeedbackEventHandler handler) => Remove(element, GiveFeedbackEvent, handler);
+        public static void AddGiveFeedbackHandler(DependencyObject element, GiveFeedbackEventHandler handler) => Join(element, GiveFeedbackEvent, handler, true);
 
-        public static void AddDragOverHandler(DependencyObject element, DragEventHandler handler) => Add(element, DragOverEvent, handler);
+        public static void RemoveGiveFeedbackHandler(DependencyObject element, GiveFeedbackEventHandler handler) => Join(element, GiveFeedbackEvent, handler, false);
 
-        public static void RemoveDragOverHandler(DependencyObject element, DragEventHandler handler) => Remove(element, DragOverEvent, handler);
+        public static void AddDragOverHandler(DependencyObject element, DragEventHandler handler) => Join(element, DragOverEvent, handler, true);
 
-        public static void AddDropHandler(DependencyObject element, DragEventHandler handler) => Add(element, DropEvent, handler);
+        public static void RemoveDragOverHandler(DependencyObject element, DragEventHandler handler) => Join(element, DragOverEvent, handler, false);
 
-        public static void RemoveDropHandler(DependencyObject element, DragEventHandler handler) => Remove(element, DropEvent, handler);
+        public static void AddDropHandler(DependencyObject element, DragEventHandler handler) => Join(element, DropEvent, handler, true);
 
-        private static void Add(DependencyObject element, RoutedEvent routedEvent, System.Delegate handler) => (element as UIElement)?.AddHandler(routedEvent, handler);
+        public static void RemoveDropHandler(DependencyObject element, DragEventHandler handler) => Join(element, DropEvent, handler, false);
 
-        private static void Remove(DependencyObject element, RoutedEvent routedEvent, System.Delegate handler) => (element as UIElement)?.RemoveHandler(routedEvent, handler);
+        /// <summary>Adds (or removes) the handler, with the handlers of the WPF events the manager's
+        /// event is raised from: the press and the move that start a drag, WPF's drag-over or drop.</summary>
+        private static void Join(DependencyObject element, RoutedEvent routedEvent, System.Delegate handler, bool add)
+        {
+            if (!(element is UIElement target))
+                return;
+            var joined = new List<(RoutedEvent, System.Delegate)> { (routedEvent, handler) };
+            if (routedEvent == DragInitializeEvent)
+            {
+                joined.Add((UIElement.PreviewMouseLeftButtonDownEvent, new MouseButtonEventHandler(OnPressed)));
+                joined.Add((UIElement.PreviewMouseMoveEvent, new MouseEventHandler(OnMoved)));
+            }
+            else if (routedEvent != GiveFeedbackEvent)
+            {
+                joined.Add((routedEvent == DropEvent ? System.Windows.DragDrop.DropEvent : System.Windows.DragDrop.DragOverEvent, new System.Windows.DragEventHandler(OnDrag)));
+            }
+            foreach ((RoutedEvent joinedEvent, System.Delegate joinedHandler) in joined)
+            {
+                if (add)
+                    target.AddHandler(joinedEvent, joinedHandler);
+                else
+                    target.RemoveHandler(joinedEvent, joinedHandler);
+            }
+        }
+
+        private static void OnPressed(object sender, MouseButtonEventArgs e) => s_pressedAt = e.GetPosition((IInputElement)sender);
+
+        /// <summary>Past the system's drag distance from the press, asks the element under the
+        /// mouse (bubbling to the source) for the drag's data and carries what it gives.</summary>
+        private static void OnMoved(object sender, MouseEventArgs e)
+        {
+            var source = (UIElement)sender;
+            if (e.LeftButton != MouseButtonState.Pressed || s_pressedAt == null)
+                return;
+            Point start = s_pressedAt.Value;
+            Vector moved = e.GetPosition(source) - start;
+            if (System.Math.Abs(moved.X) < SystemParameters.MinimumHorizontalDragDistance && System.Math.Abs(moved.Y) < SystemParameters.MinimumVerticalDragDistance)
+                return;
+
+            s_pressedAt = null;
+            var args = new DragInitializeEventArgs(DragInitializeEvent, e.OriginalSource) { RelativeStartPoint = start, AllowedEffects = DragDropEffects.All };
+            (e.OriginalSource as UIElement ?? source).RaiseEvent(args);
+            if (args.Data == null)
+                return;
+            IsDragInProgress = true;
+            try
+            {
+                System.Windows.DragDrop.DoDragDrop(source, args.Data, args.AllowedEffects);
+            }
+            finally
+            {
+                IsDragInProgress = false;
+            }
+        }
+
+        /// <summary>Raises WPF's drag-over or drop on the element as the manager's, with its data and
+        /// effects, and hands back the effects and whether it was handled.</summary>
+        private static void OnDrag(object sender, System.Windows.DragEventArgs e)
+        {
+            var args = new DragEventArgs(e.RoutedEvent == System.Windows.DragDrop.DropEvent ? DropEvent : DragOverEvent, e.OriginalSource, e.Data) { Effects = e.Effects };
+            ((UIElement)sender).RaiseEvent(args);
+            e.Effects = args.Effects;
+            e.Handled = args.Handled;
+        }
     }
 
     public interface IDragPayload : IDataObject
@@ -114,7 +179,7 @@ namespace Telerik.Windows.DragDrop
         {
         }
 
-        /// <summary>No drag is shown: this does nothing.</summary>
+        /// <summary>The feedback is not rebuilt: this does nothing.</summary>
         public void SetCursor(Cursor cursor)
         {
         }
