@@ -76,7 +76,9 @@ namespace Telerik.Windows.DragDrop
         private static void OnMoved(object sender, MouseEventArgs e)
         {
             var source = (UIElement)sender;
-            if (e.LeftButton != MouseButtonState.Pressed || s_pressedAt == null)
+            if (e.LeftButton != MouseButtonState.Pressed)
+                s_pressedAt = null;
+            if (s_pressedAt == null)
                 return;
             Point start = s_pressedAt.Value;
             Vector moved = e.GetPosition(source) - start;
@@ -84,8 +86,9 @@ namespace Telerik.Windows.DragDrop
                 return;
 
             s_pressedAt = null;
-            var args = new DragInitializeEventArgs(DragInitializeEvent, e.OriginalSource) { RelativeStartPoint = start, AllowedEffects = DragDropEffects.All };
-            (e.OriginalSource as UIElement ?? source).RaiseEvent(args);
+            UIElement pressed = e.OriginalSource as UIElement ?? source;
+            var args = new DragInitializeEventArgs(DragInitializeEvent, pressed) { RelativeStartPoint = start, AllowedEffects = DragDropEffects.All };
+            pressed.RaiseEvent(args);
             if (args.Data == null)
                 return;
             IsDragInProgress = true;
