@@ -248,9 +248,13 @@ namespace Telerik.Windows.Documents.FormatProviders.OpenXml.Docx
         public override IEnumerable<string> SupportedExtensions => new[] { ".docx" };
 
         /// <summary>Writes a minimal WordprocessingML package: the body's paragraphs (a run for each
-        /// span) and tables.</summary>
+        /// span) and tables. Word reads a cell only when it ends with a paragraph, so a cell left
+        /// empty, or ending with a table, gets an empty one.</summary>
         public override void Export(RadDocument document, Stream output)
         {
+            var body = new XElement(s_w + "body", BodyElements(document.Sections.SelectMany(s => s.Blocks), WriteParagraph, WriteTable, s_w + "tr", s_w + "tc"));
+            foreach (XElement cell in body.Descendants(s_w + "tc").Where(c => c.Elements().LastOrDefault()?.Name != s_w + "p").ToList())
+                cell.Add(new XElement(s_w + "p"));
             var parts = new Dictionary<string, XElement>
             {
                 ["[Content_Types].xml"] = new XElement(s_types + "Types",
@@ -267,7 +271,7 @@ namespace Telerik.Windows.Documents.FormatProviders.OpenXml.Docx
                         new XAttribute("Target", "word/document.xml"))),
                 ["word/document.xml"] = new XElement(s_w + "document",
                     new XAttribute(XNamespace.Xmlns + "w", s_w),
-                    new XElement(s_w + "body", BodyElements(document.Sections.SelectMany(s => s.Blocks), WriteParagraph, WriteTable, s_w + "tr", s_w + "tc")))
+                    body)
             };
             using (var package = new ZipArchive(output, ZipArchiveMode.Create, true))
                 foreach (KeyValuePair<string, XElement> part in parts)
