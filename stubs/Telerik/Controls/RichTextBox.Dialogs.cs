@@ -37,7 +37,7 @@ namespace Telerik.Windows.Controls
         public void UpdateField(FieldRangeStart fieldStart)
         {
             RadDocumentEditor.UpdateResult(fieldStart);
-            DocumentContentChanged?.Invoke(this, EventArgs.Empty);
+            OnContentChanged();
         }
 
         /// <summary>Deletes what is selected in the active document.</summary>

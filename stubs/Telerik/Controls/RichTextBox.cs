@@ -1,8 +1,8 @@
 // Stand-in for Telerik's RadRichTextBox as the table settings editor reaches it: it keeps its
 // document and hands out an editor for it (or for the header or footer being edited), telling when
-// either changes and when the editor changes the content; it lays out nothing and draws only its
-// background, which takes the mouse (the context menu, drops). Also the table styles gallery and
-// the ParentOfType tree walk.
+// either changes and, once for the changes of a piece of work, when the content changes; it lays
+// out nothing and draws only its background, which takes the mouse (the context menu, drops). Also
+// the table styles gallery and the ParentOfType tree walk.
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -32,10 +32,10 @@ namespace Telerik.Windows.Controls
         private readonly HeaderFooterUIContext m_headerFooterContext = new HeaderFooterUIContext();
         private RadDocument m_document = new RadDocument();
         private bool m_isInHeaderFooterEditMode;
+        private bool m_contentChangePending;
 
         /// <summary>Replacing the document raises DocumentChanging before and DocumentChanged after,
-        /// and DocumentContentChanged once the dispatcher is done with the work at hand (as the box
-        /// does once it has laid the new document out).</summary>
+        /// and DocumentContentChanged as a change of its content does.</summary>
         public RadDocument Document
         {
             get => m_document;
@@ -44,8 +44,23 @@ namespace Telerik.Windows.Controls
                 DocumentChanging?.Invoke(this, EventArgs.Empty);
                 m_document = value;
                 DocumentChanged?.Invoke(this, EventArgs.Empty);
-                Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new Action(() => DocumentContentChanged?.Invoke(this, EventArgs.Empty)));
+                OnContentChanged();
             }
+        }
+
+        /// <summary>Raises DocumentContentChanged once the dispatcher is done with the work at hand
+        /// (as the box does once it has laid the changed document out), once for all the changes
+        /// made meanwhile, so that a load and its set-up count as one change.</summary>
+        private void OnContentChanged()
+        {
+            if (m_contentChangePending)
+                return;
+            m_contentChangePending = true;
+            Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new Action(() =>
+            {
+                m_contentChangePending = false;
+                DocumentContentChanged?.Invoke(this, EventArgs.Empty);
+            }));
         }
 
         /// <summary>Setting it raises ActiveDocumentEditorChanged with the editor now active: the
@@ -93,8 +108,7 @@ namespace Telerik.Windows.Controls
         }
 
         /// <summary>An editor of the document whose every change raises DocumentContentChanged.</summary>
-        private RadDocumentEditor EditorOf(RadDocument document) =>
-            new RadDocumentEditor(document, () => DocumentContentChanged?.Invoke(this, EventArgs.Empty));
+        private RadDocumentEditor EditorOf(RadDocument document) => new RadDocumentEditor(document, OnContentChanged);
     }
 
     public static partial class ParentOfTypeExtensions
