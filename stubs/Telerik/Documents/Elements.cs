@@ -238,7 +238,8 @@ namespace Telerik.Windows.Documents.Model
 
         public Color Background { get => GetProperty<Color>(nameof(Background)); set => SetProperty(nameof(Background), value); }
 
-        public TableBorders Borders { get => GetProperty(nameof(Borders), new TableBorders()); set => SetProperty(nameof(Borders), value); }
+        /// <summary>Set to null, the table's own borders are cleared and the plain ones read again.</summary>
+        public TableBorders Borders { get => GetProperty<TableBorders>(nameof(Borders)) ?? new TableBorders(); set => SetProperty(nameof(Borders), value); }
 
         public TableGrid Grid { get => GetOrAddProperty(nameof(Grid), () => new TableGrid()); set => SetProperty(nameof(Grid), value); }
     }
@@ -270,7 +271,8 @@ namespace Telerik.Windows.Documents.Model
 
         public Color Background { get => GetProperty<Color>(nameof(Background)); set => SetProperty(nameof(Background), value); }
 
-        public TableCellBorders Borders { get => GetProperty(nameof(Borders), new TableCellBorders()); set => SetProperty(nameof(Borders), value); }
+        /// <summary>Set to null, the cell's own borders are cleared and the plain ones read again.</summary>
+        public TableCellBorders Borders { get => GetProperty<TableCellBorders>(nameof(Borders)) ?? new TableCellBorders(); set => SetProperty(nameof(Borders), value); }
 
         public int ColumnSpan { get => GetProperty(nameof(ColumnSpan), 1); set => SetProperty(nameof(ColumnSpan), value); }
 
