@@ -7,9 +7,9 @@
 // editors and after the document is replaced (RichTextBox.cs), and by UpdateField
 // (RichTextBox.Dialogs.cs); the print notices by Print, which drives no printer. The command and
 // page events are not raised, since commands report nothing and nothing is laid out. Rendering
-// and the table and image dialogs are not rebuilt: the active presenter shows the document as one
-// page; the context menu is built by its content builder when it opens, and the watermark dialog
-// is a plain window.
+// and the table properties and image dialogs are not rebuilt: the active presenter shows the
+// document as one page; the context menu is built by its content builder when it opens, and the
+// insert table and watermark dialogs are plain windows.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -62,13 +62,13 @@ namespace Telerik.Windows.Controls
         public Collection<ICommand> RegisteredApplicationCommands { get; } = new Collection<ICommand>();
 
         // The dialogs are windows, made when first asked for.
-        public InsertTableDialog InsertTableDialog => m_insertTableDialog ??= new InsertTableDialog();
-
         public TablePropertiesDialog TablePropertiesDialog => m_tablePropertiesDialog ??= new TablePropertiesDialog();
 
         public ImageEditorDialog ImageEditorDialog => m_imageEditorDialog ??= new ImageEditorDialog();
 
         // A closed window cannot be shown again, so one not showing is made anew.
+        public InsertTableDialog InsertTableDialog => m_insertTableDialog = m_insertTableDialog?.IsVisible == true ? m_insertTableDialog : new InsertTableDialog();
+
         public WatermarkSettingsDialog WatermarkSettingsDialog => m_watermarkSettingsDialog = m_watermarkSettingsDialog?.IsVisible == true ? m_watermarkSettingsDialog : new WatermarkSettingsDialog();
 
         public DocumentPresenterBase ActiveEditorPresenter => m_presenter ??= new DocumentPresenterBase(this);
@@ -344,15 +344,35 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
 {
     public partial class InsertTableDialogContext
     {
-        /// <summary>The dialog is not rebuilt, so nothing reads what it is given.</summary>
         public InsertTableDialogContext(Action<int, int, bool> insertTableCallback, Telerik.Windows.Controls.RadRichTextBox owner)
         {
+            InsertTableCallback = insertTableCallback;
+            Owner = owner;
         }
+
+        internal Action<int, int, bool> InsertTableCallback { get; }
+
+        internal Telerik.Windows.Controls.RadRichTextBox Owner { get; }
     }
 
+    /// <summary>A plain dialog: the numbers of rows and columns, which OK hands to the context's
+    /// callback (with no header row settings).</summary>
     public partial class InsertTableDialog : Window
     {
-        public void ShowDialog(InsertTableDialogContext context) => throw Stand.In("the insert table dialog");
+        public void ShowDialog(InsertTableDialogContext context)
+        {
+            var rows = new TextBox { Text = "2", Margin = new Thickness(0, 2, 0, 6) };
+            var columns = new TextBox { Text = "2", Margin = new Thickness(0, 2, 0, 6) };
+            var ok = new Button { Content = "OK", IsDefault = true, MinWidth = 75, Margin = new Thickness(0, 4, 0, 0), HorizontalAlignment = HorizontalAlignment.Right };
+            ok.Click += (s, e) => DialogResult = true;
+
+            Title = "Insert Table";
+            SizeToContent = SizeToContent.WidthAndHeight;
+            Owner = GetWindow(context.Owner);
+            Content = new StackPanel { Margin = new Thickness(10), MinWidth = 200, Children = { new TextBlock { Text = "Rows" }, rows, new TextBlock { Text = "Columns" }, columns, ok } };
+            if (ShowDialog() == true && int.TryParse(rows.Text, out int rowCount) && int.TryParse(columns.Text, out int columnCount) && rowCount > 0 && columnCount > 0)
+                context.InsertTableCallback(rowCount, columnCount, false);
+        }
     }
 
     public partial class TablePropertiesEditor

@@ -197,6 +197,7 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         private RemoveHyperlinkCommand m_removeHyperlink;
         private ChangeTextAlignmentCommand m_changeTextAlignment;
         private ShowWatermarkSettingsDialogCommand m_showWatermarkSettings;
+        private ShowInsertTableDialogCommand m_showInsertTableDialog;
         private ChangeTableCellContentAlignmentCommand m_changeTableCellContentAlignment;
 
         public CommandsManager(RadRichTextBox box)
@@ -217,6 +218,8 @@ namespace Telerik.Windows.Documents.RichTextBoxCommands
         public ChangeTextAlignmentCommand ChangeTextAlignmentCommand => m_changeTextAlignment ??= new ChangeTextAlignmentCommand(m_box);
 
         public ShowWatermarkSettingsDialogCommand ShowWatermarkSettingsDialogCommand => m_showWatermarkSettings ??= new ShowWatermarkSettingsDialogCommand(m_box);
+
+        public ShowInsertTableDialogCommand ShowInsertTableDialogCommand => m_showInsertTableDialog ??= new ShowInsertTableDialogCommand(m_box);
 
         public ChangeTableCellContentAlignmentCommand ChangeTableCellContentAlignmentCommand => m_changeTableCellContentAlignment ??= new ChangeTableCellContentAlignmentCommand(m_box);
     }
