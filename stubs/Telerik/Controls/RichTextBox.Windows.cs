@@ -2,9 +2,9 @@
 // builder, dialogs, context menu and ruler, the editing context at the caret, its events, and the
 // changes it hands to the document editor (every field's result, tables, watermark, header
 // and footer margins). The key-down notice is raised from WPF's, and typed text goes in through the
-// insert text command; the document and active editor changes by the Document and
-// IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes by every change of the box's
-// editors and after the document is replaced (RichTextBox.cs), and by UpdateField
+// insert text command; the document, active editor and editing context changes by the Document
+// and IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes by every change of the
+// box's editors and after the document is replaced (RichTextBox.cs), and by UpdateField
 // (RichTextBox.Dialogs.cs); the print notices by Print, which drives no printer. The command and
 // page events are not raised, since commands report nothing and nothing is laid out. Rendering
 // and the table properties and image dialogs are not rebuilt: the active presenter shows the
@@ -173,7 +173,8 @@ namespace Telerik.Windows.Documents.UI
         FloatingImage = 4
     }
 
-    /// <summary>What the caret is in: read from the box's active document each time.</summary>
+    /// <summary>What the caret is in: read from the box's active document each time; its change is
+    /// told when the box enters or leaves header/footer editing.</summary>
     public partial class RichTextBoxEditingContext : INotifyPropertyChanged
     {
         private readonly Telerik.Windows.Controls.RadRichTextBox m_box;
@@ -189,6 +190,8 @@ namespace Telerik.Windows.Documents.UI
             (m_box.ActiveDocumentEditor.Document.CaretPosition.GetCurrentInline() is FloatingImageBlock ? EditingContextTypes.FloatingImage : EditingContextTypes.None);
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        internal void OnTypeChanged() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Type)));
     }
 
     public enum DocumentEditorType

@@ -64,7 +64,8 @@ namespace Telerik.Windows.Controls
         }
 
         /// <summary>Setting it raises ActiveDocumentEditorChanged with the editor now active: the
-        /// header or footer (as HeaderFooterUIContext.IsHeaderFocused says), else the main one.</summary>
+        /// header or footer (as HeaderFooterUIContext.IsHeaderFocused says), else the main one; then
+        /// the editing context tells that what the caret is in has changed.</summary>
         public bool IsInHeaderFooterEditMode
         {
             get => m_isInHeaderFooterEditMode;
@@ -74,6 +75,7 @@ namespace Telerik.Windows.Controls
                 DocumentEditorType type = !value ? DocumentEditorType.Main
                     : m_headerFooterContext.IsHeaderFocused ? DocumentEditorType.Header : DocumentEditorType.Footer;
                 ActiveDocumentEditorChanged?.Invoke(this, new ActiveDocumentEditorChangedEventArgs(type));
+                m_editingContext?.OnTypeChanged();
             }
         }
 
