@@ -81,8 +81,8 @@ namespace Valvovo.Printing.Example
 
         /// <summary>
         /// Master fields (text, number, a price with sub-types, the F_NAME field the blank document's
-        /// footer holds), a detail data set, and a detail field listing a related set; templates
-        /// are read from the Templates folder beside the program.
+        /// footer holds, a page number), a detail data set, and a detail field listing a related
+        /// set; templates are read from the Templates folder beside the program.
         /// </summary>
         private static DesignerConfiguration CreateConfiguration()
         {
@@ -119,6 +119,7 @@ namespace Valvovo.Printing.Example
             total.SubTypes.Add("Amount");
             master.Fields.Add(total);
             master.Fields.Add(new FieldDefinition { Name = "F_NAME", Title = "Company name", InsertionSite = FieldInsertionSite.Inherited });
+            master.Fields.Add(new FieldDefinition { Name = "PageNumber", Title = "Page number", Type = FieldType.PageNumber, InsertionSite = FieldInsertionSite.Inherited });
             config.Fields.Add(master);
 
             var lines = new FieldDefinition { Name = "Lines", Title = "Lines", DataSetName = "Lines", InsertionSite = FieldInsertionSite.Table };
