@@ -1,15 +1,15 @@
 // Stand-in for the RadRichTextBox members the project's windows use: its switches, UI layers
 // builder, dialogs, context menu and ruler, the editing context at the caret, its events, and the
 // changes it hands to the document editor (every field's result, tables, watermark, header
-// and footer margins). The key-down notice is raised from WPF's, and typed text goes in through the
-// insert text command; the document, active editor and editing context changes by the Document
-// and IsInHeaderFooterEditMode setters (RichTextBox.cs); content changes by every change of the
-// box's editors and after the document is replaced (RichTextBox.cs), and by UpdateField
-// (RichTextBox.Dialogs.cs); the print notices by Print, which drives no printer. The command and
-// page events are not raised, since commands report nothing and nothing is laid out. Rendering
-// and the table properties and image dialogs are not rebuilt: the active presenter shows the
-// document as one page; the context menu is built by its content builder when it opens, and the
-// insert table and watermark dialogs are plain windows.
+// and footer margins). The key-down notice is raised from WPF's, a click focuses the box, and
+// typed text goes in through the insert text command; the document, active editor and editing
+// context changes by the Document and IsInHeaderFooterEditMode setters (RichTextBox.cs); content
+// changes by every change of the box's editors and after the document is replaced
+// (RichTextBox.cs), and by UpdateField (RichTextBox.Dialogs.cs); the print notices by Print, which
+// drives no printer. The command and page events are not raised, since commands report nothing
+// and nothing is laid out. Rendering and the table properties and image dialogs are not rebuilt:
+// the active presenter shows the document as one page; the context menu is built by its content
+// builder when it opens, and the insert table and watermark dialogs are plain windows.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -99,6 +99,15 @@ namespace Telerik.Windows.Controls
         {
             base.OnPreviewKeyDown(e);
             PreviewEditorKeyDown?.Invoke(this, new PreviewEditorKeyEventArgs(e));
+        }
+
+        /// <summary>A click gives the box the keyboard focus, unless it may not take it, so that
+        /// typed text reaches it.</summary>
+        protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
+        {
+            base.OnMouseLeftButtonDown(e);
+            if (IsFocusable)
+                Focus();
         }
 
         /// <summary>Typed text that no handler took goes in through the insert text command (which
