@@ -375,15 +375,30 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
         {
             var rows = new TextBox { Text = "2", Margin = new Thickness(0, 2, 0, 6) };
             var columns = new TextBox { Text = "2", Margin = new Thickness(0, 2, 0, 6) };
-            var ok = new Button { Content = "OK", IsDefault = true, MinWidth = 75, Margin = new Thickness(0, 4, 0, 0), HorizontalAlignment = HorizontalAlignment.Right };
-            ok.Click += (s, e) => DialogResult = true;
-
-            Title = "Insert Table";
-            SizeToContent = SizeToContent.WidthAndHeight;
-            Owner = GetWindow(context.Owner);
-            Content = new StackPanel { Margin = new Thickness(10), MinWidth = 200, Children = { new TextBlock { Text = "Rows" }, rows, new TextBlock { Text = "Columns" }, columns, ok } };
-            if (ShowDialog() == true && int.TryParse(rows.Text, out int rowCount) && int.TryParse(columns.Text, out int columnCount) && rowCount > 0 && columnCount > 0)
+            if (this.ShowWithOk("Insert Table", context.Owner, new TextBlock { Text = "Rows" }, rows, new TextBlock { Text = "Columns" }, columns)
+                && int.TryParse(rows.Text, out int rowCount) && int.TryParse(columns.Text, out int columnCount) && rowCount > 0 && columnCount > 0)
                 context.InsertTableCallback(rowCount, columnCount, false);
+        }
+    }
+
+    internal static partial class PlainDialog
+    {
+        /// <summary>Shows the window, over the box's window, holding the elements above an OK
+        /// button; true when OK closed it.</summary>
+        public static bool ShowWithOk(this Window dialog, string title, Telerik.Windows.Controls.RadRichTextBox owner, params UIElement[] elements)
+        {
+            var ok = new Button { Content = "OK", IsDefault = true, MinWidth = 75, Margin = new Thickness(0, 10, 0, 0), HorizontalAlignment = HorizontalAlignment.Right };
+            ok.Click += (s, e) => dialog.DialogResult = true;
+            var panel = new StackPanel { Margin = new Thickness(10), MinWidth = 250 };
+            foreach (UIElement element in elements)
+                panel.Children.Add(element);
+            panel.Children.Add(ok);
+
+            dialog.Title = title;
+            dialog.SizeToContent = SizeToContent.WidthAndHeight;
+            dialog.Owner = Window.GetWindow(owner);
+            dialog.Content = panel;
+            return dialog.ShowDialog() == true;
         }
     }
 
@@ -415,20 +430,13 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Dialogs
             var text = new RadioButton { Content = "Text", IsChecked = settings.Type == WatermarkType.Text };
             var textBox = new TextBox { Text = settings.TextSettings?.Text, Margin = new Thickness(18, 2, 0, 6) };
             var image = new RadioButton { Content = "Picture...", IsChecked = settings.Type == WatermarkType.Image };
-            var ok = new Button { Content = "OK", IsDefault = true, MinWidth = 75, Margin = new Thickness(0, 10, 0, 0), HorizontalAlignment = HorizontalAlignment.Right };
             image.Click += (s, e) =>
             {
                 var dialog = new Microsoft.Win32.OpenFileDialog { Filter = "Pictures|*.png;*.jpg;*.jpeg;*.bmp;*.gif" };
                 if (dialog.ShowDialog(this) == true)
                     picture = BitmapFrame.Create(new Uri(dialog.FileName), BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
             };
-            ok.Click += (s, e) => DialogResult = true;
-
-            Title = "Watermark";
-            SizeToContent = SizeToContent.WidthAndHeight;
-            Owner = GetWindow(owner);
-            Content = new StackPanel { Margin = new Thickness(10), MinWidth = 250, Children = { none, text, textBox, image, ok } };
-            if (ShowDialog() != true)
+            if (!this.ShowWithOk("Watermark", owner, none, text, textBox, image))
                 return;
 
             var chosen = new DocumentWatermarkSettings

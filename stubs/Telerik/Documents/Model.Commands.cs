@@ -1,8 +1,8 @@
 // Stand-in for the document-model and editor members the project's window commands use: paragraph
 // spacing and indent, cell borders, cell width and content alignment, a span's font size, deleting
-// what is selected, inserting an inline at the caret, clearing a local
-// property, the section defaults of a document, the default style names, style span and padding
-// properties, header/footer linking, the watermark image size, floating image wrapping, a picture
+// what is selected, inserting an inline at the caret, clearing a local property, the section
+// defaults of a document, the default style names, style span and padding properties,
+// header/footer linking, the watermark image size, floating image wrapping, a picture
 // from a stream, and the image codec registry (no custom decoders). All act on the model directly;
 // there is no undo history (undo groups do nothing) and nothing is laid out: a document's layout
 // box is its first page, of the first section's page size.

@@ -1,7 +1,7 @@
 // Stand-in for Telerik's selection ranges as the window commands read them: each selected table
 // cell is a range from its start to its end, and so is each selected text (a whole-document
-// selection is one range); the
-// ChildIndex of row and cell boxes names the element's place in its parent, which needs no layout.
+// selection is one range); the ChildIndex of row and cell boxes names the element's place in its
+// parent, which needs no layout.
 // Updates are not batched: BeginUpdate/EndUpdate do nothing.
 using System.Collections;
 using System.Collections.Generic;
