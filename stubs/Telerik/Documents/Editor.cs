@@ -225,7 +225,7 @@ namespace Telerik.Windows.Documents.Model
             IEnumerable<Paragraph> paragraphs = SelectedBlocks
                 .SelectMany(b => b is Paragraph p ? new[] { p } : b.EnumerateChildrenOfType<Paragraph>());
             return string.Join(Environment.NewLine,
-                paragraphs.Select(p => string.Concat(p.Inlines.OfType<Span>().Select(s => s.Text))));
+                paragraphs.Select(p => p.Text));
         }
     }
 

@@ -91,6 +91,9 @@ namespace Telerik.Windows.Documents.Model
 
         public DocumentElementCollection<Inline> Inlines { get; }
 
+        /// <summary>The text of the paragraph's spans.</summary>
+        internal string Text => string.Concat(Inlines.OfType<Span>().Select(s => s.Text));
+
         public FlowDirection FlowDirection { get => GetProperty<FlowDirection>(nameof(FlowDirection)); set => SetProperty(nameof(FlowDirection), value); }
 
         public double FontSize { get => GetProperty(nameof(FontSize), 12.0); set => SetProperty(nameof(FontSize), value); }

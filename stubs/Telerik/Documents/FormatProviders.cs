@@ -43,9 +43,6 @@ namespace Telerik.Windows.Documents.FormatProviders
 
         public virtual void Export(RadDocument document, Stream output) => throw Stand.In("document formats (" + Name + ")");
 
-        /// <summary>The text of a paragraph's spans.</summary>
-        internal static string TextOf(Paragraph paragraph) => string.Concat(paragraph.Inlines.OfType<Span>().Select(s => s.Text));
-
         /// <summary>A document's body as markup: each paragraph as the given function writes it, each
         /// table as the given function wraps its rows, each row and cell an element of that name
         /// holding its cells or blocks.</summary>
@@ -319,7 +316,7 @@ namespace Telerik.Windows.Documents.FormatProviders.Html
             var html = new XElement("html",
                 new XElement("head", new XElement("meta", new XAttribute("charset", "utf-8"))),
                 new XElement("body", BodyElements(document.Sections.SelectMany(s => s.Blocks),
-                    p => new XElement("p", TextOf(p)), (t, rows) => new XElement("table", rows), "tr", "td")));
+                    p => new XElement("p", p.Text), (t, rows) => new XElement("table", rows), "tr", "td")));
             using (var writer = new StreamWriter(output, new UTF8Encoding(false), 1024, true))
                 writer.Write("<!DOCTYPE html>" + Environment.NewLine + html);
         }
@@ -340,7 +337,7 @@ namespace Telerik.Windows.Documents.FormatProviders.Txt
         {
             using (var writer = new StreamWriter(output, Encoding.UTF8, 1024, true))
                 foreach (Paragraph paragraph in document.EnumerateChildrenOfType<Paragraph>())
-                    writer.WriteLine(TextOf(paragraph));
+                    writer.WriteLine(paragraph.Text);
         }
     }
 }
