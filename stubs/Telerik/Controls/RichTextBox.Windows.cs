@@ -283,14 +283,14 @@ namespace Telerik.Windows.Controls.RichTextBoxUI
         public ContextMenuContentBuilder ContentBuilder { get; set; }
 
         /// <summary>Fills the menu with the content builder's groups for the box; false when it
-        /// holds nothing.</summary>
+        /// shows nothing.</summary>
         internal bool Build(Telerik.Windows.Controls.RadRichTextBox box)
         {
             Items.Clear();
             foreach (ContextMenuGroup group in ContentBuilder?.Build(box) ?? Enumerable.Empty<ContextMenuGroup>())
                 foreach (RadMenuItem item in group)
                     Items.Add(item);
-            return Items.Count > 0;
+            return Items.OfType<RadMenuItem>().Any(item => item.Visibility == Visibility.Visible);
         }
     }
 
@@ -316,14 +316,24 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Menus
     }
 
     /// <summary>Builds the groups of the box's context menu. Telerik's own items are not
-    /// rebuilt: each group starts empty.</summary>
+    /// rebuilt: each group starts empty, but for the table group's hidden slots.</summary>
     public partial class ContextMenuContentBuilder
     {
         protected virtual ContextMenuGroup CreateTextEditCommands() => new ContextMenuGroup();
 
         protected virtual ContextMenuGroup CreateHeaderFooterCommands(bool forHeader) => new ContextMenuGroup();
 
-        protected virtual ContextMenuGroup CreateTableCommands() => new ContextMenuGroup();
+        /// <summary>In place of Telerik's insert, delete and merge/split items: three hidden items
+        /// holding four, three and four hidden sub-items, which a builder may give icons.</summary>
+        protected virtual ContextMenuGroup CreateTableCommands() => new ContextMenuGroup { HiddenItem(4), HiddenItem(3), HiddenItem(4) };
+
+        private static RadMenuItem HiddenItem(int subItems)
+        {
+            var item = new RadMenuItem { Visibility = Visibility.Collapsed };
+            for (int i = 0; i < subItems; i++)
+                item.Items.Add(new RadMenuItem { Visibility = Visibility.Collapsed });
+            return item;
+        }
 
         protected virtual ContextMenuGroup CreateFieldCommands() => new ContextMenuGroup();
 
@@ -340,14 +350,18 @@ namespace Telerik.Windows.Controls.RichTextBoxUI.Menus
         protected virtual ContextMenuGroup CreateTrackChangesCommands() => new ContextMenuGroup();
 
         /// <summary>The groups for the box's caret: the field group at a field (its start or end
-        /// marker, or just after its start). The groups made of Telerik's own items (text
-        /// editing, clipboard, table, image, header and footer), which a builder fills in from
-        /// the base group, are not asked for, since those items are not rebuilt.</summary>
+        /// marker, or just after its start), the table group in a table. The groups made only of
+        /// Telerik's own items (text editing, clipboard, image, header and footer), which a
+        /// builder fills in from the base group, are not asked for, since those items are not
+        /// rebuilt.</summary>
         internal IEnumerable<ContextMenuGroup> Build(Telerik.Windows.Controls.RadRichTextBox box)
         {
-            Inline caret = box.ActiveDocumentEditor.Document.CaretPosition.GetCurrentInline();
+            DocumentPosition caretPosition = box.ActiveDocumentEditor.Document.CaretPosition;
+            Inline caret = caretPosition.GetCurrentInline();
             if (caret is FieldRangeStart || caret is FieldRangeEnd || caret?.PreviousSibling is FieldRangeStart)
                 yield return CreateFieldCommands();
+            if (caretPosition.GetCurrentTableBox() != null)
+                yield return CreateTableCommands();
         }
     }
 }
