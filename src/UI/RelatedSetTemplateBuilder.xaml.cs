@@ -209,8 +209,9 @@ namespace Valvovo.Printing.UI
 
         private void InsertField(FieldInfo info, bool spaceAfter = true)
         {
-            // A field cannot be inserted while the caret is inside another field.
-            if (m_editingContext.IsInsideField)
+            // The user cannot insert a field while the caret is inside another field; rebuilding a
+            // stored format (no space after) inserts each of its fields, adjacent ones too.
+            if (spaceAfter && m_editingContext.IsInsideField)
                 return;
 
             editor.Focus();
