@@ -338,6 +338,16 @@ namespace Telerik.Windows.Controls
 
     public partial class RadPanelBarItem
     {
+        // Its header, then its items below it, indented.
+        static RadPanelBarItem()
+        {
+            Stand.Template(typeof(RadPanelBarItem),
+                "<StackPanel>" +
+                "<ContentPresenter ContentSource='Header'/>" +
+                "<StackPanel Margin='16,0,0,0' IsItemsHost='True'/>" +
+                "</StackPanel>");
+        }
+
         /// <summary>The item this container shows.</summary>
         public object Item => DataContext;
 
