@@ -233,10 +233,11 @@ namespace Telerik.Windows.Documents.Model
                 InsertInline(new Span(text));
         }
 
-        /// <summary>Adds a table of empty paragraphs as InsertTable(Table) does.</summary>
+        /// <summary>Adds a table of empty paragraphs, of the document's normal table style, as
+        /// InsertTable(Table) does.</summary>
         public void InsertTable(int rows, int columns)
         {
-            var table = new Table();
+            var table = new Table { StyleName = RadDocumentDefaultStyles.DefaultNormalTableStyleName };
             for (int r = 0; r < rows; r++)
             {
                 var row = new TableRow();
@@ -248,9 +249,11 @@ namespace Telerik.Windows.Documents.Model
         }
 
         /// <summary>Adds the table after the caret's paragraph (or at the end of the document), gives
-        /// each cell without content an empty paragraph, and puts the caret in its first cell.</summary>
+        /// each cell without content an empty paragraph, clears the selection and puts the caret in
+        /// its first cell.</summary>
         public void InsertTable(Table table)
         {
+            Document.Selection.Clear();
             foreach (TableCell cell in table.EnumerateChildrenOfType<TableCell>().Where(c => c.Blocks.Count == 0))
                 cell.Blocks.Add(new Paragraph());
             Paragraph at = CurrentParagraph;
