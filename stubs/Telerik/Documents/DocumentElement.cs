@@ -36,7 +36,10 @@ namespace Telerik.Windows.Documents.Model
 
         /// <summary>Layout is not rebuilt: each section lays out as one page, so an element has
         /// one box, and a section's is the page.</summary>
-        public IEnumerable<LayoutBox> GetAssociatedLayoutBoxes() => new[] { this is Section section ? new SectionLayoutBox(section) : new LayoutBox() };
+        public IEnumerable<LayoutBox> GetAssociatedLayoutBoxes() => new[]
+        {
+            this is Section section ? new SectionLayoutBox(section) : this is Table table ? new TableLayoutBox(table) : new LayoutBox()
+        };
 
         public IEnumerable<T> EnumerateChildrenOfType<T>() where T : DocumentElement
         {

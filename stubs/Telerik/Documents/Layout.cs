@@ -1,8 +1,9 @@
 // Stand-in for Telerik's layout types. Layout is not rebuilt: each section lays out as one page, on
-// which an element has one box, empty at the page's top left, and a section's (or the document's)
-// box is the page, of the section's page size; the boxes a document position hands out only name
-// their element. Which page or section box holds a box is not known: asking throws. Text is
-// measured in one line by WPF's text formatting.
+// which an element has one box at the page's top left, empty but for a table's, which spans the
+// text width; a section's (or the document's) box is the page, of the section's page size. The
+// boxes a document position hands out name their element. Which page or section box holds a box
+// is not known: asking throws. Text is measured in one line by WPF's text formatting.
+using System;
 using System.Windows;
 using Telerik.Windows.Documents.Model;
 
@@ -69,10 +70,15 @@ namespace Telerik.Windows.Documents.Layout
 
     public partial class TableLayoutBox : LayoutBox
     {
-        public TableLayoutBox(Table table)
+        /// <summary>A table's box spans the text width of its section: the page's width less the
+        /// left and right margins.</summary>
+        public TableLayoutBox(Table table) : base(TextWidth(table.GetParentOfType<Section>()))
         {
             AssociatedTable = table;
         }
+
+        private static Size TextWidth(Section section) =>
+            section == null ? new Size() : new Size(Math.Max(0, section.PageSize.Width - section.PageMargin.Horizontal), 0);
 
         public Table AssociatedTable { get; }
     }
