@@ -145,6 +145,7 @@ namespace Telerik.Windows.Documents.Model.Styles
 
     public partial class StyleDefinition
     {
+        [XamlSerializable]
         public ParagraphStyleProperties ParagraphProperties { get; } = new ParagraphStyleProperties();
     }
 

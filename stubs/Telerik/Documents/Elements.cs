@@ -34,6 +34,7 @@ namespace Telerik.Windows.Documents.Model
 
         public DocumentHistory History { get; }
 
+        [XamlSerializable]
         public StyleRepository StyleRepository { get; }
 
         /// <summary>Layout is not rebuilt, so nothing waits for updates to end: this does nothing.</summary>

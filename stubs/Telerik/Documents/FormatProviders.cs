@@ -87,10 +87,12 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
     /// reads from text (bytes as base64) is an attribute, any other value a property element
     /// holding the value's own element (a list's items); a document element's children follow
     /// inside it. What is written of an object: a document element's properties and those marked
-    /// [XamlSerializable] (a span's text, a field start's field), a field's [XamlSerializable]
-    /// properties, and any other object's properties that have a setter (private ones too) or hold
-    /// a list. A document element that stands in the same document is written as its index among
-    /// that document's elements (a field end's start).</summary>
+    /// [XamlSerializable] (a span's text, a field start's field, a document's style repository), a
+    /// field's [XamlSerializable] properties, and any other object's properties that have a setter
+    /// (private ones too) or hold a list, and those marked [XamlSerializable] (a style's
+    /// properties). A property without a setter that holds neither a list nor text is read into
+    /// the object it holds. A document element that stands in the same document is written as its
+    /// index among that document's elements (a field end's start).</summary>
     [Export(typeof(IDocumentFormatProvider))]
     public partial class XamlFormatProvider : DocumentFormatProviderBase
     {
@@ -156,7 +158,8 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
             return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .Where(p => p.GetIndexParameters().Length == 0)
                 .Select(p => Property(type, p.Name))
-                .Where(p => p.SetMethod != null || typeof(IList).IsAssignableFrom(p.PropertyType));
+                .Where(p => p.SetMethod != null || typeof(IList).IsAssignableFrom(p.PropertyType))
+                .Concat(serializable);
         }
 
         private static XElement Write(object value)
@@ -182,10 +185,13 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
 
         /// <summary>Reads an object; references to document elements are set by the actions it adds,
         /// once the whole document is read.</summary>
-        private static object Read(XElement element, List<Action> references)
+        private static object Read(XElement element, List<Action> references) =>
+            Fill(Activator.CreateInstance(TypeOf(element.Name), true), element, references);
+
+        /// <summary>Reads what the element holds into the object.</summary>
+        private static object Fill(object value, XElement element, List<Action> references)
         {
-            Type type = TypeOf(element.Name);
-            object value = Activator.CreateInstance(type, true);
+            Type type = value.GetType();
             foreach (XAttribute attribute in element.Attributes().Where(a => !a.IsNamespaceDeclaration))
             {
                 PropertyInfo property = Property(type, attribute.Name.LocalName);
@@ -209,11 +215,13 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
                     continue;
                 }
                 PropertyInfo property = Property(type, child.Name.LocalName.Substring(dot + 1));
-                if (property.SetMethod == null)
-                    foreach (XElement item in child.Elements())
-                        ((IList)property.GetValue(value)).Add(Read(item, references));
-                else
+                if (property.SetMethod != null)
                     property.SetValue(value, Read(child.Elements().Single(), references));
+                else if (property.GetValue(value) is IList list)
+                    foreach (XElement item in child.Elements())
+                        list.Add(Read(item, references));
+                else
+                    Fill(property.GetValue(value), child.Elements().Single(), references);
             }
             return value;
         }

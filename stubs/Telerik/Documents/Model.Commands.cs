@@ -311,6 +311,7 @@ namespace Telerik.Windows.Documents.Model.Styles
 
     public partial class StyleDefinition
     {
+        [XamlSerializable]
         public SpanStyleProperties SpanProperties { get; } = new SpanStyleProperties();
 
         /// <summary>The character style linked to a paragraph style (a heading's), else null.</summary>

@@ -1,5 +1,8 @@
-// Stand-in for Telerik's style definitions and style repository: plain holders of what they are given.
-using System.Collections.Generic;
+// Stand-in for Telerik's style definitions and style repository: plain holders of what they are
+// given, which the XAML format stores with the document.
+using System;
+using System.Collections;
+using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Media;
 
@@ -55,30 +58,63 @@ namespace Telerik.Windows.Documents.Model.Styles
         public bool IsCustom { get; set; }
         public bool IsDefault { get; set; }
         public bool IsPrimary { get; set; }
+        [XamlSerializable]
         public TableStyleProperties TableProperties { get; } = new TableStyleProperties();
+        [XamlSerializable]
         public TableCellStyleProperties TableCellProperties { get; } = new TableCellStyleProperties();
+        [XamlSerializable]
         public ConditionalTableStylesCollection ConditionalTableStylesCollection { get; } = new ConditionalTableStylesCollection();
+    }
+
+    /// <summary>A conditional table style with the rows or columns it is for.</summary>
+    internal sealed class ConditionalTableStyle
+    {
+        public ConditionalTableStyleTypes Type { get; set; }
+        public StyleDefinition Style { get; set; }
     }
 
     public partial class ConditionalTableStylesCollection
     {
-        private readonly Dictionary<ConditionalTableStyleTypes, StyleDefinition> m_styles = new Dictionary<ConditionalTableStyleTypes, StyleDefinition>();
+        [XamlSerializable]
+        private KeyedList<ConditionalTableStyleTypes, ConditionalTableStyle> Styles { get; } = new KeyedList<ConditionalTableStyleTypes, ConditionalTableStyle>(s => s.Type);
 
-        public StyleDefinition this[ConditionalTableStyleTypes type] => m_styles[type];
+        public StyleDefinition this[ConditionalTableStyleTypes type] => Styles[type].Style;
 
-        public void Add(ConditionalTableStyleTypes type, StyleDefinition style) => m_styles[type] = style;
+        public void Add(ConditionalTableStyleTypes type, StyleDefinition style) => Styles.Put(new ConditionalTableStyle { Type = type, Style = style });
 
         public StyleDefinition GetValueOrNull(ConditionalTableStyleTypes type) =>
-            m_styles.TryGetValue(type, out StyleDefinition style) ? style : null;
+            Styles.TryGetValue(type, out ConditionalTableStyle style) ? style.Style : null;
+    }
+
+    /// <summary>Items in the order they came, each found by its key; the storage format writes and
+    /// reads them as a list.</summary>
+    internal sealed class KeyedList<TKey, TItem> : KeyedCollection<TKey, TItem>
+    {
+        private readonly Func<TItem, TKey> m_key;
+
+        public KeyedList(Func<TItem, TKey> key)
+        {
+            m_key = key;
+        }
+
+        protected override TKey GetKeyForItem(TItem item) => m_key(item);
+
+        /// <summary>Adds the item in place of one with its key.</summary>
+        public void Put(TItem item)
+        {
+            Remove(m_key(item));
+            Add(item);
+        }
     }
 
     public partial class StyleRepository
     {
-        private readonly Dictionary<string, StyleDefinition> m_styles = new Dictionary<string, StyleDefinition>();
+        private readonly KeyedList<string, StyleDefinition> m_styles = new KeyedList<string, StyleDefinition>(s => s.Name);
 
-        public IEnumerable<StyleDefinition> Styles => m_styles.Values;
+        [XamlSerializable]
+        private IList Styles => m_styles;
 
-        public void Add(StyleDefinition style) => m_styles[style.Name] = style;
+        public void Add(StyleDefinition style) => m_styles.Put(style);
 
         /// <summary>The style of that name, or null; Telerik's default styles are made when first
         /// asked for. The stand-in has no based-on repositories to search.</summary>
