@@ -245,7 +245,19 @@ namespace Telerik.Windows.Documents.Model
         /// <summary>Set to null, the table's own borders are cleared and the plain ones read again.</summary>
         public TableBorders Borders { get => GetProperty<TableBorders>(nameof(Borders)) ?? new TableBorders(); set => SetProperty(nameof(Borders), value); }
 
-        public TableGrid Grid { get => GetOrAddProperty(nameof(Grid), () => new TableGrid()); set => SetProperty(nameof(Grid), value); }
+        /// <summary>The table's columns: one at least for each column its widest row spans.</summary>
+        public TableGrid Grid
+        {
+            get
+            {
+                TableGrid grid = GetOrAddProperty(nameof(Grid), () => new TableGrid());
+                int columns = Rows.Select(r => r.Cells.Sum(c => c.ColumnSpan)).DefaultIfEmpty().Max();
+                while (grid.Columns.Count < columns)
+                    grid.Columns.Add(new TableGridColumn());
+                return grid;
+            }
+            set => SetProperty(nameof(Grid), value);
+        }
     }
 
     public partial class TableRow : DocumentElement
