@@ -157,7 +157,7 @@ namespace Telerik.Windows.Documents.Model.Styles
         {
             get
             {
-                if (!m_styles.TryGetValue(styleName, out StyleDefinition style))
+                if (!Styles.TryGetValue(styleName, out StyleDefinition style))
                 {
                     Add(style = new StyleDefinition { Name = styleName });
                     if (Enumerable.Range(1, 9).Any(i => styleName == RadDocumentDefaultStyles.GetHeadingStyleNameByIndex(i)))

@@ -1,7 +1,6 @@
 // Stand-in for Telerik's style definitions and style repository: plain holders of what they are
 // given, which the XAML format stores with the document.
 using System;
-using System.Collections;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Media;
@@ -109,12 +108,10 @@ namespace Telerik.Windows.Documents.Model.Styles
 
     public partial class StyleRepository
     {
-        private readonly KeyedList<string, StyleDefinition> m_styles = new KeyedList<string, StyleDefinition>(s => s.Name);
-
         [XamlSerializable]
-        private IList Styles => m_styles;
+        private KeyedList<string, StyleDefinition> Styles { get; } = new KeyedList<string, StyleDefinition>(s => s.Name);
 
-        public void Add(StyleDefinition style) => m_styles.Put(style);
+        public void Add(StyleDefinition style) => Styles.Put(style);
 
         /// <summary>The style of that name, or null; Telerik's default styles are made when first
         /// asked for. The stand-in has no based-on repositories to search.</summary>
@@ -122,7 +119,7 @@ namespace Telerik.Windows.Documents.Model.Styles
         {
             if (name == null)
                 return null;
-            if (m_styles.TryGetValue(name, out StyleDefinition style))
+            if (Styles.TryGetValue(name, out StyleDefinition style))
                 return style;
             return IsDefaultStyleName(name) ? this[name] : null;
         }
