@@ -52,12 +52,14 @@ namespace Valvovo.Printing.Tests
         {
             var config = CreateConfiguration(("Total", "[Price.A]*[Qty]"), ("Big", "if([Total]>10,[Total],0)"), ("HasName", "isnull([Name])"), ("Plain", "[Qty]+1"),
                 ("Nested", "([Price.A]+[Plain])*2"), ("Counted", "[Qty]*isnull([Qty])"));
+            config.Fields.Find("Master").Fields.Add(new FieldDefinition { Name = "Buyer", Title = "Buyer", InsertionSite = FieldInsertionSite.All, RelatedSetName = "Customers", RelatedSetFormatString = "Customer: {CustName}" });
             var ds = new MasterDetailsDataSource();
 
             config.Initialize(ds);
 
             Assert.True(ds.DataSets.ContainsKey("Lines"));
             Assert.Equal("Customer name", config.Fields.Find("Buyers").RelatedSetFormatDisplayString);
+            Assert.Equal("Customer: Customer name", config.Fields.Find("Buyer").RelatedSetFormatDisplayString);
             var service = new CalculatedFieldService(config.Fields, config.SubTypes);
             Assert.Equal("(If((Model[\"Price.A\"]*GetTable()[\"Qty\"])>10,(Model[\"Price.A\"]*GetTable()[\"Qty\"]),0))",
                 service.GenerateEvaluationExpression("[Big]"));

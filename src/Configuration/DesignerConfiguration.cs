@@ -433,8 +433,8 @@ namespace Valvovo.Printing.Configuration
             if (!string.IsNullOrEmpty(field.RelatedSetName) && string.IsNullOrEmpty(field.RelatedSetFormatDisplayString))
             {
                // This is filled only when the display string is still empty, so a value set
-               // earlier is kept. ValidateFields repeats this step against the related set's own
-               // fields, and it only takes effect there if this pass left the string empty.
+               // earlier is kept. ValidateFields repeats this step, and it only takes effect there
+               // if this pass left the string empty.
                field.RelatedSetFormatDisplayString =
                   Regex.Replace(field.RelatedSetFormatString, Constants.FieldRegexPattern,
                      delegate(Match m)
@@ -444,7 +444,10 @@ namespace Valvovo.Printing.Configuration
                         // found becomes an empty string rather than an error, which leaves a gap
                         // in the display text.
                         string f = m.Groups[1].Value.Split('.')[0];
-                        FieldDefinition subField = Fields.Find(f);
+                        var relatedSet = RelatedSets.Find(field.RelatedSetName);
+                        if (relatedSet == null)
+                           return "";
+                        FieldDefinition subField = relatedSet.Fields.Find(f);
                         if (subField == null)
                            return "";
                         return subField.Title;
