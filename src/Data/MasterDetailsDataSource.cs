@@ -33,6 +33,8 @@ namespace Valvovo.Printing.Data
         {
             this.Title = info.GetString("Title");
             this.ActiveDataSet = info.GetString("ActiveDataSet");
+            this.m_evaluator = new FormulaEvaluator();
+            this.m_dataSets = new Dictionary<string, List<DataRow>>();
         }
 
         /// <summary>
