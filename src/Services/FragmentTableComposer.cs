@@ -122,6 +122,9 @@ namespace Valvovo.Printing.Services
         {
             for (int i = 0, ubound = m_insertedRows.Length; i < ubound; ++i)
             {
+                if (m_cancelToken.IsCancellationRequested)
+                    return;
+
                 TableRow tr = m_insertedRows[i];
                 // With two template rows, inserted rows 0 and 1 take data row 0, rows 2 and 3 take
                 // data row 1. A cancelled insert leaves trailing null slots.
