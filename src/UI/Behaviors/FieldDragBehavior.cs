@@ -123,7 +123,7 @@ namespace Valvovo.Printing.UI.Behaviors
 				};
 
 			// Disable dragging if it is a parent node
-			if ((data as FieldDefinition).Fields.Count > 0)
+			if (data == null || (data as FieldDefinition).Fields.Count > 0)
 			{
 				return;
 			}
