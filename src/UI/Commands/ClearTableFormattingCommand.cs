@@ -16,7 +16,12 @@ namespace Valvovo.Printing.UI.Commands
 
         protected override void ExecuteOverride(object parameter)
         {
-            var table = Designer.ActiveDocument.CaretPosition.GetCurrentTableBox().AssociatedTable;
+            var tableBox = Designer.ActiveDocument.CaretPosition.GetCurrentTableBox();
+            if (tableBox == null)
+            {
+                return;
+            }
+            var table = tableBox.AssociatedTable;
             // Assigning null rather than an empty border set drops the local value so the style
             // default applies again.
             table.Borders = null;
