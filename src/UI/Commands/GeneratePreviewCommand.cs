@@ -68,12 +68,12 @@ namespace Valvovo.Printing.UI.Commands
                 m_cts.Token).ContinueWith(
                 task =>
                 {
+                    var doc = task.Exception == null ? task.Result : null;
                     // A cancelled run leaves the editor unchanged.
                     if (m_cts.IsCancellationRequested)
                     {
                         return;
                     }
-                    var doc = task.Result;
                     // A null result means composition failed. The designer leaves preview mode,
                     // while the main window closes.
                     if (doc != null)
@@ -97,7 +97,7 @@ namespace Valvovo.Printing.UI.Commands
                             Window.Close();
                         }
                     }
-                }, m_cts.Token, TaskContinuationOptions.OnlyOnRanToCompletion, TaskScheduler.FromCurrentSynchronizationContext());
+                }, m_cts.Token, TaskContinuationOptions.NotOnCanceled, TaskScheduler.FromCurrentSynchronizationContext());
         }
 
         /// <summary>
