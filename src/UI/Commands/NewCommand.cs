@@ -36,6 +36,7 @@ namespace Valvovo.Printing.UI.Commands
             // A null parameter means the blank template.
             string path = (string)parameter ?? Constants.TemplateBlankName;
             RadDocument radDocument = null;
+            bool wasDirty = Designer.IsDirty;
             // Cleared before loading; set to true below only when a template's content was
             // imported.
             Designer.IsDirty = false;
@@ -60,6 +61,7 @@ namespace Valvovo.Printing.UI.Commands
                         else
                         {
                             // Cancelling the wizard leaves the current document in place.
+                            Designer.IsDirty = wasDirty;
                             return;
                         }
                     }
