@@ -319,21 +319,19 @@ namespace Valvovo.Printing.UI
 			DocumentPosition pos = m_editor.ActiveDocumentEditor.Document.CaretPosition;
 			EditingContextType type = EditingContextType.Text;
 
-			// The backing fields are reset directly, so values from a previously found field never
+			// The properties are reset first, so values from a previously found field never
 			// carry over when the caret leaves it.
-			m_field = null;
-			m_fieldInfo = null;
-			m_fieldRelatedSetTitle = "";
+			Field = null;
+			FieldInfo = null;
+			FieldRelatedSetTitle = "";
 
 			Field = GetFieldFromPosition(pos);
 			if(m_field != null)
 			{
-				// Requires the field's name to exist in the field list; otherwise field is null
-				// and the next lines throw.
-				FieldDefinition field = m_fields.Find(DataField.Info.Name);
+				FieldDefinition field = DataField != null ? m_fields.Find(DataField.Info.Name) : null;
 				type |= EditingContextType.Field;
 				FieldInfo = Tuple.Create(m_field as DataField, field);
-				if(!String.IsNullOrEmpty(field.RelatedSetName))
+				if(field != null && !String.IsNullOrEmpty(field.RelatedSetName))
 					FieldRelatedSetTitle = m_config.RelatedSets.Find(field.RelatedSetName).Title;
 			}
 			if(m_editor.CurrentEditingContext.Type.HasFlag(EditingContextTypes.Table))
