@@ -103,6 +103,7 @@ namespace Valvovo.Printing.Tests
         {
             var page = new Paragraph();
             AddField(page, "Customer");
+            page.Inlines.Add(new FieldRangeStart { Field = new PageField() });
             var cellParagraph = new Paragraph();
             AddField(cellParagraph, "Amount");
             var cell = new TableCell();

@@ -17,7 +17,7 @@ namespace Valvovo.Printing.UI.Extensions
             return doc
                 .EnumerateChildrenOfType<FieldRangeStart>()
                 .Select(range => new {range, field = range.Field as DataField})
-                .Where(b => b.field.Info.Name==name)
+                .Where(b => b.field != null && b.field.Info.Name==name)
                 .Select(b => b.range)
                 .Any();
         }
@@ -31,7 +31,7 @@ namespace Valvovo.Printing.UI.Extensions
                 .EnumerateChildrenOfType<FieldRangeStart>()
                 .Select(range => new { range, field = range.Field as DataField })
                 .Select(b => new { range = b, cell = b.range.GetParentOfType<TableCell>() })
-                .Where(b => b.range.field.Info.Name == name && b.cell==null)
+                .Where(b => b.range.field != null && b.range.field.Info.Name == name && b.cell==null)
                 .Select(b => b.range.range)
                 .Any();
         }
@@ -44,7 +44,7 @@ namespace Valvovo.Printing.UI.Extensions
             var fields = doc
                 .EnumerateChildrenOfType<FieldRangeStart>()
                 .Select(range => new { range, f = range.Field as DataField })
-                .Where(b=>b.f.Info.Name==name)
+                .Where(b=>b.f != null && b.f.Info.Name==name)
                 .Select(b=>b.f)
                 .ToList();
 
@@ -62,7 +62,7 @@ namespace Valvovo.Printing.UI.Extensions
             var fields = doc
                 .EnumerateChildrenOfType<FieldRangeStart>()
                 .Select(range => new { range, f = range.Field as DataField })
-                .Where(b => b.f.Info.Name == oldName)
+                .Where(b => b.f != null && b.f.Info.Name == oldName)
                 .Select(b => b.f)
                 .ToList();
 
@@ -80,7 +80,7 @@ namespace Valvovo.Printing.UI.Extensions
 
             return doc.EnumerateChildrenOfType<FieldRangeStart>()
                 .Select(range => new{range, f=range.Field as DataField })
-                .Where(b => b.f.Info.FieldType == FieldType.Expression)
+                .Where(b => b.f != null && b.f.Info.FieldType == FieldType.Expression)
                 .Select(b => b.f.Info.Name)
                 .ToList();
         }
@@ -92,6 +92,7 @@ namespace Valvovo.Printing.UI.Extensions
             // times.
             return doc.EnumerateChildrenOfType<FieldRangeStart>()
                 .Select(range => new { range, f = range.Field as DataField })
+                .Where(b => b.f != null)
                 .Select(b => b.f.Info.Name)
                 .ToList();
         }
