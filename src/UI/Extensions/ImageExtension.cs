@@ -34,7 +34,7 @@ namespace Valvovo.Printing.UI.Extensions
 			if (m_directional)
 			{
 				string dir = App.Direction == System.Windows.FlowDirection.LeftToRight ? "Resources/Directional/Ltr/" : "Resources/Directional/Rtl/";
-				return new BitmapImage(new Uri(string.Format("Resources/Directional/{0}@{1}.png", m_name, dir), UriKind.Relative));
+				return new BitmapImage(new Uri(string.Format("{0}{1}.png", dir, m_name), UriKind.Relative));
 			}
 			else
 			{
