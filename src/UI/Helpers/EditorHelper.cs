@@ -53,6 +53,7 @@ namespace Valvovo.Printing.UI.Helpers
                 // The canvas is exported at 0.2 zoom and then shrunk by a further 0.19, so the
                 // thumbnail is about 3.8% of full page size.
                 presenter.PageCanvas.ExportToImage(sourceStream, new PngBitmapEncoder());
+                sourceStream.Position = 0;
                 // OnLoad decodes the whole stream now, before sourceStream is disposed at the end
                 // of the using block.
                 TransformedBitmap b = new TransformedBitmap(
