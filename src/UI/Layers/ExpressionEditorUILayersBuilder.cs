@@ -41,11 +41,12 @@ namespace Valvovo.Printing.UI.Layers
 			if (marker.AssociatedAnnotationMarker is AnnotationRangeStart)
 			{
 				var field = marker.AssociatedAnnotationMarker as FieldRangeStart;
-				// The run right after a field start is taken as the expression text and coloured;
-				// the cast requires a Span there.
+				// The run right after a field start is taken as the expression text and coloured
+				// when it is a Span.
 				var fieldExpression = field.NextSibling as Span;
 
-				fieldExpression.ForeColor = System.Windows.Media.Color.FromRgb(43, 145, 175);
+				if (fieldExpression != null)
+					fieldExpression.ForeColor = System.Windows.Media.Color.FromRgb(43, 145, 175);
 			}
 		}
 
