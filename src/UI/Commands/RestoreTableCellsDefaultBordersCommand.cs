@@ -15,7 +15,9 @@ namespace Valvovo.Printing.UI.Commands
 
         protected override void ExecuteOverride(object parameter)
         {
-            var currentTable = Designer.ActiveDocument.CaretPosition.GetCurrentTableBox().AssociatedTable;
+            var currentTable = Designer.ActiveDocument.CaretPosition.GetCurrentTableBox()?.AssociatedTable;
+            if (currentTable == null)
+                return;
             // A null value removes each cell's own border setting, so the table's borders apply
             // again.
             currentTable.EnumerateChildrenOfType<TableCell>().ForEach(c => c.Borders = null);

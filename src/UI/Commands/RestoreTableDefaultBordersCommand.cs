@@ -17,9 +17,9 @@ namespace Valvovo.Printing.UI.Commands
         }
         protected override void ExecuteOverride(object parameter)
         {
-            // Assumes the caret is inside a table; outside one, the current table box is null and
-            // this line throws.
-            Table table = Designer.ActiveDocument.CaretPosition.GetCurrentTableBox().AssociatedTable;
+            Table table = Designer.ActiveDocument.CaretPosition.GetCurrentTableBox()?.AssociatedTable;
+            if (table == null)
+                return;
             table.Borders = null;
             // Cell borders are cleared as well, since clearing only the table borders would leave
             // any per-cell borders showing.
