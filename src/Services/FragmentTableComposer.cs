@@ -74,13 +74,15 @@ namespace Valvovo.Printing.Services
         {
             foreach (var row in m_ts.BodyRows)
             {
-                // field have been converted into DataField objects and contain an info
+                // data fields have been converted into DataField objects and contain an info; other fields stay as they are
                 foreach (FieldRangeStart frs in row.EnumerateChildrenOfType<FieldRangeStart>().ToArray())
                 {
                     if (m_cancelToken.IsCancellationRequested)
                         return;
 
-                    FieldInfo fi = (frs.Field as DataField).Info;
+                    FieldInfo fi = (frs.Field as DataField)?.Info;
+                    if (fi == null)
+                        continue;
                     Span resultSpan = frs.NextSibling as Span;
                     // Ids start at 1 and are never reused, so each field in every body row gets
                     // its own key even when two fields share a FieldInfo.
