@@ -13,8 +13,7 @@ namespace Valvovo.Printing.Data
         #region Fields
 
         /// <summary>
-        /// Related rows are left out of serialization; after deserialization the field is null, so
-        /// RelatedData and AddRelatedDataRow fail.
+        /// Related rows are left out of serialization; after deserialization the set is empty.
         /// </summary>
         [System.NonSerialized]
         private Dictionary<string, List<DataRow>>   m_relatedData;
@@ -31,6 +30,7 @@ namespace Valvovo.Printing.Data
         protected DataRow(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
+            m_relatedData = new Dictionary<string, List<DataRow>>();
         }
 
         #endregion
