@@ -45,7 +45,7 @@ namespace Valvovo.Printing.Services
 				string ext = Path.GetExtension(fileName);
 				var formatProvider = DocumentFormatProvidersManager.GetProviderByExtension(ext);
 				// PDF takes a separate path, so the provider looked up above is not used for it.
-				if (string.Equals(ext, ".pdf", StringComparison.OrdinalIgnoreCase))
+				if (string.Equals(ext, PrintConstants.PdfFileExtension, StringComparison.OrdinalIgnoreCase))
 				{
 					ExportToPdf(document, fileName);
 				}
@@ -149,7 +149,7 @@ namespace Valvovo.Printing.Services
 		{
 			// PDF is produced by writing DOCX to a temporary file and converting that file with
 			// the DevExpress rich edit server.
-			var formatProvider = DocumentFormatProvidersManager.GetProviderByExtension(".docx");
+			var formatProvider = DocumentFormatProvidersManager.GetProviderByExtension(PrintConstants.WordFileExtension);
 			// GetTempFileName creates an empty file, and nothing here deletes it afterwards.
 			string tmpFile = Path.GetTempFileName();
 			using (var fs = File.OpenWrite(tmpFile))

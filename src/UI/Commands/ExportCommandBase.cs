@@ -75,19 +75,19 @@ namespace Valvovo.Printing.UI.Commands
         {
             if (ext == PrintConstants.WordFileExtension)
             {
-                return ".docx";
+                return PrintConstants.WordFileExtension;
             }
             if (ext == PrintConstants.PdfFileExtension)
             {
-                return ".pdf";
+                return PrintConstants.PdfFileExtension;
             }
             if (ext == PrintConstants.HtmlFileExtension)
             {
-                return ".html";
+                return PrintConstants.HtmlFileExtension;
             }
             if (ext == PrintConstants.TextFileExtension)
             {
-                return ".txt";
+                return PrintConstants.TextFileExtension;
             }
             return string.Empty;
         }

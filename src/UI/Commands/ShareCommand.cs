@@ -45,7 +45,7 @@ namespace Valvovo.Printing.UI.Commands
                 // by the base export.
                 var provider = DocumentFormatProvidersManager.GetProviderByExtension(ext);
                 var path = GetTempFile(ext);
-                if (String.Equals(ext, ".pdf", StringComparison.OrdinalIgnoreCase))
+                if (String.Equals(ext, PrintConstants.PdfFileExtension, StringComparison.OrdinalIgnoreCase))
                     base.ExportToPdf(path);
                 else
                 {
