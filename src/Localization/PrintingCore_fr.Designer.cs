@@ -2,600 +2,780 @@ namespace Valvovo.Printing.Localization {
     using System;
     
     
+    /// <summary>
+    ///   Une classe de ressource fortement typée destinée, entre autres, à la consultation des chaînes localisées.
+    /// </summary>
+    // Cette classe a été générée automatiquement par la classe StronglyTypedResourceBuilder
+    // à l'aide d'un outil, tel que ResGen ou Visual Studio.
+    // Pour ajouter ou supprimer un membre, modifiez votre fichier .ResX, puis réexécutez ResGen
+    // avec l'option /str ou régénérez votre projet VS.
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     internal partial class PrintingCore_fr {
         
-        internal static string Count {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal PrintingCore_fr() {
+        }
+        
+        /// <summary>
+        ///   Retourne l'instance ResourceManager mise en cache utilisée par cette classe.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(11018), resourceCulture);
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Valvovo.Printing.Localization.PrintingCore_fr", typeof(PrintingCore_fr).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
         
-        internal static string CalculatedFields {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Remplace la propriété CurrentUICulture du thread actuel pour toutes
+        ///   les recherches de ressources à l'aide de cette classe de ressource fortement typée.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(1540), resourceCulture);
+                return resourceCulture;
             }
-        }
-        
-        internal static string Calendar {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15104), resourceCulture);
-            }
-        }
-        
-        internal static string CalendarTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15124), resourceCulture);
-            }
-        }
-        
-        internal static string CalendarTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15172), resourceCulture);
-            }
-        }
-
-        internal static string CanAddDocumentWarning {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(9734), resourceCulture);
+            set {
+                resourceCulture = value;
             }
         }
 
-        internal static string Cancel {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Action.
+        /// </summary>
+        internal static string Action {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15208), resourceCulture);
+                return ResourceManager.GetString("Action", resourceCulture);
             }
         }
-
-        internal static string CancelRefresh {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Ajouter un espace entre les paragraphes du même style.
+        /// </summary>
+        internal static string AddSpaceBeforeParagraph {
+            get {
+                return ResourceManager.GetString("AddSpaceBeforeParagraph", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Ajouter l’espace avant le tableau.
+        /// </summary>
+        internal static string AddSpaceBeforeTable {
+            get {
+                return ResourceManager.GetString("AddSpaceBeforeTable", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aggregate.
+        /// </summary>
+        internal static string Aggregate {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15224), resourceCulture);
+                return ResourceManager.GetString("Aggregate", resourceCulture);
             }
         }
         
-        internal static string CancelRefreshTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne l’élément actif en bas et au centre.
+        /// </summary>
+        internal static string AlignBottomCenterTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15254), resourceCulture);
+                return ResourceManager.GetString("AlignBottomCenterTipDescription", resourceCulture);
             }
         }
         
-        internal static string CancelRefreshTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Bas au centre (Ctrl + B,C).
+        /// </summary>
+        internal static string AlignBottomCenterTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15312), resourceCulture);
+                return ResourceManager.GetString("AlignBottomCenterTipTitle", resourceCulture);
             }
         }
         
-        internal static string CanEditDocumentWarning {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne l’élément actif en bas et à gauche.
+        /// </summary>
+        internal static string AlignBottomLeftTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(9630), resourceCulture);
+                return ResourceManager.GetString("AlignBottomLeftTipDescription", resourceCulture);
             }
         }
         
-        internal static string Caption {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Bas à gauche (Ctrl + B,Le).
+        /// </summary>
+        internal static string AlignBottomLeftTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15358), resourceCulture);
+                return ResourceManager.GetString("AlignBottomLeftTipTitle", resourceCulture);
             }
         }
         
-        internal static string CellHeightTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne l’élément actif en bas et à droite.
+        /// </summary>
+        internal static string AlignBottomRightTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15376), resourceCulture);
+                return ResourceManager.GetString("AlignBottomRightTipDescription", resourceCulture);
             }
         }
         
-        internal static string CellHeightTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Bas à droite (Ctrl + B,R).
+        /// </summary>
+        internal static string AlignBottomRightTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15428), resourceCulture);
+                return ResourceManager.GetString("AlignBottomRightTipTitle", resourceCulture);
             }
         }
         
-        internal static string CellSize {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Centrer.
+        /// </summary>
+        internal static string AlignCenterDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15468), resourceCulture);
+                return ResourceManager.GetString("AlignCenterDescription", resourceCulture);
             }
         }
         
-        internal static string CellWidthTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne l’élément actif au centre et verticalement.
+        /// </summary>
+        internal static string AlignCenterLeftTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15488), resourceCulture);
+                return ResourceManager.GetString("AlignCenterLeftTipDescription", resourceCulture);
             }
         }
         
-        internal static string CellWidthTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Centré à gauche (Ctrl + B,E).
+        /// </summary>
+        internal static string AlignCenterLeftTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15538), resourceCulture);
+                return ResourceManager.GetString("AlignCenterLeftTipTitle", resourceCulture);
             }
         }
         
-        internal static string Center {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne l’élément actif au centre et à droite.
+        /// </summary>
+        internal static string AlignCenterRightTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15576), resourceCulture);
+                return ResourceManager.GetString("AlignCenterRightTipDescription", resourceCulture);
             }
         }
         
-        internal static string Centimeters {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Centré à droite (Ctrl + B,E).
+        /// </summary>
+        internal static string AlignCenterRightTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15592), resourceCulture);
+                return ResourceManager.GetString("AlignCenterRightTipTitle", resourceCulture);
             }
         }
-
-        internal static string CFCount {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne l’élément actif au centre de la page.
+        /// </summary>
+        internal static string AlignCenterTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(3202), resourceCulture);
+                return ResourceManager.GetString("AlignCenterTipDescription", resourceCulture);
             }
         }
-
-        internal static string CircularDependenciesMessage {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Avancé (Ctrl + B,A).
+        /// </summary>
+        internal static string AlignCenterTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(4826), resourceCulture);
+                return ResourceManager.GetString("AlignCenterTipTitle", resourceCulture);
             }
         }
         
-        internal static string ClearAllFormattingDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Centré.
+        /// </summary>
+        internal static string AlignCenterTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15618), resourceCulture);
+                return ResourceManager.GetString("AlignCenterTitle", resourceCulture);
             }
         }
         
-        internal static string ClearAllFormattingTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Justifier.
+        /// </summary>
+        internal static string AlignJustifyDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15680), resourceCulture);
+                return ResourceManager.GetString("AlignJustifyDescription", resourceCulture);
             }
         }
         
-        internal static string ClearTableFormatting {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Justifié.
+        /// </summary>
+        internal static string AlignJustifyTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15730), resourceCulture);
+                return ResourceManager.GetString("AlignJustifyTitle", resourceCulture);
             }
         }
         
-        internal static string ClearTableFormattingTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligner.
+        /// </summary>
+        internal static string AlignLeftDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15774), resourceCulture);
+                return ResourceManager.GetString("AlignLeftDescription", resourceCulture);
             }
         }
         
-        internal static string ClearTableFormattingTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligné à gauche.
+        /// </summary>
+        internal static string AlignLeftTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15846), resourceCulture);
+                return ResourceManager.GetString("AlignLeftTitle", resourceCulture);
             }
         }
-
-        internal static string ClickNextToContinue {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Alignement.
+        /// </summary>
+        internal static string Alignment {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(3086), resourceCulture);
+                return ResourceManager.GetString("Alignment", resourceCulture);
             }
         }
-
-        internal static string Clipboard {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne le texte le long d’une des marges.
+        /// </summary>
+        internal static string AlignmentTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15906), resourceCulture);
+                return ResourceManager.GetString("AlignmentTipDescription", resourceCulture);
             }
         }
         
-        internal static string Close {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Alignement (Ctrl + L, Ctrl + R, Ctrl + E, Ctrl + J).
+        /// </summary>
+        internal static string AlignmentTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(9892), resourceCulture);
+                return ResourceManager.GetString("AlignmentTipTitle", resourceCulture);
             }
         }
         
-        internal static string CloseHeaderFooter {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligner.
+        /// </summary>
+        internal static string AlignRightDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15928), resourceCulture);
+                return ResourceManager.GetString("AlignRightDescription", resourceCulture);
             }
         }
         
-        internal static string CloseHeaderFooterTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligné à droite.
+        /// </summary>
+        internal static string AlignRightTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(15966), resourceCulture);
+                return ResourceManager.GetString("AlignRightTitle", resourceCulture);
             }
         }
         
-        internal static string CloseHeaderFooterTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne l’élément actif en haut et au centre.
+        /// </summary>
+        internal static string AlignTopCenterTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16032), resourceCulture);
+                return ResourceManager.GetString("AlignTopCenterTipDescription", resourceCulture);
             }
         }
         
-        internal static string CloseManagerTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Haut au centre (Ctrl + B,S).
+        /// </summary>
+        internal static string AlignTopCenterTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16086), resourceCulture);
+                return ResourceManager.GetString("AlignTopCenterTipTitle", resourceCulture);
             }
         }
         
-        internal static string CloseManagerTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne l’élément actif en haut et à gauche.
+        /// </summary>
+        internal static string AlignTopLeftTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16142), resourceCulture);
+                return ResourceManager.GetString("AlignTopLeftTipDescription", resourceCulture);
             }
         }
         
-        internal static string CloseTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Haut à gauche (Ctrl + B,O).
+        /// </summary>
+        internal static string AlignTopLeftTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16186), resourceCulture);
+                return ResourceManager.GetString("AlignTopLeftTipTitle", resourceCulture);
             }
         }
         
-        internal static string CloseTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Aligne l’élément actif en haut et à droite.
+        /// </summary>
+        internal static string AlignTopRightTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16228), resourceCulture);
+                return ResourceManager.GetString("AlignTopRightTipDescription", resourceCulture);
             }
         }
         
-        internal static string Cm {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Haut à droite (Ctrl + B,P).
+        /// </summary>
+        internal static string AlignTopRightTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16258), resourceCulture);
+                return ResourceManager.GetString("AlignTopRightTipTitle", resourceCulture);
             }
         }
         
-        internal static string Colors {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Tous les cadres.
+        /// </summary>
+        internal static string AllBorders {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16266), resourceCulture);
+                return ResourceManager.GetString("AllBorders", resourceCulture);
             }
         }
         
-        internal static string ColumnBandSizeTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Appliquer.
+        /// </summary>
+        internal static string Apply {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16282), resourceCulture);
+                return ResourceManager.GetString("Apply", resourceCulture);
             }
         }
         
-        internal static string ColumnBandSizeTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Arabe.
+        /// </summary>
+        internal static string Arabic {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16342), resourceCulture);
+                return ResourceManager.GetString("Arabic", resourceCulture);
             }
         }
         
-        internal static string Columns {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Auto.
+        /// </summary>
+        internal static string Auto {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16390), resourceCulture);
+                return ResourceManager.GetString("Auto", resourceCulture);
             }
         }
         
-        internal static string ColumnsShading {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Ajuster.
+        /// </summary>
+        internal static string AutoFit {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16408), resourceCulture);
+                return ResourceManager.GetString("AutoFit", resourceCulture);
             }
         }
         
-        internal static string Computer {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Ajuste la largeur des cellules de la table au contenu  de la table. Les autres options disponibles sont : Ajuster à la fenêtre et Fixer la largeur.
+        /// </summary>
+        internal static string AutoFitTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16440), resourceCulture);
+                return ResourceManager.GetString("AutoFitTipDescription", resourceCulture);
             }
         }
-
-        internal static string ConflictCount {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Largeur auto.
+        /// </summary>
+        internal static string AutoFitTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(3128), resourceCulture);
+                return ResourceManager.GetString("AutoFitTipTitle", resourceCulture);
             }
         }
         
-        internal static string Copy {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Ajuster à la fenêtre.
+        /// </summary>
+        internal static string AutoFitToWindow {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16460), resourceCulture);
+                return ResourceManager.GetString("AutoFitToWindow", resourceCulture);
             }
         }
         
-        internal static string CopyFileTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Ajuste la taille de la filigrane le plus grand possible ajustant sous l&apos;image du papier de bord à bord.
+        /// </summary>
+        internal static string AutoFitWatermarkTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16472), resourceCulture);
+                return ResourceManager.GetString("AutoFitWatermarkTipDescription", resourceCulture);
             }
         }
         
-        internal static string CopyFileTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Ajuster à la fenêtre.
+        /// </summary>
+        internal static string AutoFitWatermarkTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16520), resourceCulture);
+                return ResourceManager.GetString("AutoFitWatermarkTipTitle", resourceCulture);
             }
         }
         
-        internal static string CopyTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Automatique.
+        /// </summary>
+        internal static string Automatic {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16556), resourceCulture);
+                return ResourceManager.GetString("Automatic", resourceCulture);
             }
         }
         
-        internal static string CopyTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Réinitialise l’onglet sélectionné sur ses paramètres d’origine.
+        /// </summary>
+        internal static string AutoValueTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16596), resourceCulture);
+                return ResourceManager.GetString("AutoValueTipDescription", resourceCulture);
             }
         }
         
-        internal static string Currency {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Avg.
+        /// </summary>
+        internal static string Avg {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16624), resourceCulture);
+                return ResourceManager.GetString("Avg", resourceCulture);
             }
         }
         
-        internal static string CurrencyTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Colonnes rayées.
+        /// </summary>
+        internal static string BandedColumns {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16644), resourceCulture);
+                return ResourceManager.GetString("BandedColumns", resourceCulture);
             }
         }
         
-        internal static string CurrencyTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Applique une mise en forme de bandes aux lignes. La ligne d’en-tête peut aussi avoir une mise en forme spécifique, selon le paramètre de la case à cocher Ligne d’en-tête.
+        /// </summary>
+        internal static string BandedColumnsTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16692), resourceCulture);
+                return ResourceManager.GetString("BandedColumnsTipDescription", resourceCulture);
             }
         }
         
-        internal static string Custom {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Colonnes rayées.
+        /// </summary>
+        internal static string BandedColumnsTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(9796), resourceCulture);
+                return ResourceManager.GetString("BandedColumnsTipTitle", resourceCulture);
             }
         }
         
-        internal static string CustomMargins {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Lignes rayées.
+        /// </summary>
+        internal static string BandedRows {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16728), resourceCulture);
+                return ResourceManager.GetString("BandedRows", resourceCulture);
             }
         }
         
-        internal static string CustomPageSize {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Applique une mise en forme de bandes aux colonnes.
+        /// </summary>
+        internal static string BandedRowsTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16758), resourceCulture);
+                return ResourceManager.GetString("BandedRowsTipDescription", resourceCulture);
             }
         }
         
-        internal static string CustomTableStyleName {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Lignes rayées.
+        /// </summary>
+        internal static string BandedRowsTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(1754), resourceCulture);
+                return ResourceManager.GetString("BandedRowsTipTitle", resourceCulture);
             }
         }
         
-        internal static string Cut {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Taille de la bande.
+        /// </summary>
+        internal static string BandSize {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16790), resourceCulture);
+                return ResourceManager.GetString("BandSize", resourceCulture);
             }
         }
         
-        internal static string CutTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Codes à barres.
+        /// </summary>
+        internal static string Barcode {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16800), resourceCulture);
+                return ResourceManager.GetString("Barcode", resourceCulture);
             }
         }
         
-        internal static string CutTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Code 128.
+        /// </summary>
+        internal static string Barcode128 {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16838), resourceCulture);
+                return ResourceManager.GetString("Barcode128", resourceCulture);
             }
         }
         
-        internal static string DarkGray {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Code 39.
+        /// </summary>
+        internal static string Barcode39 {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16864), resourceCulture);
+                return ResourceManager.GetString("Barcode39", resourceCulture);
             }
         }
         
-        internal static string Database {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à EAN13.
+        /// </summary>
+        internal static string BarcodeEAN13 {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16884), resourceCulture);
+                return ResourceManager.GetString("BarcodeEAN13", resourceCulture);
             }
         }
         
-        internal static string DataOnlyTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à EAN8.
+        /// </summary>
+        internal static string BarcodeEAN8 {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16904), resourceCulture);
+                return ResourceManager.GetString("BarcodeEAN8", resourceCulture);
             }
         }
         
-        internal static string DataOnlyTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à QR.
+        /// </summary>
+        internal static string BarcodeQR {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16952), resourceCulture);
+                return ResourceManager.GetString("BarcodeQR", resourceCulture);
             }
         }
         
-        internal static string DateAndTime {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à UPC-A.
+        /// </summary>
+        internal static string BarcodeUPCA {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(16988), resourceCulture);
+                return ResourceManager.GetString("BarcodeUPCA", resourceCulture);
             }
         }
         
-        internal static string DateFormatTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à UPC-E.
+        /// </summary>
+        internal static string BarcodeUPCE {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17014), resourceCulture);
+                return ResourceManager.GetString("BarcodeUPCE", resourceCulture);
             }
         }
         
-        internal static string DateFormatTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à UPC Supplémentaire 2 de chiffres.
+        /// </summary>
+        internal static string BarcodeUPCSupplement2 {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17066), resourceCulture);
+                return ResourceManager.GetString("BarcodeUPCSupplement2", resourceCulture);
             }
         }
         
-        internal static string DateTime {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à UPC Supplémentaire 5 de chiffres.
+        /// </summary>
+        internal static string BarcodeUPCSupplement5 {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17106), resourceCulture);
+                return ResourceManager.GetString("BarcodeUPCSupplement5", resourceCulture);
             }
         }
         
-        internal static string DateTimeTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Vierge.
+        /// </summary>
+        internal static string Blank {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17126), resourceCulture);
+                return ResourceManager.GetString("Blank", resourceCulture);
             }
         }
         
-        internal static string DateTimeTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Met en gras le texte sélectionné.
+        /// </summary>
+        internal static string BoldDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17174), resourceCulture);
+                return ResourceManager.GetString("BoldDescription", resourceCulture);
             }
         }
-
-        internal static string DbExpression {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Gras.
+        /// </summary>
+        internal static string BoldTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(3030), resourceCulture);
+                return ResourceManager.GetString("BoldTitle", resourceCulture);
             }
         }
         
-        internal static string DecreaseIndentDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Frontières.
+        /// </summary>
+        internal static string Borders {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17210), resourceCulture);
+                return ResourceManager.GetString("Borders", resourceCulture);
             }
         }
         
-        internal static string DecreaseIndentTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Modifie les cadres de toute la cellule ou des parties sélectionnées dans la table.
+        /// </summary>
+        internal static string BordersDialogTipDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17264), resourceCulture);
+                return ResourceManager.GetString("BordersDialogTipDescription", resourceCulture);
             }
         }
         
-        internal static string Default {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Frontières de la table.
+        /// </summary>
+        internal static string BordersDialogTipTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17306), resourceCulture);
+                return ResourceManager.GetString("BordersDialogTipTitle", resourceCulture);
             }
         }
         
-        internal static string DefaultCellBorders {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Inférieur.
+        /// </summary>
+        internal static string BottomBorder {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17324), resourceCulture);
+                return ResourceManager.GetString("BottomBorder", resourceCulture);
             }
         }
         
-        internal static string DefaultTableBorders {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Bas.
+        /// </summary>
+        internal static string BottomLabel {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17364), resourceCulture);
+                return ResourceManager.GetString("BottomLabel", resourceCulture);
             }
         }
         
-        internal static string Delete {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Crochets.
+        /// </summary>
+        internal static string Brackets {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17406), resourceCulture);
+                return ResourceManager.GetString("Brackets", resourceCulture);
             }
         }
         
-        internal static string DeleteColumn {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Parcourir.
+        /// </summary>
+        internal static string Browse {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17422), resourceCulture);
+                return ResourceManager.GetString("Browse", resourceCulture);
             }
         }
         
-        internal static string DeleteColumnTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Définit un point de liste pour indenter le paragraphe actuel.
+        /// </summary>
+        internal static string BulletsDescription {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17450), resourceCulture);
+                return ResourceManager.GetString("BulletsDescription", resourceCulture);
             }
         }
         
-        internal static string DeleteColumnTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Puces.
+        /// </summary>
+        internal static string BulletsTitle {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17506), resourceCulture);
+                return ResourceManager.GetString("BulletsTitle", resourceCulture);
             }
         }
-
-        internal static string DeleteField {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à En cours d&apos;initialisation....
+        /// </summary>
+        internal static string BusyInitializing {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(5416), resourceCulture);
+                return ResourceManager.GetString("BusyInitializing", resourceCulture);
             }
         }
         
-        internal static string DeleteFileTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Chargement de documents....
+        /// </summary>
+        internal static string BusyLoadingDocuments {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17550), resourceCulture);
+                return ResourceManager.GetString("BusyLoadingDocuments", resourceCulture);
             }
         }
         
-        internal static string DeleteFileTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Chargement de modèles....
+        /// </summary>
+        internal static string BusyLoadingTemplates {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17602), resourceCulture);
+                return ResourceManager.GetString("BusyLoadingTemplates", resourceCulture);
             }
         }
         
-        internal static string DeleteRow {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Ouverture en cours....
+        /// </summary>
+        internal static string BusyOpening {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17642), resourceCulture);
+                return ResourceManager.GetString("BusyOpening", resourceCulture);
             }
         }
         
-        internal static string DeleteRowTipDescription {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Impression du document....
+        /// </summary>
+        internal static string BusyPrintingDocument {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17664), resourceCulture);
+                return ResourceManager.GetString("BusyPrintingDocument", resourceCulture);
             }
         }
         
-        internal static string DeleteRowTipTitle {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        /// <summary>
+        ///   Recherche une chaîne localisée semblable à Calculé depuis l&apos;item.
+        /// </summary>
+        internal static string CalculatedField {
             get {
-                return ResourceManager.GetString(EncryptedStrings.Store.Get(17714), resourceCulture);
+                return ResourceManager.GetString("CalculatedField", resourceCulture);
             }
         }
     }
