@@ -2,7 +2,7 @@
 // MoreColorsBehavior use: the wizard's navigation events and page buttons, the grid view's edit
 // events with their row and cell (a cell stands for the row's item, as its data context, in a
 // column), and the colour picker the behaviour adds its button to. They keep what they are given.
-// The wizard's navigation is in Wizard.Join.cs; the grid raises its events from the data grid's
+// The wizard's navigation is in Wizard.cs; the grid raises its events from the data grid's
 // (Controls.Windows.cs).
 using System;
 using System.Windows;

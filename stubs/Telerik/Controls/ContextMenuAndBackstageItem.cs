@@ -1,4 +1,4 @@
-// Stand-in for the Telerik control members the designer window's XAML joins: the context menu's
+// Stand-in for the Telerik control members the designer window's XAML uses: the context menu's
 // ItemClick (raised from the WPF menu items' Click) and the backstage item's button form
 // (IsSelectable, Command, CommandParameter, run on a click on its header). Telerik's look is not
 // rebuilt.
