@@ -74,7 +74,8 @@ namespace Valvovo.Printing.Services
         {
             foreach (var row in m_ts.BodyRows)
             {
-                // data fields have been converted into DataField objects and contain an info; other fields stay as they are
+                // data fields have been converted into DataField objects and contain an info;
+                // other fields stay as they are
                 foreach (FieldRangeStart frs in row.EnumerateChildrenOfType<FieldRangeStart>().ToArray())
                 {
                     if (m_cancelToken.IsCancellationRequested)
