@@ -52,11 +52,11 @@ namespace Valvovo.Printing.UI.Converters
                             if (parameters[0].Equals("top", StringComparison.OrdinalIgnoreCase)
                            || parameters[0].Equals("bottom", StringComparison.OrdinalIgnoreCase))
                             {
-                                return string.Format("{0} {1}", Unit.DipToUnit(Unit.UnitToDip(0.75, UnitTypes.Inch), unit), localizedUnit);
+                                return string.Format("{0} {1}", Unit.DipToUnit(Unit.UnitToDip(1, UnitTypes.Inch), unit), localizedUnit);
                             }
                             else
                             {
-                                return string.Format("{0} {1}", Unit.DipToUnit(Unit.UnitToDip(1, UnitTypes.Inch), unit), localizedUnit);
+                                return string.Format("{0} {1}", Unit.DipToUnit(Unit.UnitToDip(0.75, UnitTypes.Inch), unit), localizedUnit);
                             }
                         }
 
@@ -64,10 +64,10 @@ namespace Valvovo.Printing.UI.Converters
                         if (parameters[0].Equals("top", StringComparison.OrdinalIgnoreCase)
                            || parameters[0].Equals("bottom", StringComparison.OrdinalIgnoreCase))
                         {
-                            // Wide gives 2 inches on top and bottom and 1 inch on the other sides.
-                            return string.Format("{0} {1}", Unit.DipToUnit(Unit.UnitToDip(2, UnitTypes.Inch), unit), localizedUnit);
+                            // Wide gives 1 inch on top and bottom and 2 inches on the other sides.
+                            return string.Format("{0} {1}", Unit.DipToUnit(Unit.UnitToDip(1, UnitTypes.Inch), unit), localizedUnit);
                         }
-                        return string.Format("{0} {1}", Unit.DipToUnit(Unit.UnitToDip(1, UnitTypes.Inch), unit), localizedUnit);
+                        return string.Format("{0} {1}", Unit.DipToUnit(Unit.UnitToDip(2, UnitTypes.Inch), unit), localizedUnit);
                 }
             }
 
