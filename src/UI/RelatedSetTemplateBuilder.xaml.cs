@@ -321,8 +321,8 @@ namespace Valvovo.Printing.UI
             FormatDisplayString = GetFormatDisplayString();
             SeparatorType = (RelatedSetSeparatorType)cboSeparator.SelectedIndex;
             SeparatorString = txtSeparator.Text;
-            // Value is nullable, so this line throws if the numeric box is empty.
-            BreakAfter = (int)nupBreakAfter.Value.Value;
+            // An empty numeric box means no break, as 0 does.
+            BreakAfter = (int)(nupBreakAfter.Value ?? 0);
         }
 
         #region Event handlers
